@@ -1,0 +1,328 @@
+namespace App.Controls {
+    using System;
+    using System.ComponentModel;
+    using System.Drawing;
+    using System.Runtime.CompilerServices;
+    using System.Windows.Forms;
+
+    public sealed partial class ChartControl : UserControl
+    {
+        /// <summary>
+        /// Opens the keypad dialog for one value box and, on confirmation, writes the rounded entry
+        /// back and runs validation; the label box uses the alarm range, every other box the limit
+        /// range.
+        /// </summary>
+        private void EditValue(GaugeBox box, string title)
+        {
+            SettingsDialog dialog = new SettingsDialog();
+            isHighlighted2 = BlobReader.ReadInt32(24064) != 0;
+            try
+            {
+                try
+                {
+                    // The dialog starts from the box's current value, so cancelling leaves the box
+                    // unchanged.
+                    dialog.Value = Sprocket.Call(Cascade.Invoke(box));
+                    dialog.Keypad = (CalculatorControl.KeypadLayout)BlobReader.ReadInt32(24068);
+                    InstanceHolder009.Invoke(dialog, TextResources.GetString(title));
+                    dialog.ReferenceValue = (float)currentValue;
+                    // The label box is checked against the alarm range and its own decimal count
+                    // (borderWidth), not the limit range.
+                    if (box != labelBox)
+                    {
+                        dialog.DecimalPlaces = decimalPlaces;
+                        dialog.Maximum = limitRange.Maximum;
+                        dialog.Minimum = limitRange.Minimum;
+                    }
+                    else
+                    {
+                        dialog.DecimalPlaces = borderWidth;
+                        dialog.Maximum = alarmRange.Maximum;
+                        dialog.Minimum = alarmRange.Minimum;
+                    }
+
+                    DialogResult result = SingletonHolder049.Invoke(dialog, this);
+                    // The entry is written back only when the dialog result matches the accept
+                    // code; any other outcome leaves the box as it was.
+                    if ((int)Yonder.Invoke(dialog) == BlobReader.ReadInt32(24072))
+                    {
+                        isHighlighted2 = BlobReader.ReadInt32(24076) != 0;
+                        double value = dialog.Value;
+                        // The entry is rounded to the dialog's decimal places before being put
+                        // into the box, so validation sees the stored value, not the typed one.
+                        InstanceHolder009.Invoke(box, StateHolder100.Call(ref value, ScaleFactorTable.Get(dialog.DecimalPlaces)));
+                        // Validation runs at once, not waiting for focus loss, so an accepted
+                        // entry updates the ranges and fires events right away.
+                        OnValidating(box, Holder0342.Call());
+                    }
+                }
+                catch
+                {
+                }
+            }
+            finally
+            {
+                if (dialog != null)
+                {
+                    // The dialog is released before layout and appearance are reset.
+                    Quartz.Invoke(dialog);
+                }
+
+                // Layout and appearance are reset even when the dialog failed, so indicators never
+                // stay in an editing state.
+                Layout = (DisplayMode)BlobReader.ReadInt32(24080);
+                bool focused = SingletonHolder116.Invoke(SharedInstanceHolder091.Call(this));
+                UpdateAppearance();
+            }
+        }
+
+        /// <summary>
+        /// Rounds the box's value to the given decimal count, writes it back, then tests it against
+        /// the range. A range whose minimum equals its maximum accepts any value.
+        /// </summary>
+        private bool IsValueAllowed(GaugeBox box, Range<double> range, int decimals)
+        {
+            double value = SharedInstanceHolder097.Call(Cascade.Invoke(box));
+            InstanceHolder009.Invoke(box, StateHolder100.Call(ref value, ScaleFactorTable.Get(decimals)));
+            if (!range.Contains(value))
+            {
+                // An empty range (minimum equal to maximum) disables the check rather than
+                // rejecting everything.
+                return range.Minimum == range.Maximum;
+            }
+
+            return BlobReader.ReadInt32(24084) != 0;
+        }
+
+        /// <summary>
+        /// Range checks only apply while isHighlighted2 is set; otherwise the fixed result at the
+        /// end is returned.
+        /// </summary>
+        private bool IsEditable(GaugeBox box)
+        {
+            if (isHighlighted2)
+            {
+                double value = SharedInstanceHolder097.Call(Cascade.Invoke(box));
+                if (box == labelBox)
+                {
+                    if (alarmRange.Minimum == alarmRange.Maximum)
+                    {
+                        return BlobReader.ReadInt32(24088) != 0;
+                    }
+
+                    // Values above the maximum are handled separately from values below the
+                    // minimum.
+                    if (value <= alarmRange.Maximum)
+                    {
+                        return (!(value >= alarmRange.Minimum) ? 1 : 0) == BlobReader.ReadInt32(24092);
+                    }
+
+                    return BlobReader.ReadInt32(24096) != 0;
+                }
+
+                if (box == startIndicator || box == endIndicator)
+                {
+                    if (limitRange.Maximum == limitRange.Minimum)
+                    {
+                        return BlobReader.ReadInt32(24100) != 0;
+                    }
+
+                    if (box == startIndicator)
+                    {
+                        if (value <= limitRange.Maximum)
+                        {
+                            return (!(value >= limitRange.Minimum) ? 1 : 0) == BlobReader.ReadInt32(24104);
+                        }
+
+                        return BlobReader.ReadInt32(24108) != 0;
+                    }
+
+                    if (box == endIndicator)
+                    {
+                        if (value <= limitRange.Maximum)
+                        {
+                            return (!(value >= limitRange.Minimum) ? 1 : 0) == BlobReader.ReadInt32(24112);
+                        }
+
+                        return BlobReader.ReadInt32(24116) != 0;
+                    }
+                }
+            }
+
+            return BlobReader.ReadInt32(24120) != 0;
+        }
+
+        /// <summary>
+        /// Only checks the box in one display mode; in other modes it just refreshes the
+        /// appearance.
+        /// </summary>
+        private void OnValidating(object sender, CancelEventArgs e)
+        {
+            if ((int)displayMode == BlobReader.ReadInt32(24124))
+            {
+                GaugeBox box = (GaugeBox)sender;
+                if (!IsEditable(box))
+                {
+                    // Rejected input cancels validation, which keeps focus in the box.
+                    Holder0602.Invoke(e, BlobReader.ReadInt32(24128) != 0);
+                }
+                else
+                {
+                    OnValidated(sender, SharedHolder033.Call());
+                }
+            }
+
+            UpdateAppearance();
+        }
+
+        /// <summary>
+        /// Only one key code triggers validation, so a value is committed without leaving the box.
+        /// </summary>
+        private void OnKeyDown(object sender, KeyEventArgs e)
+        {
+            if ((int)StateHolder121.Invoke(e) != BlobReader.ReadInt32(24132))
+            {
+                return;
+            }
+
+            OnValidating(sender, Holder0342.Call());
+        }
+
+        private void OnValidated(object sender, EventArgs e)
+        {
+            GaugeBox box = (GaugeBox)sender;
+            if (IsEditable(box))
+            {
+                SharedInstanceHolder045.Invoke(box, BlobReader.ReadInt32(24136) != 0);
+                if ((int)Layout == BlobReader.ReadInt32(24140))
+                {
+                    Layout = (DisplayMode)BlobReader.ReadInt32(24144);
+                }
+
+                // Start and end are read together, so currentRange always comes from both boxes as
+                // they are now, even if only one changed.
+                if (box == startIndicator || box == endIndicator)
+                {
+                    // No check that start is at most end; the order is whatever the boxes hold.
+                    currentRange = new Range<double>(SharedInstanceHolder097.Call(Cascade.Invoke(startIndicator)), SharedInstanceHolder097.Call(Cascade.Invoke(endIndicator)));
+                    if (clickHandler != null)
+                    {
+                        Holder138.Invoke(clickHandler, this, e);
+                    }
+                }
+
+                if (box == labelBox)
+                {
+                    zoomLevel = SharedInstanceHolder097.Call(Cascade.Invoke(box));
+                    if (changeHandler != null)
+                    {
+                        Holder138.Invoke(changeHandler, this, e);
+                    }
+                }
+
+                SingletonHolder116.Invoke(imagePanel);
+            }
+
+            UpdateAppearance();
+        }
+
+        /// <summary>
+        /// Recolours, enables and sets icons for every indicator from the current values, ranges,
+        /// layout and mode.
+        /// </summary>
+        private void UpdateAppearance()
+        {
+            int inRange;
+            // The secondary value is rounded to decimalPlaces before the range check, matching how
+            // the boxes round their entries.
+            if (Holder0842.Call(secondaryValue, decimalPlaces) >= currentRange.Minimum
+                && Holder0842.Call(secondaryValue, decimalPlaces) <= currentRange.Maximum)
+            {
+                inRange = BlobReader.ReadInt32(24148);
+            }
+            else
+            {
+                // An empty currentRange counts as in range.
+                inRange = currentRange.Minimum == currentRange.Maximum ? 1 : 0;
+            }
+
+            this.showLabels = inRange != 0;
+            Color endColor = IsValueAllowed(endIndicator, limitRange, decimalPlaces) ? highlightColor : gridColor;
+            Color startColor = IsValueAllowed(startIndicator, limitRange, decimalPlaces) ? highlightColor : gridColor;
+            Color labelColor = IsValueAllowed(labelBox, alarmRange, borderWidth) ? highlightColor : gridColor;
+            Color captionColor = IsValueAllowed(captionBox, boundsRange, labelSpacing) ? activeColor : inactiveColor;
+            isHighlighted = (boundsRange.Contains(primaryValue) ? BlobReader.ReadInt32(24152) : (boundsRange.Maximum == boundsRange.Minimum ? 1 : 0)) != 0;
+            Color startLabelColor = accentColor;
+            UpdateIndicators();
+            GaugeBox start = startIndicator;
+            GaugeBox end = endIndicator;
+            // Both branches give enableZoom, so the current range has no effect on whether start
+            // and end are enabled.
+            bool enabled = (currentRange.Minimum == currentRange.Maximum) ? enableZoom : enableZoom;
+            InstanceHolder048.Invoke(end, enabled);
+            InstanceHolder048.Invoke(start, enabled);
+            InstanceHolder048.Invoke(captionBox, (autoScale ? BlobReader.ReadInt32(24160) : BlobReader.ReadInt32(24156)) != 0);
+            InstanceHolder048.Invoke(endLabel, (autoScale ? BlobReader.ReadInt32(24168) : BlobReader.ReadInt32(24164)) != 0);
+            if ((int)Layout == 0)
+            {
+                InstanceHolder048.Call(this, BlobReader.ReadInt32(24172) != 0);
+            }
+            else
+            {
+                InstanceHolder048.Call(this, BlobReader.ReadInt32(24176) != 0);
+                // In this layout one colour replaces every per-range colour, hiding range results.
+                if ((int)Layout == BlobReader.ReadInt32(24180))
+                {
+                    Color lockedColor = primaryColor;
+                    startLabelColor = lockedColor;
+                    labelColor = lockedColor;
+                    startColor = lockedColor;
+                    endColor = lockedColor;
+                    captionColor = lockedColor;
+                }
+            }
+
+            // iconImages is indexed by the displayMode value, so it needs an entry for every
+            // DisplayMode (0 to 4).
+            InstanceHolder136.Invoke(imagePanel, iconImages[(int)displayMode]);
+            GaugeBox label = labelBox;
+            Label unit = unitLabel;
+            int visible = ((int)layoutStyle == BlobReader.ReadInt32(24184)) ? BlobReader.ReadInt32(24192) : BlobReader.ReadInt32(24188);
+            bool showLabel = visible != 0;
+            InstanceHolder048.Invoke(unit, visible != 0);
+            InstanceHolder048.Invoke(label, showLabel);
+            // Two layout styles show no footer image; for the rest layoutStyle indexes
+            // thumbnailImages, which must be long enough.
+            InstanceHolder136.Invoke(footerPanel, (((int)layoutStyle == BlobReader.ReadInt32(24196)) || ((int)layoutStyle == BlobReader.ReadInt32(24200))) ? null : thumbnailImages[(int)layoutStyle]);
+            SharedInstanceHolder088.Invoke(startIndicator, startColor);
+            SharedInstanceHolder088.Invoke(endIndicator, endColor);
+            SharedInstanceHolder088.Invoke(labelBox, labelColor);
+            // The unit label always takes the same colour as the label box.
+            SharedInstanceHolder088.Invoke(unitLabel, labelColor);
+            SharedInstanceHolder088.Invoke(startLabel, startLabelColor);
+            SharedInstanceHolder088.Invoke(captionBox, captionColor);
+            // The end label takes the caption colour, so it follows the bounds range check.
+            SharedInstanceHolder088.Invoke(endLabel, captionColor);
+            UpdateView();
+        }
+
+        public enum DisplayMode : int
+        {
+            Idle = 0,
+            Editing = 1,
+            Edited = 2,
+            Locked = 3,
+            Disabled = 4,
+        }
+
+        public enum ItemState : int
+        {
+            None = 0,
+            Normal = 1,
+            Selected = 2,
+            Highlighted = 3,
+            Disabled = 4,
+            Hidden = 5,
+        }
+    }
+}

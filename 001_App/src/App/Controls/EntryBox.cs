@@ -1,0 +1,578 @@
+namespace App.Controls
+{
+    using System;
+    using System.ComponentModel;
+    using System.Drawing;
+    using System.Windows.Forms;
+
+    public sealed class EntryBox : UserControl
+    {
+        private string enteredText;
+        private bool usePasswordChar;
+        private uint maxLength;
+        private bool restrictToFilename;
+        private bool allowPathDelimiters;
+        private bool allowExtraCharacters;
+        private bool useLongImage;
+        private string previousText;
+        private bool isFiltering;
+
+        /// <summary>
+        /// Enterキーが押され，入力した文字列が確定したときに発生します．
+        /// </summary>
+        public event EnterPressedHandler EnterPressed;
+
+        /// <summary>
+        /// テキストボックスの値が変更されたときに発生します．
+        /// </summary>
+        public event EntryCompletedHandler EntryCompleted;
+
+        private IContainer components;
+        private TableLayoutPanel enterBase;
+        private TextBox textBox;
+
+        /// <summary>
+        /// コンストラクタ．
+        /// </summary>
+        public EntryBox()
+        {
+            // enteredText starts as an empty string so the Text getter never returns null before
+            // the first Enter or set.
+            enteredText = ""; // Textプロパティを初期化
+            maxLength = (uint)BlobReader.ReadInt32(14624); // MaxLengthプロパティを初期化
+            allowExtraCharacters = BlobReader.ReadInt32(14628) != 0;
+            InitializeComponent();
+            // Runs after InitializeComponent because it reads the text box and enterBase, which do
+            // not exist until then.
+            UpdateEnterBase();
+        }
+
+        /// <summary>
+        /// キーパッド-キーボードから入力された文字列の取得/設定を行います
+        /// </summary>
+        [Description(@"Get, set the string entered from keypad/keyboard.")]
+        [Browsable(true)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
+        [EditorBrowsable(EditorBrowsableState.Always)]
+        [Bindable(true)]
+        public override string Text
+        {
+            get
+            {
+                return enteredText;
+            }
+
+            set
+            {
+                // Setting Text writes both the stored value and the text box, so Text and
+                // DisplayedText agree until the user types again.
+                enteredText = value;
+                InstanceHolder009.c20a4ea397dbca3700b6aaa0e46d7d341
+                    (textBox, enteredText);
+                Holder134.c20a4ea397dbca3700b6aaa0e46d7d341
+                    (textBox);
+            }
+        }
+
+        /// <summary>
+        /// テキスト表示/入力に使用するフォントの取得/設定を行います．
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Always)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
+        [Browsable(true)]
+        [Description(@"Get, set the font to use for text display/entry.")]
+        [Bindable(true)]
+        public override Font Font
+        {
+            get
+            {
+                return DualHolder102.c20a4ea397dbca3700b6aaa0e46d7d341
+                    (textBox);
+            }
+
+            set
+            {
+                StateHolder105.cc597f04714932fd2a1eaca27aad7fc0f
+                    (this, value);
+                StateHolder105.c20a4ea397dbca3700b6aaa0e46d7d341
+                    (textBox, value);
+            }
+        }
+
+        /// <summary>
+        /// フィールドを読み取り専用としたときにTrueに設定します．
+        /// </summary>
+        [Description(@"Get, set field as read-only.")]
+        public bool ReadOnly
+        {
+            get
+            {
+                return StateHolder81.c20a4ea397dbca3700b6aaa0e46d7d341
+                    (textBox);
+            }
+
+            set
+            {
+                SharedInstanceHolder045.c20a4ea397dbca3700b6aaa0e46d7d341
+                    (textBox, value);
+                // The background depends on ReadOnly and InputEnabled, so every setter that
+                // changes one of them has to call UpdateEnterBase.
+                UpdateEnterBase();
+            }
+        }
+
+        /// <summary>
+        /// フィールドを有効としたときにTrueに設定します．
+        /// </summary>
+        [Description(@"Get, set field as enabled.")]
+        public bool InputEnabled
+        {
+            get
+            {
+                return SingletonHolder042.c20a4ea397dbca3700b6aaa0e46d7d341
+                    (textBox);
+            }
+
+            set
+            {
+                Holder013.c20a4ea397dbca3700b6aaa0e46d7d341
+                    (textBox, value);
+                // Same as for ReadOnly: the background artwork follows the enabled state.
+                UpdateEnterBase();
+            }
+        }
+
+        /// <summary>
+        /// パスワード入力では、文字を*で置き換えてデータ表示を隠すようにする場合にTrueに更新されます。
+        /// </summary>
+        [Description(@"Get, set entry handling for passwords, characters replaced with * to hide them.")]
+        public bool UsePasswordChar
+        {
+            get
+            {
+                return usePasswordChar;
+            }
+
+            set
+            {
+                usePasswordChar = value;
+                InstanceHolder041.c20a4ea397dbca3700b6aaa0e46d7d341
+                    (textBox, (char)(usePasswordChar ?
+                BlobReader.ReadInt32(14392) : BlobReader.ReadInt32(14388)));
+            }
+        }
+
+        /// <summary>
+        /// 入力することができる文字列の最大文字数を取得/設定します．
+        /// </summary>
+        [Description(@"Get, set the maximum number of characters that are permitted at entry.")]
+        public uint MaxLength
+        {
+            get
+            {
+                return maxLength;
+            }
+
+            set
+            {
+                // The uint value is cast to int for the text box; values above int.MaxValue become
+                // negative after the cast.
+                maxLength = value;
+                Holder133.c20a4ea397dbca3700b6aaa0e46d7d341
+                    (textBox, (int)maxLength);
+            }
+        }
+
+        /// <summary>
+        /// 入力箇所が長い場合は、長い画像を使用するかどうか
+        /// </summary>
+        [DefaultValue(false)]
+        [Category("Behavior")]
+        [Description(@"Get, set whether to use the long image (if the entry box is long)")]
+        public bool UseLongImage
+        {
+            get
+            {
+                return useLongImage;
+            }
+
+            // This setter does not call UpdateEnterBase, so a new value only shows the next time
+            // ReadOnly or InputEnabled is set.
+            set
+            {
+                useLongImage = value;
+            }
+        }
+
+        /// <summary>
+        /// ファイル名で使えない文字を入力できないようにする
+        /// </summary>
+        [Category(@"Behavior")]
+        [Description(@"Limits to characters in a filename")]
+        [DefaultValue(false)]
+        public bool RestrictToFilename
+        {
+            get
+            {
+                return restrictToFilename;
+            }
+
+            // This flag is read again on each KeyPress and TextChanged, so changing it affects
+            // only input that comes after the change.
+            set
+            {
+                restrictToFilename = value;
+            }
+        }
+
+        /// <summary>
+        /// ファイルのパスを区切る文字を許可する
+        /// </summary>
+        [Category(@"Behavior")]
+        [Description(@"Permits characters that delimit the path to a file")]
+        [DefaultValue(false)]
+        public bool AllowPathDelimiters
+        {
+            get
+            {
+                return allowPathDelimiters;
+            }
+
+            set
+            {
+                allowPathDelimiters = value;
+            }
+        }
+
+        [Category(@"Behavior")]
+        [Description(@"Permits characters that delimit the path to a file")]
+        [DefaultValue(false)]
+        public bool AllowExtraCharacters
+        {
+            get
+            {
+                return allowExtraCharacters;
+            }
+
+            set
+            {
+                allowExtraCharacters = value;
+            }
+        }
+
+        /// <summary>
+        /// テキストボックス内の文字列を取得する
+        /// </summary>
+        [Category("Behavior")]
+        [Description(@"Gets the currently displayed text")]
+        [DefaultValue("")]
+        public string DisplayedText
+        {
+            get
+            {
+                return Cascade.c20a4ea397dbca3700b6aaa0e46d7d341
+                    (textBox);
+            }
+        }
+
+        /// <summary>
+        /// 入力を許可しない文字の一覧を返します．
+        /// </summary>
+        private string GetForbiddenCharacters()
+        {
+            // The forbidden list is rebuilt on every call, so AllowPathDelimiters and
+            // AllowExtraCharacters take effect on the next key or text change without any refresh.
+            string chars = StringResources.ReadString(4714);
+
+            if (!allowPathDelimiters)
+                chars = Holder072.cc597f04714932fd2a1eaca27aad7fc0f(chars, StringResources.ReadString(4729));
+            if (!allowExtraCharacters)
+                chars = Holder072.cc597f04714932fd2a1eaca27aad7fc0f(chars, StringResources.ReadString(4020));
+
+            return chars;
+        }
+
+        /// <summary>
+        /// TextBoxのキーイベントを処理するメソッド
+        /// </summary>
+        private void TextBox_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            char c = InstanceHolder1032.c20a4ea397dbca3700b6aaa0e46d7d341(e);
+
+            if ((int)c == BlobReader.ReadInt32(14396))
+            {
+                // Text returns enteredText, which only changes when Enter is pressed or Text is
+                // set; DisplayedText shows what is in the box right now, even before it is
+                // confirmed.
+                enteredText = Cascade.c20a4ea397dbca3700b6aaa0e46d7d341
+                    (textBox);
+                if (null != EnterPressed)
+                {
+                    StateHolder46.c20a4ea397dbca3700b6aaa0e46d7d341
+                        (EnterPressed, (DialogResult)BlobReader.ReadInt32(14400));
+                }
+                // Enter is marked handled here and the method returns early, so the filename
+                // filter and the base KeyPress handler never see it.
+                SingletonHolder098.c20a4ea397dbca3700b6aaa0e46d7d341
+                    (e, BlobReader.ReadInt32(14404) != 0);
+                return;
+            }
+
+            // ファイル名で使えない文字を入力できないようにする場合
+            if (restrictToFilename)
+            {
+                // KeyPress only blocks characters typed one at a time; text that arrives another
+                // way is still checked in TextChanged against the same forbidden list.
+                char target = InstanceHolder1032.c20a4ea397dbca3700b6aaa0e46d7d341
+                    (e);
+                SingletonHolder098.c20a4ea397dbca3700b6aaa0e46d7d341
+                    (e, System.Linq.Enumerable.Contains<char>
+                    ((System.Collections.Generic.IEnumerable<char>)GetForbiddenCharacters(),
+                     target));
+            }
+
+            Dingo.cc597f04714932fd2a1eaca27aad7fc0f
+                (this, e);
+
+        }
+
+        /// <summary>
+        /// TextBoxのキーイベントを処理するメソッド
+        /// </summary>
+        private void TextBox_KeyDown(object sender, KeyEventArgs e)
+        {
+            // The text is captured on KeyDown, before the key changes it, so TextChanged can
+            // return to this value when a forbidden character gets in by another path than
+            // KeyPress.
+            previousText = Cascade.c20a4ea397dbca3700b6aaa0e46d7d341
+                (textBox);
+        }
+
+        /// <summary>
+        /// テキストボックスの値が変更された時
+        /// </summary>
+        private void TextBox_TextChanged(object sender, EventArgs e)
+        {
+
+            // ファイル名のような特定の文字群のみにフィルターをかける場合
+            if (restrictToFilename)
+            {
+                // テキスト変更で変換中でない場合
+                if (!isFiltering)
+                {
+                    // Edits made while the filter restores previousText raise TextChanged again;
+                    // isFiltering blocks that nested pass so the restore is not filtered a second
+                    // time.
+                    string text = Cascade.c20a4ea397dbca3700b6aaa0e46d7d341
+                        (textBox);
+                    isFiltering = BlobReader.ReadInt32(14408) != 0;
+                    bool isValid = (byte)BlobReader.ReadInt32(14412) != 0;
+                    char ch;
+                    char[] forbiddenChars = Holder049.c20a4ea397dbca3700b6aaa0e46d7d341
+                        (GetForbiddenCharacters());
+                    for (int i = BlobReader.ReadInt32(14416);
+                             i < forbiddenChars.Length;
+                             i += BlobReader.ReadInt32(14424))
+                    {
+                        ch = forbiddenChars[i];
+
+                        if (System.Linq.Enumerable.Contains<char>((System.Collections.Generic.IEnumerable<char>)text, ch))
+                        {
+                            isValid = (byte)BlobReader.ReadInt32(14420) != 0;
+                            break;
+                        }
+                    }
+                    // 変な文字が入っていた場合…戻す
+                    if (!isValid)
+                        InstanceHolder009.c20a4ea397dbca3700b6aaa0e46d7d341
+                            (textBox, previousText);
+                    isFiltering = BlobReader.ReadInt32(14428) != 0;
+                }
+            }
+
+            // EntryCompleted is raised for every text change, including the change made when the
+            // filter restores previousText, and it passes the inner text box as sender rather than
+            // this control.
+            if (EntryCompleted != null)
+            {
+                StateHolder17.c20a4ea397dbca3700b6aaa0e46d7d341
+                    (EntryCompleted, textBox,
+                     e);
+            }
+        }
+
+        /// <summary>
+        /// Picks one of eight backgrounds from three states: read-only, long image and enabled. It
+        /// then copies the colour under the text box so the box blends into the artwork.
+        /// </summary>
+        private void UpdateEnterBase()
+        {
+            if (StateHolder81.c20a4ea397dbca3700b6aaa0e46d7d341
+                (textBox))
+            {
+                if (!useLongImage)
+                {
+                    InstanceHolder136.c20a4ea397dbca3700b6aaa0e46d7d341
+                        (enterBase,
+                         InputEnabled ?
+                         ImageSheets.get_c3e54888d7317f0672fe566f954c6c714() : ImageSheets.get_ce2da6f3adbc1f86adc6298a7a45c65c9());
+                }
+                else
+                {
+                    InstanceHolder136.c20a4ea397dbca3700b6aaa0e46d7d341
+                        (enterBase,
+                         InputEnabled ?
+                         ImageSheets.get_c0db391aa4aa6c1122e1d266c560ae458() : ImageSheets.get_c11d627a7d1c6b5cb4f31c137ac80051a());
+                }
+            }
+            else if (!useLongImage)
+            {
+                InstanceHolder136.c20a4ea397dbca3700b6aaa0e46d7d341
+                    (enterBase,
+                     InputEnabled ?
+                     ImageSheets.get_c490678f7c14f7fa38026c0edd31c7f27() : ImageSheets.get_c65edab53954934d0460b589d73adefa3());
+            }
+            else
+            {
+                InstanceHolder136.c20a4ea397dbca3700b6aaa0e46d7d341
+                    (enterBase,
+                     InputEnabled ?
+                     ImageSheets.get_ce0fa78c2ebdd82b9abc82e726006c27f() : ImageSheets.get_c5e6196030c9a34646763e6f0124f159d());
+            }
+
+            // The as-cast yields null when the background is not a Bitmap, and then the text box
+            // colour is left as it was.
+            Bitmap background = InstanceHolder129.c20a4ea397dbca3700b6aaa0e46d7d341
+                (enterBase) as Bitmap;
+            if (null != background)
+            {
+                // Location is read twice because Point is a struct passed by ref; one copy
+                // supplies X and the other supplies Y for the pixel lookup.
+                Point location = Beacon.c20a4ea397dbca3700b6aaa0e46d7d341(textBox);
+                int x = InstanceHolder030.cc597f04714932fd2a1eaca27aad7fc0f(ref location);
+                Point secondLocation = Beacon.c20a4ea397dbca3700b6aaa0e46d7d341(textBox);
+                SingletonHolder088.c20a4ea397dbca3700b6aaa0e46d7d341
+                    (textBox, Hinge.c20a4ea397dbca3700b6aaa0e46d7d341
+                    (background, x, Holder128.cc597f04714932fd2a1eaca27aad7fc0f(ref secondLocation)));
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            // Only the designer's components container is disposed here; the child controls are
+            // owned and disposed by the base class.
+            if (disposing && null != components)
+            {
+                InstanceHolder114.
+                    c20a4ea397dbca3700b6aaa0e46d7d341(components);
+            }
+            Holder005.cc597f04714932fd2a1eaca27aad7fc0f
+                (this, disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            enterBase = StateHolder13.cc597f04714932fd2a1eaca27aad7fc0f();
+            textBox = SingletonHolder079.cc597f04714932fd2a1eaca27aad7fc0f();
+            SingletonHolder032.c20a4ea397dbca3700b6aaa0e46d7d341
+                (enterBase);
+            SingletonHolder032.cc597f04714932fd2a1eaca27aad7fc0f(this);
+            Holder1222.c20a4ea397dbca3700b6aaa0e46d7d341
+                (enterBase, (AnchorStyles)BlobReader.ReadInt32(14432));
+            Holder0572.c20a4ea397dbca3700b6aaa0e46d7d341
+                (enterBase, BlobReader.ReadInt32(14436) != 0);
+            InstanceHolder136.c20a4ea397dbca3700b6aaa0e46d7d341
+                (enterBase, StateHolder03.cc597f04714932fd2a1eaca27aad7fc0f());
+            SharedInstanceHolder139.c20a4ea397dbca3700b6aaa0e46d7d341
+                (enterBase, (ImageLayout)BlobReader.ReadInt32(14440));
+            SingletonHolder080.c20a4ea397dbca3700b6aaa0e46d7d341(enterBase,
+                BlobReader.ReadInt32(14444));
+            SingletonHolder107.c20a4ea397dbca3700b6aaa0e46d7d341(InstanceHolder132.c20a4ea397dbca3700b6aaa0e46d7d341(enterBase), Jetty.cc597f04714932fd2a1eaca27aad7fc0f((SizeType)BlobReader.ReadInt32(14448), BlobReader.ReadSingle(14452)));
+            SingletonHolder107.c20a4ea397dbca3700b6aaa0e46d7d341(InstanceHolder132.c20a4ea397dbca3700b6aaa0e46d7d341(enterBase), Jetty.cc597f04714932fd2a1eaca27aad7fc0f((SizeType)BlobReader.ReadInt32(14456), BlobReader.ReadSingle(14460)));
+            SingletonHolder107.c20a4ea397dbca3700b6aaa0e46d7d341(InstanceHolder132.c20a4ea397dbca3700b6aaa0e46d7d341(enterBase), Jetty.cc597f04714932fd2a1eaca27aad7fc0f((SizeType)BlobReader.ReadInt32(14464), BlobReader.ReadSingle(14468)));
+            StateHolder119.c20a4ea397dbca3700b6aaa0e46d7d341(Holder0132.c20a4ea397dbca3700b6aaa0e46d7d341(enterBase), textBox,
+                BlobReader.ReadInt32(14472), BlobReader.ReadInt32(14476));
+            InstanceHolder042.c20a4ea397dbca3700b6aaa0e46d7d341(enterBase,
+                new Point(BlobReader.ReadInt32(14480), BlobReader.ReadInt32(14484)));
+            Holder0612.c20a4ea397dbca3700b6aaa0e46d7d341(enterBase,
+                new Padding(BlobReader.ReadInt32(14488)));
+            Harbor.c20a4ea397dbca3700b6aaa0e46d7d341
+                (enterBase, StringResources.ReadString(459));
+            SharedInstanceHolder063.c20a4ea397dbca3700b6aaa0e46d7d341(enterBase,
+                BlobReader.ReadInt32(14492));
+            SharedInstanceHolder052.c20a4ea397dbca3700b6aaa0e46d7d341(Holder1422.c20a4ea397dbca3700b6aaa0e46d7d341(enterBase), InstanceHolder0502.cc597f04714932fd2a1eaca27aad7fc0f((SizeType)BlobReader.ReadInt32(14496), BlobReader.ReadSingle(14500)));
+            SharedInstanceHolder052.c20a4ea397dbca3700b6aaa0e46d7d341(Holder1422.c20a4ea397dbca3700b6aaa0e46d7d341(enterBase), InstanceHolder0502.cc597f04714932fd2a1eaca27aad7fc0f((SizeType)BlobReader.ReadInt32(14504), BlobReader.ReadSingle(14508)));
+            SharedInstanceHolder052.c20a4ea397dbca3700b6aaa0e46d7d341(Holder1422.c20a4ea397dbca3700b6aaa0e46d7d341(enterBase), InstanceHolder0502.cc597f04714932fd2a1eaca27aad7fc0f((SizeType)BlobReader.ReadInt32(14512), BlobReader.ReadSingle(14516)));
+            SharedInstanceHolder053.c20a4ea397dbca3700b6aaa0e46d7d341(enterBase,
+                new Size(BlobReader.ReadInt32(14520), BlobReader.ReadInt32(14524)));
+            Holder064.c20a4ea397dbca3700b6aaa0e46d7d341(enterBase,
+                BlobReader.ReadInt32(14528));
+
+            // --- テキストボックスの初期化 ---
+            Holder1222.c20a4ea397dbca3700b6aaa0e46d7d341(textBox,
+                (AnchorStyles)BlobReader.ReadInt32(14532));
+            SingletonHolder088.c20a4ea397dbca3700b6aaa0e46d7d341(textBox,
+                StateHolder41.cc597f04714932fd2a1eaca27aad7fc0f());
+            Holder0562.c20a4ea397dbca3700b6aaa0e46d7d341(textBox,
+                (BorderStyle)BlobReader.ReadInt32(14536));
+            StateHolder105.c20a4ea397dbca3700b6aaa0e46d7d341(textBox,
+                StateHolder65.cc597f04714932fd2a1eaca27aad7fc0f
+                (StringResources.ReadString(3288),
+                 BlobReader.ReadSingle(14540),
+                 (FontStyle)BlobReader.ReadInt32(14544),
+                 (GraphicsUnit)BlobReader.ReadInt32(14548),
+                 (byte)BlobReader.ReadInt32(14552)));
+            InstanceHolder042.c20a4ea397dbca3700b6aaa0e46d7d341(textBox,
+                new Point(BlobReader.ReadInt32(14556),
+                          BlobReader.ReadInt32(14560)));
+            Holder0612.c20a4ea397dbca3700b6aaa0e46d7d341(textBox,
+                new Padding(BlobReader.ReadInt32(14564)));
+            Harbor.c20a4ea397dbca3700b6aaa0e46d7d341(textBox,
+                StringResources.ReadString(4734));
+            SharedInstanceHolder053.c20a4ea397dbca3700b6aaa0e46d7d341(textBox,
+                new Size(BlobReader.ReadInt32(14568),
+                         BlobReader.ReadInt32(14572)));
+            Holder064.c20a4ea397dbca3700b6aaa0e46d7d341(textBox,
+                BlobReader.ReadInt32(14576)); // テキストボックスのタブ番号
+            InstanceHolder102.c20a4ea397dbca3700b6aaa0e46d7d341(textBox,
+                new EventHandler(TextBox_TextChanged)); // テキストボックスの値が変更された時 に動作するイベント
+            Hollow.c20a4ea397dbca3700b6aaa0e46d7d341(textBox,
+                new KeyEventHandler(TextBox_KeyDown));
+            Holder031.c20a4ea397dbca3700b6aaa0e46d7d341(textBox,
+                new KeyPressEventHandler(TextBox_KeyPress)); // キーが押された時に動作する処理
+            InstanceHolder053.cc597f04714932fd2a1eaca27aad7fc0f(this, (AutoScaleMode)BlobReader.ReadInt32(14580));
+            SharedInstanceHolder139.c20a4ea397dbca3700b6aaa0e46d7d341(this, (ImageLayout)BlobReader.ReadInt32(14584));
+            Cactus.c20a4ea397dbca3700b6aaa0e46d7d341(SharedInstanceHolder054.cc597f04714932fd2a1eaca27aad7fc0f(this), enterBase);
+            Holder0052.c20a4ea397dbca3700b6aaa0e46d7d341(this, BlobReader.ReadInt32(14588) != 0);
+            Harbor.cc597f04714932fd2a1eaca27aad7fc0f(this, StringResources.ReadString(4759));
+            InstanceHolder040.cc597f04714932fd2a1eaca27aad7fc0f
+                (this, new Padding(BlobReader.ReadInt32(14592),
+                                   BlobReader.ReadInt32(14596),
+                                   BlobReader.ReadInt32(14600),
+                                   BlobReader.ReadInt32(14604)));
+            SharedInstanceHolder053.cc597f04714932fd2a1eaca27aad7fc0f
+                (this, new Size(BlobReader.ReadInt32(14608),
+                                BlobReader.ReadInt32(14612)));
+            SharedInstanceHolder040.c20a4ea397dbca3700b6aaa0e46d7d341
+                (enterBase, BlobReader.ReadInt32(14616) != 0);
+            Holder0232.c20a4ea397dbca3700b6aaa0e46d7d341
+                (enterBase);
+            SharedInstanceHolder040.cc597f04714932fd2a1eaca27aad7fc0f(this, BlobReader.ReadInt32(14620) != 0);
+            Holder0232.cc597f04714932fd2a1eaca27aad7fc0f(this);
+        }
+
+        /// <summary>
+        /// 入力した文字列が確定したときに呼び出されます．
+        /// </summary>
+        /// <param name="result">ダイアログの結果</param>
+        public delegate void EnterPressedHandler
+            (DialogResult result);
+
+        /// <summary>
+        /// テキストボックスの値が変更されたときに呼び出されます．
+        /// </summary>
+        /// <param name="sender">テキストボックス</param>
+        /// <param name="e">イベント引数</param>
+        public delegate void EntryCompletedHandler(object sender, EventArgs e);
+    }
+}

@@ -1,0 +1,79 @@
+using System;
+using System.Drawing;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+namespace App.Controls
+{
+    /// <summary>
+    /// Owns one overlay form, created and shown on a separate thread so the caller's thread is not
+    /// blocked while it is up.
+    /// </summary>
+    public sealed class PopupHost : IDisposable
+    {
+        private Form _form;
+        private System.Drawing.Point _location;
+        /// <summary>
+        /// Stores the position before the thread starts, because ShowForm reads _location on the
+        /// new thread.
+        /// </summary>
+        public PopupHost(System.Drawing.Point e)
+        {
+            _location = e;
+            Thread m = new Thread(new ThreadStart(ShowForm));
+            InstanceHolder080.c20a4ea397dbca3700b6aaa0e46d7d341(m, BlobReader.ReadInt32(8564) != 0);
+            StateHolder33.c20a4ea397dbca3700b6aaa0e46d7d341(m, (System.Threading.ApartmentState)BlobReader.ReadInt32(8568));
+            Jubilee.c20a4ea397dbca3700b6aaa0e46d7d341(m);
+        }
+        public PopupHost(System.Drawing.Point e, Image m)
+        {
+            _location = e;
+            _image = m;
+            // The image is assigned before this thread starts, so ShowForm sees it.
+            Thread z = new Thread(new ThreadStart(ShowForm));
+            InstanceHolder080.c20a4ea397dbca3700b6aaa0e46d7d341(z, BlobReader.ReadInt32(8572) != 0);
+            StateHolder33.c20a4ea397dbca3700b6aaa0e46d7d341(z, (System.Threading.ApartmentState)BlobReader.ReadInt32(8576));
+            Jubilee.c20a4ea397dbca3700b6aaa0e46d7d341(z);
+        }
+        /// <summary>
+        /// Static, so an image passed to one instance is also used by every later instance.
+        /// </summary>
+        private static System.Drawing.Image _image = Holder029.cc597f04714932fd2a1eaca27aad7fc0f();
+        public void Dispose()
+        {
+            // Errors during closing are swallowed, so Dispose never throws.
+            try
+            {
+                // _form stays null until ShowForm has run on the worker thread.
+                if (_form != null)
+                {
+                    object e = Vellum.c20a4ea397dbca3700b6aaa0e46d7d341(_form, new MethodInvoker(CloseForm));
+                    Quartz.c20a4ea397dbca3700b6aaa0e46d7d341(_form);
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+        }
+        private void CloseForm()
+        {
+            Quartz.c20a4ea397dbca3700b6aaa0e46d7d341(_form);
+        }
+        private void ShowForm()
+        {
+            // Falls back to the parameterless form when no image is set.
+            if (_image != null)
+            {
+                _form = new OverlayForm(_image);
+            }
+            else
+            {
+                _form = new OverlayForm();
+            }
+            StateHolder69.c20a4ea397dbca3700b6aaa0e46d7d341(_form, (System.Windows.Forms.FormStartPosition)BlobReader.ReadInt32(8556));
+            Holder0192.c20a4ea397dbca3700b6aaa0e46d7d341(_form, _location);
+            Holder126.c20a4ea397dbca3700b6aaa0e46d7d341(_form, BlobReader.ReadInt32(8560) != 0);
+            Holder0752.cc597f04714932fd2a1eaca27aad7fc0f(_form);
+        }
+    }
+}

@@ -1,0 +1,184 @@
+using System.Drawing;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+
+namespace App.Controls
+{
+    /// <summary>
+    /// Prints a display pane either directly or through a settings dialog, then raises Completed
+    /// after the dialog path.
+    /// </summary>
+    public sealed class PrintController
+    {
+        public delegate void CompletedHandler();
+
+        private bool promptForSettings;
+        private CompletedHandler completed;
+        private double factor = BlobReader.ReadDouble(8176);
+        private Color highlightColor = SharedInstanceHolder066.cc597f04714932fd2a1eaca27aad7fc0f();
+
+        /// <summary>
+        /// Subscribes the empty OnCompleted first so the completed delegate is never null when
+        /// raised after the dialog.
+        /// </summary>
+        public PrintController()
+        {
+            this.completed = (CompletedHandler)Holder114.cc597f04714932fd2a1eaca27aad7fc0f(this.completed,
+                new CompletedHandler(this.OnCompleted));
+        }
+
+        public event CompletedHandler Completed
+        {
+            // Synchronized add and remove keep concurrent subscriptions from losing each other's
+            // handlers.
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                this.completed = (CompletedHandler)Holder114.cc597f04714932fd2a1eaca27aad7fc0f(this.completed, value);
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.completed = (CompletedHandler)Holder020.cc597f04714932fd2a1eaca27aad7fc0f(this.completed, value);
+            }
+        }
+
+        /// <summary>
+        /// Write-only; the value is handed to the dialog as a float, so precision beyond float is
+        /// dropped.
+        /// </summary>
+        public double Factor
+        {
+            set { this.factor = value; }
+        }
+
+        public bool PromptForSettings
+        {
+            get { return this.promptForSettings; }
+            set { this.promptForSettings = value; }
+        }
+
+        /// <summary>
+        /// Fills the dialog from the pane's current values, shows it modally, and writes the edited
+        /// value back only when the dialog returns the expected result.
+        /// </summary>
+        public void ShowPrintDialog(IWin32Window owner, DisplayOptions options, string title)
+        {
+            SettingsDialog dialog = new SettingsDialog();
+
+            try
+            {
+                try
+                {
+                    dialog.c262de6aea72487c304fe4cdb7e62c94d =
+                        Sprocket.cc597f04714932fd2a1eaca27aad7fc0f(Cascade.c20a4ea397dbca3700b6aaa0e46d7d341(options));
+                    dialog.c8b41901176b880f84dd521f9a21e175c =
+                        (CalculatorControl.KeypadLayout)BlobReader.ReadInt32(8144);
+                    InstanceHolder009.c20a4ea397dbca3700b6aaa0e46d7d341(dialog,
+                        TextResources.cec7ddfbda7183b9d7e3ee5627d09b2bf(title));
+                    dialog.c8602280f1d2732004ba0322aea3b15cb = (float) this.factor;
+                    dialog.cbf0b270950268288106e0d5876123200 = options.c756ead98e0745710322cb3a040ffa8a3.cbf0b270950268288106e0d5876123200;
+                    dialog.c154a0e9eb9e5f067c6e504188bd0499f = options.c756ead98e0745710322cb3a040ffa8a3.c154a0e9eb9e5f067c6e504188bd0499f;
+                    dialog.c7fcb4482745c82edc109aff00f24f071 = options.c756ead98e0745710322cb3a040ffa8a3.c111204fd72703ee056856a909c5b307d;
+                    dialog.c903c9328ba0d2585ce75dc6b62b28aca = options.c756ead98e0745710322cb3a040ffa8a3.cf6c7b49b348a2c16ccf918b9195263c0;
+
+                    // When this flag is set, both fields get the same stored value, overriding
+                    // what was copied from the options just above.
+                    if (options.c756ead98e0745710322cb3a040ffa8a3.c32b710edf8ae35f3d1ba3ccf24ae4ffe)
+                    {
+                        dialog.c7fcb4482745c82edc109aff00f24f071 = dialog.c903c9328ba0d2585ce75dc6b62b28aca =
+                            BlobReader.ReadDouble(8148);
+                    }
+
+                    SingletonHolder049.c20a4ea397dbca3700b6aaa0e46d7d341(dialog, owner);
+
+                    // Any other dialog result leaves the options unchanged.
+                    if ((int) Yonder.c20a4ea397dbca3700b6aaa0e46d7d341(dialog) == BlobReader.ReadInt32(8156))
+                    {
+                        double value = dialog.c262de6aea72487c304fe4cdb7e62c94d;
+                        InstanceHolder009.c20a4ea397dbca3700b6aaa0e46d7d341(options,
+                            Hammock.cc597f04714932fd2a1eaca27aad7fc0f(ref value));
+                    }
+                }
+                catch
+                {
+                }
+            }
+            finally
+            {
+                // Cleanup and the Completed notification run even after a swallowed failure,
+                // because they sit in finally.
+                if (dialog != null)
+                {
+                    Quartz.c20a4ea397dbca3700b6aaa0e46d7d341(dialog);
+                    InstanceHolder108.c20a4ea397dbca3700b6aaa0e46d7d341(this.completed);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Null arrays and null entries are skipped; the start index and step come from stored
+        /// data, so not every slot need be visited.
+        /// </summary>
+        public void ProcessBitmaps(Image[] images)
+        {
+            if (images != null)
+            {
+                for (int i = BlobReader.ReadInt32(8160); i < images.Length; i += BlobReader.ReadInt32(8172))
+                {
+                    if (images[i] != null)
+                    {
+                        // An entry that is not a Bitmap becomes null here before being passed on.
+                        Bitmap bitmap = images[i] as Bitmap;
+                        Holder0322.c20a4ea397dbca3700b6aaa0e46d7d341(bitmap,
+                            Hinge.c20a4ea397dbca3700b6aaa0e46d7d341(bitmap,
+                                BlobReader.ReadInt32(8164),
+                                BlobReader.ReadInt32(8168)));
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Null options do nothing. Completed is raised only on the dialog path, never on the
+        /// direct print path.
+        /// </summary>
+        public void Print(IWin32Window owner, DisplayOptions options, string title)
+        {
+            if (options != null)
+            {
+                if (this.promptForSettings)
+                {
+                    this.ShowPrintDialog(owner, options, title);
+                }
+                else
+                {
+                    SingletonHolder116.c20a4ea397dbca3700b6aaa0e46d7d341(options);
+                    Holder134.c20a4ea397dbca3700b6aaa0e46d7d341(options);
+                }
+            }
+        }
+
+        private void OnCompleted()
+        {
+        }
+
+        public enum ReportKind
+        {
+            None,
+            Preview,
+            Print,
+            Export
+        }
+
+        public enum ActionLevel
+        {
+            Lowest,
+            Low,
+            Medium,
+            High,
+            Highest,
+            Custom
+        }
+    }
+}

@@ -1,0 +1,56 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Drawing;
+
+namespace App.Controls
+{
+    /// <summary>
+    /// A single fixed status icon group, filled the same way as the toolbar group.
+    /// </summary>
+    public sealed class StatusIcons6
+    {
+        static Image[] images;
+
+        public StatusIcons6()
+        {
+        }
+
+        static StatusIcons6()
+        {
+            Image[] set = new Image[BlobReader.ReadInt32(24624)];
+            set[BlobReader.ReadInt32(24628)] = Wharf.cc597f04714932fd2a1eaca27aad7fc0f();
+            set[BlobReader.ReadInt32(24632)] = Holder082.cc597f04714932fd2a1eaca27aad7fc0f();
+            set[BlobReader.ReadInt32(24636)] = SingletonHolder089.cc597f04714932fd2a1eaca27aad7fc0f();
+            set[BlobReader.ReadInt32(24640)] = SharedInstanceHolder092.cc597f04714932fd2a1eaca27aad7fc0f();
+            images = set;
+        }
+
+        /// <summary>
+        /// Returns the shared array, not a copy. Changes made through it are seen by every later
+        /// caller, including PrimaryImage.
+        /// </summary>
+        public static Image[] Images
+        {
+            get { return images; }
+        }
+
+        public static Image PrimaryImage
+        {
+            // The index is read again on each get and must fall inside the array built in the
+            // static constructor.
+            get { return images[BlobReader.ReadInt32(24620)]; }
+        }
+
+        /// <summary>
+        /// These properties call their holders directly and are not part of the images array.
+        /// </summary>
+        public static Image InstanceHolder104Image
+        {
+            get { return InstanceHolder104.cc597f04714932fd2a1eaca27aad7fc0f(); }
+        }
+
+        public static Image InstanceHolder022Image
+        {
+            get { return InstanceHolder022.cc597f04714932fd2a1eaca27aad7fc0f(); }
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using System.Drawing;
+using Torvomex.Library.ThunderUI.Properties;
+
+namespace Torvomex.Library.ThunderUI.IconSets
+{
+    /// <summary>
+    /// Four images in the order blank, disabled, active, selected. Reordering the initializer
+    /// changes what every index means, including Basic at index 2.
+    /// </summary>
+    public class InjectorDeliveryIcon
+    {
+        private static Image[] m_imageSet = new Image[] 
+            { 
+                Resources.BlankCmd, 
+                Resources.InjectorDeliveryCmd_Disabled,  
+                Resources.InjectorDeliveryCmd_Active,
+                Resources.InjectorDeliveryCmd_Selected,
+            };
+        /// <summary>
+        /// Returns the shared array itself, so any change made by a caller is seen by every button
+        /// using this set.
+        /// </summary>
+        public static Image[] CmdSet
+        {
+            get
+            {
+                return m_imageSet;
+            }
+        }
+	    /// <summary>
+	    /// Same image as CmdSet[2], the active state.
+	    /// </summary>
+	    public static Image Basic
+	    {
+		    get
+		    {
+		        return m_imageSet[2];
+		    }
+	    }
+    }
+}
