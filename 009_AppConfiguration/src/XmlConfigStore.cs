@@ -28,6 +28,7 @@ namespace App.Configuration
       tokens[0] = "//";
       tokens[1] = "/";
       store.Tokens = tokens;
+      store.Document = new XmlDocument();
     }
 
     protected XmlConfigStore(string fileName)
@@ -40,6 +41,10 @@ namespace App.Configuration
       get
       {
         return this.FilePath;
+      }
+      set
+      {
+        this.FilePath = value;
       }
     }
 
