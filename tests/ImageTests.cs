@@ -12,5 +12,9 @@ public class ImageTests
     }
 
     [Fact]
-    public void ResourceClassGivesThePlaceholder() => AssertPlaceholder(ImageResources2.YesCmd_Active);
+    public void ResourceClassesGiveThePlaceholder()
+    {
+        AssertPlaceholder(ImageResources2.YesCmd_Active);
+        AssertPlaceholder(ImageResources.GeneralMetal);
+    }
 }
