@@ -1,4 +1,6 @@
 using System.Drawing;
+using System.Linq;
+using System.Reflection;
 using App.Controls;
 using Xunit;
 
@@ -16,5 +18,24 @@ public class ImageTests
     {
         AssertPlaceholder(ImageResources2.YesCmd_Active);
         AssertPlaceholder(ImageResources.GeneralMetal);
+    }
+
+    [Fact]
+    public void IconSetsGiveOneImagePerState()
+    {
+        var set = Torvomex.Library.ThunderUI.IconSets.StartIcon.CmdSet;
+        Assert.Equal(4, set.Length);
+        foreach (var image in set)
+        {
+            AssertPlaceholder(image);
+        }
+        AssertPlaceholder(Torvomex.Library.ThunderUI.IconSets.DemandIcon.Basic);
+        var holders = typeof(Torvomex.Library.ThunderUI.IconSets.StartIcon).Assembly.GetTypes()
+            .Where(t => t.Namespace == "Torvomex.Library.ThunderUI.IconSets");
+        foreach (var property in holders.SelectMany(t => t.GetProperties(BindingFlags.Public | BindingFlags.Static)))
+        {
+            var value = property.GetValue(null);
+            Assert.True(value is bool || value is Bitmap || ((Image[])value).All(i => i is Bitmap), property.DeclaringType.Name + "." + property.Name);
+        }
     }
 }
