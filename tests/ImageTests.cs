@@ -21,6 +21,21 @@ public class ImageTests
     }
 
     [Fact]
+    public void HolderArraysHoldEverySlot()
+    {
+        Assert.Equal(4, IconCollection.Images.Length);
+        foreach (var image in IconCollection.Images)
+        {
+            AssertPlaceholder(image);
+        }
+        Assert.Same(IconCollection.Images[2], IconCollection.DefaultImage);
+        AssertPlaceholder(Torvomex.Library.ThunderUI.IconSets.RailPressureIcon.CmdSet[3]);
+    }
+
+    [Fact]
+    public void ImageLookedUpByAHiddenNameIsNotFound() => Assert.Null(ImageResources2.FirstPageCmd_Selected);
+
+    [Fact]
     public void IconSetsGiveOneImagePerState()
     {
         var set = Torvomex.Library.ThunderUI.IconSets.StartIcon.CmdSet;

@@ -236,8 +236,16 @@ namespace App.Controls
 	/// These icons are fetched from their holders on each access and are not cached here. Repeated
 	/// calls return whatever each holder's GetImage gives.
 	/// </summary>
-	public sealed class IconSelector
+	public sealed class Icons
 	{
+		// The names SplashForm and SelectableImageButton ask for.
+		public static System.Drawing.Image SplashLeft => FirstIcon;
+		public static System.Drawing.Image SplashRight => SecondIcon;
+		public static System.Drawing.Image SplashBackground => ThirdIcon;
+		public static System.Drawing.Image SplashOverlayTop => FourthIcon;
+		public static System.Drawing.Image SplashOverlayBottom => FifthIcon;
+		public static System.Drawing.Image Selected => PickIcon(true);
+		public static System.Drawing.Image NotSelected => PickIcon(false);
 		
 		public static System.Drawing.Image FirstIcon
 		{
@@ -307,6 +315,12 @@ namespace App.Controls
 		{
 			get { return frames[BlobReader.ReadInt32(21396)]; }
 		}
+		
+		// The names the controls ask for.
+		public static System.Drawing.Image Background => DefaultFrame;
+		public static System.Drawing.Image Frame => DefaultFrame;
+		public static System.Drawing.Image c504c070e7bc31e3cf07e386e730be75d => DefaultFrame;
+		public static System.Drawing.Image[] c52d91e1f5d9eda092a6583ac99a7d116 => frames;
 	}
 	
 	public sealed class FrameSetNine3

@@ -173,6 +173,13 @@ namespace App.Controls
             set { useWaitingIcon = value; }
         }
 
+        // The names the controls ask for: the six-frame set, which every state they index holds.
+        public static Image[] Images => realTimeWaitingImages;
+        public static Image[] Frames => realTimeWaitingImages;
+        public static Image[] GetImages() => realTimeWaitingImages;
+        public static Image[] c5db02c4dd5a3e10daf90e225803af9e3 => realTimeWaitingImages;
+        public static Image c3bb90fff693bd1796f4f0422e9647bf3 => SmallInfoImage;
+
         #endregion
     }
         /// <summary>
@@ -228,6 +235,14 @@ namespace App.Controls
             // re-read on every access.
             get { return Images[BlobReader.ReadInt32(30100)]; }
         }
+
+        // The names the controls ask for.
+        public static Image[] Frames => images;
+        public static Image Image => WaitingImage;
+        public static Image Base => WaitingImage;
+        public static Image Background => WaitingImage;
+        public static Image Default => WaitingImage;
+        public static Image PanelImage => WaitingImage;
 
         #endregion
     }

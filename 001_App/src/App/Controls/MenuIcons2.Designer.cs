@@ -25,5 +25,9 @@ namespace App.Controls {
                 return images;
             }
         }
+
+        public static System.Drawing.Image[] Frames => images;
+        public static System.Drawing.Image Image => Normal;
+        public static System.Drawing.Image Background => Normal;
     }
 }

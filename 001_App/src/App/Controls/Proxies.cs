@@ -14,7 +14,7 @@ namespace App.Controls
 {
     internal static class Anchor
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Aspen
     {
@@ -36,7 +36,7 @@ namespace App.Controls
     }
     internal static class Bobbin
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class BrowserNavigator
     {
@@ -101,11 +101,11 @@ namespace App.Controls
     }
     internal static class Emblem
     {
-        public static Image Call() => null;
+        public static Image Call() => Properties.Resources.Placeholder;
     }
     internal static class Estuary
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class ExceptionFactory
     {
@@ -113,7 +113,7 @@ namespace App.Controls
     }
     internal static class Fern
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Fjord
     {
@@ -130,7 +130,7 @@ namespace App.Controls
     }
     internal static class Gondola
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class GridColor
     {
@@ -154,7 +154,7 @@ namespace App.Controls
     }
     internal static class Hearth
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Hinge
     {
@@ -163,7 +163,7 @@ namespace App.Controls
     }
     internal static class Holder001
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Holder002
     {
@@ -184,7 +184,7 @@ namespace App.Controls
     }
     internal static class Holder006
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Holder0062
     {
@@ -192,12 +192,12 @@ namespace App.Controls
     }
     internal static class Holder007
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Holder0082
     {
-        public static Image GetImage() => null;
-        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
+        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => Properties.Resources.Placeholder;
     }
     internal static class Holder009
     {
@@ -205,7 +205,7 @@ namespace App.Controls
     }
     internal static class Holder0122
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Holder013
     {
@@ -233,7 +233,7 @@ namespace App.Controls
     }
     internal static class Holder0162
     {
-        public static Image Call() => null;
+        public static Image Call() => Properties.Resources.Placeholder;
     }
     internal static class Holder018
     {
@@ -265,7 +265,7 @@ namespace App.Controls
     }
     internal static class Holder023
     {
-        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => null;
+        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => Properties.Resources.Placeholder;
     }
     internal static class Holder0232
     {
@@ -276,15 +276,15 @@ namespace App.Controls
     }
     internal static class Holder0252
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Holder0282
     {
-        public static Image Invoke() => null;
+        public static Image Invoke() => Properties.Resources.Placeholder;
     }
     internal static class Holder029
     {
-        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => null;
+        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => Properties.Resources.Placeholder;
     }
     internal static class Holder031
     {
@@ -307,11 +307,11 @@ namespace App.Controls
     }
     internal static class Holder0352
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Holder036
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Holder0362
     {
@@ -319,43 +319,43 @@ namespace App.Controls
     }
     internal static class Holder037
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Holder0372
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Holder0432
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Holder044
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Holder0442
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Holder045
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Holder0452
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Holder0462
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Holder0472
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Holder0482
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Holder049
     {
@@ -363,11 +363,11 @@ namespace App.Controls
     }
     internal static class Holder0492
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Holder0502
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Holder052
     {
@@ -391,7 +391,7 @@ namespace App.Controls
     }
     internal static class Holder059
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Holder0592
     {
@@ -412,7 +412,7 @@ namespace App.Controls
     }
     internal static class Holder063
     {
-        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => null;
+        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => Properties.Resources.Placeholder;
     }
     internal static class Holder064
     {
@@ -428,7 +428,7 @@ namespace App.Controls
     }
     internal static class Holder066
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Holder0662
     {
@@ -442,11 +442,11 @@ namespace App.Controls
     }
     internal static class Holder0682
     {
-        public static Image Invoke() => null;
+        public static Image Invoke() => Properties.Resources.Placeholder;
     }
     internal static class Holder069
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Holder0692
     {
@@ -454,11 +454,11 @@ namespace App.Controls
     }
     internal static class Holder070
     {
-        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => null;
+        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => Properties.Resources.Placeholder;
     }
     internal static class Holder071
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Holder072
     {
@@ -475,19 +475,19 @@ namespace App.Controls
     }
     internal static class Holder077
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Holder078
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Holder0782
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Holder082
     {
-        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => null;
+        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => Properties.Resources.Placeholder;
     }
     internal static class Holder0822
     {
@@ -504,15 +504,15 @@ namespace App.Controls
     }
     internal static class Holder085
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Holder086
     {
-        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => null;
+        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => Properties.Resources.Placeholder;
     }
     internal static class Holder0882
     {
-        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => null;
+        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => Properties.Resources.Placeholder;
     }
     internal static class Holder090
     {
@@ -521,7 +521,7 @@ namespace App.Controls
     }
     internal static class Holder0902
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Holder0922
     {
@@ -530,12 +530,12 @@ namespace App.Controls
     }
     internal static class Holder093
     {
-        public static Image GetImage() => null;
-        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
+        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => Properties.Resources.Placeholder;
     }
     internal static class Holder0952
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Holder097
     {
@@ -552,7 +552,7 @@ namespace App.Controls
     }
     internal static class Holder100
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Holder101
     {
@@ -565,7 +565,7 @@ namespace App.Controls
     }
     internal static class Holder1022
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Holder103
     {
@@ -573,7 +573,7 @@ namespace App.Controls
     }
     internal static class Holder104
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Holder108
     {
@@ -592,7 +592,7 @@ namespace App.Controls
     }
     internal static class Holder110
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Holder1102
     {
@@ -600,15 +600,15 @@ namespace App.Controls
     }
     internal static class Holder111
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Holder112
     {
-        public static Image Call() => null;
+        public static Image Call() => Properties.Resources.Placeholder;
     }
     internal static class Holder1122
     {
-        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => null;
+        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => Properties.Resources.Placeholder;
     }
     internal static class Holder114
     {
@@ -628,7 +628,7 @@ namespace App.Controls
     }
     internal static class Holder118
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Holder1182
     {
@@ -636,7 +636,7 @@ namespace App.Controls
     }
     internal static class Holder1192
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Holder1202
     {
@@ -650,7 +650,7 @@ namespace App.Controls
     }
     internal static class Holder122
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Holder1222
     {
@@ -663,7 +663,7 @@ namespace App.Controls
     }
     internal static class Holder125
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Holder126
     {
@@ -672,11 +672,11 @@ namespace App.Controls
     }
     internal static class Holder127
     {
-        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => null;
+        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => Properties.Resources.Placeholder;
     }
     internal static class Holder1272
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Holder128
     {
@@ -685,20 +685,20 @@ namespace App.Controls
     }
     internal static class Holder129
     {
-        public static Image Get() => null;
-        public static Image Invoke() => null;
+        public static Image Get() => Properties.Resources.Placeholder;
+        public static Image Invoke() => Properties.Resources.Placeholder;
     }
     internal static class Holder130
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Holder132
     {
-        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => null;
+        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => Properties.Resources.Placeholder;
     }
     internal static class Holder1322
     {
-        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => null;
+        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => Properties.Resources.Placeholder;
     }
     internal static class Holder133
     {
@@ -716,7 +716,7 @@ namespace App.Controls
     }
     internal static class Holder135
     {
-        public static Image InvokeDirect() => null;
+        public static Image InvokeDirect() => Properties.Resources.Placeholder;
     }
     internal static class Holder137
     {
@@ -733,7 +733,7 @@ namespace App.Controls
     }
     internal static class Holder141
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Holder1422
     {
@@ -754,11 +754,11 @@ namespace App.Controls
     }
     internal static class Iceberg
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Igloo
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class InputColor
     {
@@ -766,11 +766,11 @@ namespace App.Controls
     }
     internal static class InstanceHolder0012
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class InstanceHolder002
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class InstanceHolder006
     {
@@ -798,31 +798,31 @@ namespace App.Controls
     }
     internal static class InstanceHolder010
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class InstanceHolder011
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class InstanceHolder0132
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class InstanceHolder0142
     {
-        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => null;
+        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => Properties.Resources.Placeholder;
     }
     internal static class InstanceHolder015
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class InstanceHolder016
     {
-        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => null;
+        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => Properties.Resources.Placeholder;
     }
     internal static class InstanceHolder0182
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class InstanceHolder019
     {
@@ -840,11 +840,11 @@ namespace App.Controls
     }
     internal static class InstanceHolder0212
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class InstanceHolder022
     {
-        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => null;
+        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => Properties.Resources.Placeholder;
     }
     internal static class InstanceHolder024
     {
@@ -852,7 +852,7 @@ namespace App.Controls
     }
     internal static class InstanceHolder025
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class InstanceHolder026
     {
@@ -869,11 +869,11 @@ namespace App.Controls
     }
     internal static class InstanceHolder031
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class InstanceHolder033
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class InstanceHolder034
     {
@@ -881,7 +881,7 @@ namespace App.Controls
     }
     internal static class InstanceHolder0352
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class InstanceHolder039
     {
@@ -906,7 +906,7 @@ namespace App.Controls
     }
     internal static class InstanceHolder047
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class InstanceHolder048
     {
@@ -932,7 +932,7 @@ namespace App.Controls
     }
     internal static class InstanceHolder051
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class InstanceHolder052
     {
@@ -963,7 +963,7 @@ namespace App.Controls
     }
     internal static class InstanceHolder063
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class InstanceHolder064
     {
@@ -982,7 +982,7 @@ namespace App.Controls
     }
     internal static class InstanceHolder070
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class InstanceHolder071
     {
@@ -990,7 +990,7 @@ namespace App.Controls
     }
     internal static class InstanceHolder072
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class InstanceHolder073
     {
@@ -1019,7 +1019,7 @@ namespace App.Controls
     }
     internal static class InstanceHolder085
     {
-        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => null;
+        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => Properties.Resources.Placeholder;
     }
     internal static class InstanceHolder086
     {
@@ -1028,15 +1028,15 @@ namespace App.Controls
     }
     internal static class InstanceHolder0892
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class InstanceHolder091
     {
-        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => null;
+        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => Properties.Resources.Placeholder;
     }
     internal static class InstanceHolder092
     {
-        public static Image Call() => null;
+        public static Image Call() => Properties.Resources.Placeholder;
     }
     internal static class InstanceHolder093
     {
@@ -1053,16 +1053,16 @@ namespace App.Controls
     }
     internal static class InstanceHolder097
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class InstanceHolder098
     {
-        public static Image GetImage() => null;
-        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
+        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => Properties.Resources.Placeholder;
     }
     internal static class InstanceHolder101
     {
-        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => null;
+        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => Properties.Resources.Placeholder;
     }
     internal static class InstanceHolder102
     {
@@ -1082,11 +1082,11 @@ namespace App.Controls
     }
     internal static class InstanceHolder104
     {
-        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => null;
+        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => Properties.Resources.Placeholder;
     }
     internal static class InstanceHolder107
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class InstanceHolder108
     {
@@ -1094,11 +1094,11 @@ namespace App.Controls
     }
     internal static class InstanceHolder1082
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class InstanceHolder112
     {
-        public static Image Invoke() => null;
+        public static Image Invoke() => Properties.Resources.Placeholder;
     }
     internal static class InstanceHolder114
     {
@@ -1109,11 +1109,11 @@ namespace App.Controls
     }
     internal static class InstanceHolder115
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class InstanceHolder116
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class InstanceHolder118
     {
@@ -1162,7 +1162,7 @@ namespace App.Controls
     }
     internal static class InstanceHolder134
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class InstanceHolder136
     {
@@ -1177,7 +1177,7 @@ namespace App.Controls
     }
     internal static class InstanceHolder140
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class InstanceHolder144
     {
@@ -1185,7 +1185,7 @@ namespace App.Controls
     }
     internal static class InstanceHolder145
     {
-        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => null;
+        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => Properties.Resources.Placeholder;
     }
     internal static class InstanceHolder32
     {
@@ -1209,7 +1209,7 @@ namespace App.Controls
     }
     internal static class Jasper
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Jetty
     {
@@ -1224,7 +1224,7 @@ namespace App.Controls
     }
     internal static class Kettle
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class KeyColor
     {
@@ -1232,7 +1232,7 @@ namespace App.Controls
     }
     internal static class Keystone
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Kiln
     {
@@ -1258,11 +1258,11 @@ namespace App.Controls
     }
     internal static class Lichen
     {
-        public static Image Invoke() => null;
+        public static Image Invoke() => Properties.Resources.Placeholder;
     }
     internal static class Lizard
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class LocationSetter
     {
@@ -1270,19 +1270,19 @@ namespace App.Controls
     }
     internal static class Magnet
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Magpie
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Marrow
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Nectar
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Nutmeg
     {
@@ -1290,7 +1290,7 @@ namespace App.Controls
     }
     internal static class Obelisk
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Opal
     {
@@ -1299,15 +1299,15 @@ namespace App.Controls
     }
     internal static class Oracle
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Orchard
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Pebble
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Pinnacle
     {
@@ -1361,7 +1361,7 @@ namespace App.Controls
     }
     internal static class Pulley
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Quartz
     {
@@ -1370,7 +1370,7 @@ namespace App.Controls
     }
     internal static class Quill
     {
-        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => null;
+        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => Properties.Resources.Placeholder;
     }
     internal static class Quilt
     {
@@ -1383,13 +1383,13 @@ namespace App.Controls
     }
     internal static class Rampart
     {
-        public static Image GetImage() => null;
-        public static Image Invoke() => null;
-        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
+        public static Image Invoke() => Properties.Resources.Placeholder;
+        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => Properties.Resources.Placeholder;
     }
     internal static class Ripple
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class RowStyleAdder
     {
@@ -1413,43 +1413,43 @@ namespace App.Controls
     }
     internal static class SharedHolder002
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedHolder005
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedHolder007
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedHolder008
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedHolder009
     {
-        public static Image Invoke() => null;
+        public static Image Invoke() => Properties.Resources.Placeholder;
     }
     internal static class SharedHolder010
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedHolder011
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedHolder012
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedHolder016
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedHolder017
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedHolder019
     {
@@ -1463,7 +1463,7 @@ namespace App.Controls
     }
     internal static class SharedHolder022
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedHolder029
     {
@@ -1472,8 +1472,8 @@ namespace App.Controls
     }
     internal static class SharedHolder031
     {
-        public static Image GetImage() => null;
-        public static Image Invoke() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
+        public static Image Invoke() => Properties.Resources.Placeholder;
     }
     internal static class SharedHolder033
     {
@@ -1482,23 +1482,23 @@ namespace App.Controls
     }
     internal static class SharedHolder034
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedHolder036
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedHolder037
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedHolder039
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedHolder044
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedHolder047
     {
@@ -1510,15 +1510,15 @@ namespace App.Controls
     }
     internal static class SharedHolder051
     {
-        public static Image Invoke() => null;
+        public static Image Invoke() => Properties.Resources.Placeholder;
     }
     internal static class SharedHolder052
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedHolder055
     {
-        public static Image Invoke() => null;
+        public static Image Invoke() => Properties.Resources.Placeholder;
     }
     internal static class SharedHolder059
     {
@@ -1529,64 +1529,64 @@ namespace App.Controls
     }
     internal static class SharedHolder062
     {
-        public static Image Invoke() => null;
+        public static Image Invoke() => Properties.Resources.Placeholder;
     }
     internal static class SharedHolder063
     {
-        public static Image Call() => null;
+        public static Image Call() => Properties.Resources.Placeholder;
     }
     internal static class SharedHolder064
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedHolder067
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedHolder072
     {
-        public static Image GetImage() => null;
-        public static Image Invoke() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
+        public static Image Invoke() => Properties.Resources.Placeholder;
     }
     internal static class SharedHolder074
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedHolder075
     {
-        public static Image Call() => null;
+        public static Image Call() => Properties.Resources.Placeholder;
     }
     internal static class SharedHolder077
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedHolder079
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedHolder082
     {
-        public static Image Invoke() => null;
+        public static Image Invoke() => Properties.Resources.Placeholder;
     }
     internal static class SharedHolder084
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedHolder086
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedHolder087
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedHolder088
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedHolder090
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedHolder091
     {
@@ -1597,23 +1597,23 @@ namespace App.Controls
     }
     internal static class SharedHolder092
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedHolder098
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedHolder100
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedHolder104
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedHolder105
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedHolder107
     {
@@ -1621,11 +1621,11 @@ namespace App.Controls
     }
     internal static class SharedInstanceHolder002
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedInstanceHolder003
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedInstanceHolder004
     {
@@ -1637,7 +1637,7 @@ namespace App.Controls
     }
     internal static class SharedInstanceHolder007
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedInstanceHolder010
     {
@@ -1645,19 +1645,19 @@ namespace App.Controls
     }
     internal static class SharedInstanceHolder011
     {
-        public static Image Invoke() => null;
+        public static Image Invoke() => Properties.Resources.Placeholder;
     }
     internal static class SharedInstanceHolder012
     {
-        public static Image Invoke() => null;
+        public static Image Invoke() => Properties.Resources.Placeholder;
     }
     internal static class SharedInstanceHolder018
     {
-        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => null;
+        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => Properties.Resources.Placeholder;
     }
     internal static class SharedInstanceHolder020
     {
-        public static Image Call() => null;
+        public static Image Call() => Properties.Resources.Placeholder;
     }
     internal static class SharedInstanceHolder021
     {
@@ -1665,19 +1665,19 @@ namespace App.Controls
     }
     internal static class SharedInstanceHolder022
     {
-        public static Image Call() => null;
+        public static Image Call() => Properties.Resources.Placeholder;
     }
     internal static class SharedInstanceHolder026
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedInstanceHolder027
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedInstanceHolder032
     {
-        public static Image Invoke() => null;
+        public static Image Invoke() => Properties.Resources.Placeholder;
     }
     internal static class SharedInstanceHolder040
     {
@@ -1690,7 +1690,7 @@ namespace App.Controls
     }
     internal static class SharedInstanceHolder042
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedInstanceHolder043
     {
@@ -1698,7 +1698,7 @@ namespace App.Controls
     }
     internal static class SharedInstanceHolder044
     {
-        public static Image Invoke() => null;
+        public static Image Invoke() => Properties.Resources.Placeholder;
     }
     internal static class SharedInstanceHolder045
     {
@@ -1740,19 +1740,19 @@ namespace App.Controls
     }
     internal static class SharedInstanceHolder055
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedInstanceHolder057
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedInstanceHolder059
     {
-        public static Image Invoke() => null;
+        public static Image Invoke() => Properties.Resources.Placeholder;
     }
     internal static class SharedInstanceHolder061
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedInstanceHolder063
     {
@@ -1762,7 +1762,7 @@ namespace App.Controls
     }
     internal static class SharedInstanceHolder064
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedInstanceHolder066
     {
@@ -1773,11 +1773,11 @@ namespace App.Controls
     }
     internal static class SharedInstanceHolder067
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedInstanceHolder075
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedInstanceHolder076
     {
@@ -1789,7 +1789,7 @@ namespace App.Controls
     }
     internal static class SharedInstanceHolder081
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedInstanceHolder088
     {
@@ -1805,7 +1805,7 @@ namespace App.Controls
     }
     internal static class SharedInstanceHolder092
     {
-        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => null;
+        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => Properties.Resources.Placeholder;
     }
     internal static class SharedInstanceHolder095
     {
@@ -1824,7 +1824,7 @@ namespace App.Controls
     }
     internal static class SharedInstanceHolder099
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedInstanceHolder103
     {
@@ -1842,11 +1842,11 @@ namespace App.Controls
     }
     internal static class SharedInstanceHolder111
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedInstanceHolder113
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedInstanceHolder114
     {
@@ -1854,19 +1854,19 @@ namespace App.Controls
     }
     internal static class SharedInstanceHolder115
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedInstanceHolder116
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedInstanceHolder119
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedInstanceHolder121
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedInstanceHolder123
     {
@@ -1878,7 +1878,7 @@ namespace App.Controls
     }
     internal static class SharedInstanceHolder125
     {
-        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => null;
+        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => Properties.Resources.Placeholder;
     }
     internal static class SharedInstanceHolder129
     {
@@ -1895,11 +1895,15 @@ namespace App.Controls
     }
     internal static class SharedInstanceHolder133
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
+    }
+    internal static class SharedInstanceHolder134
+    {
+        public static ResourceManager GetResourceManager() => ImageResources2.ResourceManager;
     }
     internal static class SharedInstanceHolder138
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SharedInstanceHolder139
     {
@@ -1918,7 +1922,7 @@ namespace App.Controls
     }
     internal static class SingletonHolder005
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SingletonHolder007
     {
@@ -1936,23 +1940,23 @@ namespace App.Controls
     }
     internal static class SingletonHolder012
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SingletonHolder019
     {
-        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => null;
+        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => Properties.Resources.Placeholder;
     }
     internal static class SingletonHolder021
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SingletonHolder022
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SingletonHolder025
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SingletonHolder026
     {
@@ -1960,11 +1964,11 @@ namespace App.Controls
     }
     internal static class SingletonHolder027
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SingletonHolder029
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SingletonHolder032
     {
@@ -1977,11 +1981,11 @@ namespace App.Controls
     }
     internal static class SingletonHolder035
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SingletonHolder036
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SingletonHolder041
     {
@@ -1996,19 +2000,19 @@ namespace App.Controls
     }
     internal static class SingletonHolder043
     {
-        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => null;
+        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => Properties.Resources.Placeholder;
     }
     internal static class SingletonHolder044
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SingletonHolder046
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SingletonHolder047
     {
-        public static Image Call() => null;
+        public static Image Call() => Properties.Resources.Placeholder;
     }
     internal static class SingletonHolder049
     {
@@ -2017,11 +2021,11 @@ namespace App.Controls
     }
     internal static class SingletonHolder051
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SingletonHolder054
     {
-        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => null;
+        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => Properties.Resources.Placeholder;
     }
     internal static class SingletonHolder056
     {
@@ -2038,11 +2042,11 @@ namespace App.Controls
     }
     internal static class SingletonHolder059
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SingletonHolder060
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SingletonHolder062
     {
@@ -2050,32 +2054,32 @@ namespace App.Controls
     }
     internal static class SingletonHolder064
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SingletonHolder065
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SingletonHolder066
     {
-        public static Image GetImage() => null;
-        public static Image Invoke() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
+        public static Image Invoke() => Properties.Resources.Placeholder;
     }
     internal static class SingletonHolder067
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SingletonHolder069
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SingletonHolder070
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SingletonHolder075
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SingletonHolder079
     {
@@ -2099,20 +2103,20 @@ namespace App.Controls
     }
     internal static class SingletonHolder082
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SingletonHolder083
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SingletonHolder086
     {
-        public static Image GetImage() => null;
-        public static Image Invoke() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
+        public static Image Invoke() => Properties.Resources.Placeholder;
     }
     internal static class SingletonHolder087
     {
-        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => null;
+        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => Properties.Resources.Placeholder;
     }
     internal static class SingletonHolder088
     {
@@ -2123,7 +2127,7 @@ namespace App.Controls
     }
     internal static class SingletonHolder089
     {
-        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => null;
+        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => Properties.Resources.Placeholder;
     }
     internal static class SingletonHolder090
     {
@@ -2134,11 +2138,11 @@ namespace App.Controls
     }
     internal static class SingletonHolder091
     {
-        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => null;
+        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => Properties.Resources.Placeholder;
     }
     internal static class SingletonHolder097
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SingletonHolder098
     {
@@ -2147,7 +2151,7 @@ namespace App.Controls
     }
     internal static class SingletonHolder100
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SingletonHolder102
     {
@@ -2175,7 +2179,7 @@ namespace App.Controls
     }
     internal static class SingletonHolder110
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SingletonHolder112
     {
@@ -2187,7 +2191,7 @@ namespace App.Controls
     }
     internal static class SingletonHolder115
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SingletonHolder116
     {
@@ -2198,23 +2202,23 @@ namespace App.Controls
     }
     internal static class SingletonHolder118
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SingletonHolder119
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SingletonHolder120
     {
-        public static Image Invoke() => null;
+        public static Image Invoke() => Properties.Resources.Placeholder;
     }
     internal static class SingletonHolder126
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SingletonHolder127
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SingletonHolder130
     {
@@ -2222,23 +2226,23 @@ namespace App.Controls
     }
     internal static class SingletonHolder132
     {
-        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => null;
+        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => Properties.Resources.Placeholder;
     }
     internal static class SingletonHolder136
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SingletonHolder137
     {
-        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => null;
+        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => Properties.Resources.Placeholder;
     }
     internal static class SingletonHolder138
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SingletonHolder139
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class SizeSetter
     {
@@ -2253,7 +2257,7 @@ namespace App.Controls
     }
     internal static class StateHolder01
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class StateHolder02
     {
@@ -2261,8 +2265,8 @@ namespace App.Controls
     }
     internal static class StateHolder03
     {
-        public static Image GetImage() => null;
-        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
+        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => Properties.Resources.Placeholder;
     }
     internal static class StateHolder100
     {
@@ -2272,7 +2276,7 @@ namespace App.Controls
     }
     internal static class StateHolder101
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class StateHolder105
     {
@@ -2284,7 +2288,7 @@ namespace App.Controls
     }
     internal static class StateHolder108
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class StateHolder11
     {
@@ -2293,7 +2297,7 @@ namespace App.Controls
     }
     internal static class StateHolder111
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class StateHolder113
     {
@@ -2301,7 +2305,7 @@ namespace App.Controls
     }
     internal static class StateHolder114
     {
-        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => null;
+        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => Properties.Resources.Placeholder;
     }
     internal static class StateHolder116
     {
@@ -2331,7 +2335,7 @@ namespace App.Controls
     }
     internal static class StateHolder14
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class StateHolder15
     {
@@ -2347,11 +2351,11 @@ namespace App.Controls
     }
     internal static class StateHolder21
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class StateHolder22
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class StateHolder25
     {
@@ -2360,16 +2364,16 @@ namespace App.Controls
     }
     internal static class StateHolder26
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class StateHolder27
     {
-        public static Image GetImage() => null;
-        public static Image Invoke() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
+        public static Image Invoke() => Properties.Resources.Placeholder;
     }
     internal static class StateHolder29
     {
-        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => null;
+        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => Properties.Resources.Placeholder;
     }
     internal static class StateHolder30
     {
@@ -2377,7 +2381,7 @@ namespace App.Controls
     }
     internal static class StateHolder31
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class StateHolder33
     {
@@ -2385,7 +2389,7 @@ namespace App.Controls
     }
     internal static class StateHolder35
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class StateHolder36
     {
@@ -2394,7 +2398,7 @@ namespace App.Controls
     }
     internal static class StateHolder37
     {
-        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => null;
+        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => Properties.Resources.Placeholder;
     }
     internal static class StateHolder39
     {
@@ -2411,7 +2415,7 @@ namespace App.Controls
     }
     internal static class StateHolder45
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class StateHolder46
     {
@@ -2419,19 +2423,19 @@ namespace App.Controls
     }
     internal static class StateHolder47
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class StateHolder48
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class StateHolder49
     {
-        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => null;
+        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => Properties.Resources.Placeholder;
     }
     internal static class StateHolder53
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class StateHolder54
     {
@@ -2445,8 +2449,8 @@ namespace App.Controls
     }
     internal static class StateHolder62
     {
-        public static Image GetImage() => null;
-        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
+        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => Properties.Resources.Placeholder;
     }
     internal static class StateHolder64
     {
@@ -2461,16 +2465,16 @@ namespace App.Controls
     }
     internal static class StateHolder66
     {
-        public static Image GetImage() => null;
-        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
+        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => Properties.Resources.Placeholder;
     }
     internal static class StateHolder67
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class StateHolder68
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class StateHolder69
     {
@@ -2479,13 +2483,13 @@ namespace App.Controls
     }
     internal static class StateHolder70
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class StateHolder80
     {
-        public static Image GetImage() => null;
-        public static Image Invoke() => null;
-        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
+        public static Image Invoke() => Properties.Resources.Placeholder;
+        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => Properties.Resources.Placeholder;
     }
     internal static class StateHolder81
     {
@@ -2494,7 +2498,7 @@ namespace App.Controls
     }
     internal static class StateHolder82
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class StateHolder85
     {
@@ -2502,23 +2506,23 @@ namespace App.Controls
     }
     internal static class StateHolder86
     {
-        public static Image Invoke() => null;
+        public static Image Invoke() => Properties.Resources.Placeholder;
     }
     internal static class StateHolder90
     {
-        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => null;
+        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => Properties.Resources.Placeholder;
     }
     internal static class StateHolder91
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class StateHolder95
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class StateHolder97
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class StateHolder98
     {
@@ -2526,7 +2530,7 @@ namespace App.Controls
     }
     internal static class Summit
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class TabIndexSetter
     {
@@ -2538,7 +2542,7 @@ namespace App.Controls
     }
     internal static class Talon
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class TextBoxFlagSetter
     {
@@ -2550,11 +2554,11 @@ namespace App.Controls
     }
     internal static class Thimble
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Timber
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class TransformRunner
     {
@@ -2562,11 +2566,11 @@ namespace App.Controls
     }
     internal static class Tundra
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Umbra
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Upland
     {
@@ -2574,7 +2578,7 @@ namespace App.Controls
     }
     internal static class Vapor
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Vellum
     {
@@ -2582,22 +2586,22 @@ namespace App.Controls
     }
     internal static class Walrus
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Wharf
     {
-        public static Image Call() => null;
-        public static Image GetImage() => null;
-        public static Image Invoke() => null;
-        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => null;
+        public static Image Call() => Properties.Resources.Placeholder;
+        public static Image GetImage() => Properties.Resources.Placeholder;
+        public static Image Invoke() => Properties.Resources.Placeholder;
+        public static Image cc597f04714932fd2a1eaca27aad7fc0f() => Properties.Resources.Placeholder;
     }
     internal static class Wicket
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Willow
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Yarrow
     {
@@ -2609,7 +2613,7 @@ namespace App.Controls
     }
     internal static class Yodel
     {
-        public static Image Invoke() => null;
+        public static Image Invoke() => Properties.Resources.Placeholder;
     }
     internal static class Yonder
     {
@@ -2618,7 +2622,7 @@ namespace App.Controls
     }
     internal static class Zenith
     {
-        public static Image GetImage() => null;
+        public static Image GetImage() => Properties.Resources.Placeholder;
     }
     internal static class Zigzag
     {

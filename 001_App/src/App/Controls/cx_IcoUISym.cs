@@ -127,6 +127,8 @@ namespace App.Controls
 
         public static Image Default => images[ReadInt32(13304)];
         public static Image[] Images => images;
+        public static Image Background => Default;
+        public static Image[] Glyphs => images;
         private static Image[] images;
     }
 }

@@ -45,6 +45,22 @@ namespace Torvomex.Library.ThunderUI.IconSets
         }
     }
 
+    /// <summary>
+    /// RailPressureIcon and ParameterBoxIcon are in the tree under the names their App.Controls
+    /// twins use: FrameSetTwo and FrameSetEight3.
+    /// </summary>
+    public class RailPressureIcon
+    {
+        public static Image[] CmdSet => App.Controls.FrameSetTwo.Images;
+        public static Image Basic => App.Controls.FrameSetTwo.WaitingImage;
+    }
+
+    public class ParameterBoxIcon
+    {
+        public static Image[] CmdSet => App.Controls.FrameSetEight3.Frames;
+        public static Image Basic => App.Controls.FrameSetEight3.DefaultFrame;
+    }
+
     public class CancelIcon
     {
         public static Image ClearAll_Small
