@@ -48,9 +48,9 @@ namespace Singletons
 
     public abstract event TextHandler TextReceived;
 
-    public abstract event RawDataReceivedHandler RawDataReceived;
+    public abstract event RawDataReceivedHandler RawDataSent;
 
-    public abstract event StrDataHandler StrDataReceived;
+    public abstract event StrDataHandler TextSent;
 
     public abstract event StatusChangedHandler StatusChanged;
 

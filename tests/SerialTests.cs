@@ -1,0 +1,93 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Threading;
+using Singletons;
+using Xunit;
+
+public class SerialTests
+{
+    // A socat pseudo-terminal pair: one end linked where the transport opens port Number (the hidden
+    // name prefix reads empty, so the name is the number, a path in the current directory), the other
+    // end served by stubs/serial/responder.py when asked.
+    private sealed class Device : IDisposable
+    {
+        public readonly long Number = 40000 + Process.GetCurrentProcess().Id % 10000;
+        private readonly string peer = Path.Combine(Path.GetTempPath(), "serial-peer-" + Guid.NewGuid().ToString("N"));
+        private readonly Process socat, responder;
+
+        public Device(bool answering)
+        {
+            socat = Run("socat", $"pty,raw,echo=0,link={Number} pty,raw,echo=0,link={peer}");
+            for (var i = 0; i < 100 && !(File.Exists(peer) && File.Exists(Number.ToString())); i++)
+            {
+                Thread.Sleep(50);
+            }
+            responder = answering ? Run("python3", $"responder.py {peer} 2 3 2") : null;
+        }
+
+        private static Process Run(string file, string arguments) =>
+            Process.Start(new ProcessStartInfo(file, arguments) { UseShellExecute = false, WorkingDirectory = Environment.CurrentDirectory });
+
+        public void Dispose()
+        {
+            foreach (var process in new[] { responder, socat })
+            {
+                if (process != null && !process.HasExited)
+                {
+                    process.Kill();
+                    process.WaitForExit();
+                }
+            }
+            File.Delete(Number.ToString());
+            File.Delete(peer);
+        }
+    }
+
+    private static SerialPortBase Open(Device device)
+    {
+        // Request frames: 2, payload, 3. Reply frames: 2, payload, 3 and two check bytes. The settings'
+        // separators are hidden, so the one part "8" gives the baud rate and the data bits.
+        // DataBits is the base's prefix byte (the transport's own DataBits hides it, read-only).
+        SerialPortBase port = new SerialPortTransport();
+        port.DataBits = 2;
+        port.StopBits = 3;
+        port.Parity = 2;
+        port.Flags = 3;
+        port.BufferSize = 2;
+        Assert.True(port.TryOpen(device.Number, "8"));
+        SerialEvents.Start(port);
+        return port;
+    }
+
+    [Fact]
+    public void TryReadGetsTheDevicesReply()
+    {
+        using (var device = new Device(true))
+        {
+            var port = Open(device);
+            byte[] raised = null;
+            port.DataReceived += (sender, frame) => raised = frame;
+            Assert.True(port.TryRead(new byte[] { 0x41, 0x7F, 0x10 }, 3, out var reply));
+            Assert.Equal(new byte[] { 0x41, 0x7F, 0x10, 0x00, 0xD0 }, reply);
+            Assert.Equal(reply, raised);
+            port.Open();
+        }
+    }
+
+    [Fact]
+    public void NoReplyTimesOut()
+    {
+        using (var device = new Device(false))
+        {
+            var port = Open(device);
+            Assert.Throws<TimeoutException>(() => port.TryRead(new byte[] { 0x41 }, 1, out _));
+            var reported = false;
+            port.StatusChanged += sender => reported = true;
+            Assert.False(port.TryReadText("A", out var reply));
+            Assert.True(reported);
+            Assert.Equal("", reply);
+            port.Open();
+        }
+    }
+}
