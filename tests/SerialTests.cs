@@ -69,7 +69,7 @@ public class SerialTests
             byte[] raised = null;
             port.DataReceived += (sender, frame) => raised = frame;
             Assert.True(port.TryRead(new byte[] { 0x41, 0x7F, 0x10 }, 3, out var reply));
-            Assert.Equal(new byte[] { 0x41, 0x7F, 0x10, 0x00, 0xD0 }, reply);
+            Assert.Equal(new byte[] { 0x41, 0x7F, 0x10, (byte)'D', (byte)'0' }, reply);
             Assert.Equal(reply, raised);
             port.Open();
         }

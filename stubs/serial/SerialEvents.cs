@@ -32,9 +32,13 @@ internal static class SerialEvents
                     Thread.Sleep(5);
                 }
             }
-            catch (Exception) when (!port.IsOpen)
+            catch (Exception)
             {
-                // The port was closed while bytes were being read: the thread ends with it.
+                // A port closed while bytes were being read ends the thread; anything else goes on up.
+                if (port.IsOpen)
+                {
+                    throw;
+                }
             }
         }) { IsBackground = true }.Start();
     }

@@ -3,7 +3,7 @@
 
 It reads request frames (an optional START byte, the payload, the END byte) and answers each
 with a reply frame computed from it: START, the payload, END and CHECKS check bytes (the sum
-of the payload bytes, big-endian). Usage: responder.py PTY [START END CHECKS], default 2 3 2.
+of the payload bytes in as many upper-case hex digits, so no check byte is a framing byte). Usage: responder.py PTY [START END CHECKS], default 2 3 2.
 """
 import os
 import sys
@@ -25,6 +25,6 @@ while True:
         if byte != end:
             request.append(byte)
             continue
-        check = (sum(request) % (1 << 8 * checks)).to_bytes(checks, "big")
+        check = format(sum(request) % 16 ** checks, "0%dX" % checks).encode() if checks else b""
         os.write(fd, bytes([start]) + bytes(request) + bytes([end]) + check)
         request.clear()
