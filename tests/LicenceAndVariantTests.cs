@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Runtime.InteropServices;
 using App;
+using Confirmations;
 using Xunit;
 
 public class LicenceAndVariantTests
@@ -63,5 +66,47 @@ public class LicenceAndVariantTests
         Assert.Throws<ObjectDisposedException>(() => variant.StringValue);
         Assert.Throws<ObjectDisposedException>(() => variant.GuidValue);
         Assert.Throws<ObjectDisposedException>(() => variant.DateTimeValue);
+    }
+
+    private sealed class RecordingHost : QuotaOptions
+    {
+        public readonly List<string> Calls = new List<string>();
+
+        public void ReportUnavailable() => Calls.Add("unavailable");
+
+        public void ReportError(int errorNumber, string errorText) => Calls.Add("error " + errorNumber);
+
+        public void ShowMessage(string fileName, QuotaKind kind) => Calls.Add("message " + kind);
+    }
+
+    [Fact]
+    public void TrialFileSessionRefusesAndTellsTheHostWhy()
+    {
+        var folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+        Directory.CreateDirectory(folder);
+        var host = new RecordingHost();
+        using (var session = new TrialFileSession(folder, "licence.lf", host))
+        {
+            Assert.Contains("error " + session.LastErrorNumber, host.Calls);
+            Assert.Equal("message " + QuotaKind.NotReady, host.Calls[host.Calls.Count - 1]);
+            var told = host.Calls.Count;
+            Assert.False(session.IsValid);
+            Assert.Equal(told, host.Calls.Count);
+            Assert.False(session.CheckAccess(true));
+            Assert.Equal("message " + QuotaKind.NotReady, host.Calls[host.Calls.Count - 1]);
+        }
+        Assert.DoesNotContain("unavailable", host.Calls);
+        Directory.Delete(folder);
+    }
+
+    [Fact]
+    public void WritingAnUnopenedLicenceFileReportsTheLibraryError()
+    {
+        var host = new RecordingHost();
+        var session = new FileSession(Path.GetTempPath(), "licence.lf", host);
+        host.Calls.Clear();
+        session.WriteInt(1, 5);
+        Assert.Equal(new[] { "error " + session.LastErrorNumber }, host.Calls);
+        Assert.False(session.CheckAccess(true));
     }
 }
