@@ -318,7 +318,7 @@ namespace App.Holders
 				{
 					position += (uint)EmbeddedData.ReadInt32(1708);
 					int barHeight;
-					if (bar.IsValid)
+					if (bar.Enabled)
 					{
 						double fraction;
 						if (this.axisMaximum != this.axisMinimum)
@@ -483,7 +483,7 @@ namespace App.Holders
 				if (barIndex < this.bars.Count)
 				{
 					string barText;
-					if (!this.bars[barIndex].IsValid)
+					if (!this.bars[barIndex].Enabled)
 					{
 						barText = EmbeddedStrings.ReadString(502);
 					}
@@ -501,7 +501,7 @@ namespace App.Holders
 					Brush textBrush = Brushes.Black;
 					// White text is used for inactive charts and invalid bars. Red marks
 					// out-of-range values only while the limits are fixed.
-					if (this.Inactive || !this.bars[barIndex].IsValid)
+					if (this.Inactive || !this.bars[barIndex].Enabled)
 					{
 						textBrush = Brushes.White;
 					}
@@ -540,7 +540,7 @@ namespace App.Holders
 				double b2 = EmbeddedData.ReadDouble(1908);
 				foreach (BarItem barItm in this.bars)
 				{
-					if (barItm.IsValid)
+					if (barItm.Enabled)
 					{
 						if (barItm.Value > b1)
 						{
@@ -631,13 +631,13 @@ namespace App.Holders
 					// The values passed in are at least as wide as both the data extremes and the
 					// padded axis. The bounds, step and count read back replace the axis, and they
 					// become the baseline for the next ratio check.
-					curveFitter.set_c80c6591af0765df11652a48ff5aaf955(Math.Max(b1, axisMaximum));
-					curveFitter.set_cabf40cc9b5b0c7bc4fb86e0ce3e0f208(Math.Min(b2, axisMinimum));
-					curveFitter.set_c4525ee3f70244fbdb6eb18a4675eb57e(this.desiredTickCount);
-					axisMaximum = curveFitter.get_c89c68d80a8736eceb51cd1e648421ef6();
-					axisMinimum = curveFitter.get_c928985a73a0795676e752e498c68058f();
-					tickStep = curveFitter.get_c782949b6bda8a1a00d764d11bec880eb();
-					tickCount = curveFitter.get_c1f24de214b7e3e1a480c524c777cecf2();
+					curveFitter.ToVal = Math.Max(b1, axisMaximum);
+					curveFitter.FromVal = Math.Min(b2, axisMinimum);
+					curveFitter.IntervalsCount = this.desiredTickCount;
+					axisMaximum = curveFitter.High;
+					axisMinimum = curveFitter.Low;
+					tickStep = curveFitter.Interval;
+					tickCount = curveFitter.NiceIntervalsCount;
 					lastAxisMinimum = axisMinimum;
 					lastAxisMaximum = axisMaximum;
 				}
