@@ -18,19 +18,19 @@ namespace App.Pairs
         private double magnitude;
         private Angle.AngleUnit unit;
 
-        private static int minUnitCode;
-        private static int maxUnitCode;
-        private static string[] unitNames;
-        private static string[] unitSymbols;
+        private static int minUnitCode = 0;
+        private static int maxUnitCode = 15;
+        private static string[] unitNames = new string[] { "Degrees" };
+        private static string[] unitSymbols = new string[] { "°" };
         /// <summary>
         /// Indexed as [from, to] by the integer value of AngleUnit.
         /// </summary>
-        private static double[,] conversionFactors;
+        private static double[,] conversionFactors = { { 1 } };
         /// <summary>
         /// Per-unit digit setting, indexed by AngleUnit. ToString, FormatIn and FormatNameIn turn
         /// it into a format, and SetUnitCode(s) keep it within minUnitCode..maxUnitCode.
         /// </summary>
-        private static int[] unitCodes;
+        private static int[] unitCodes = new int[] { 1 };
 
         public Angle(double newValue, Angle.AngleUnit newUnit)
         {
@@ -291,7 +291,7 @@ namespace App.Pairs
 
         public override int GetHashCode()
         {
-            return SharedHolder71.Invoke(this);
+            return base.GetHashCode();
         }  
         #endregion Operators and Overrides
 

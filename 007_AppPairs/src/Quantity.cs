@@ -294,7 +294,7 @@ namespace App.Pairs
 
         public override int GetHashCode()
         {
-            return SharedHolder71.Invoke(this);
+            return base.GetHashCode();
         }
 
         public static string[] UnitNames
@@ -318,7 +318,7 @@ namespace App.Pairs
 
         public static string GetUnitSymbol(CurrentUnit a)
         {
-            return unitSymbols[(int)a];
+            return unitSymbols[(int)a * (unitSymbols.Length / unitNames.Length)];
         }
 
         public static string[] UnitSymbols
@@ -329,7 +329,7 @@ namespace App.Pairs
                 string[] b = new string[a];
                 for (int i = StringLookup.GetValue(236); i < a; i += StringLookup.GetValue(240))
                 {
-                    b[i] = unitSymbols[i];
+                    b[i] = GetUnitSymbol((CurrentUnit)i);
                 }
                 return b;
             }
@@ -340,9 +340,8 @@ namespace App.Pairs
             int cArrayLength = unitSymbols.Length;
             int iReturnValue = StringLookup.GetValue(244);
             bool bLoadVepStage = StringLookup.GetValue(248) != 0;
-            // Tries each unit name in three spellings before falling back to the symbol list. The
-            // matching loop index is cast directly to the returned unit.
-            for (iReturnValue = StringLookup.GetValue(252); iReturnValue < cArrayLength; iReturnValue += StringLookup.GetValue(268))
+            // Tries each unit name in three spellings before falling back to the symbol list.
+            for (iReturnValue = StringLookup.GetValue(252); iReturnValue < unitNames.Length; iReturnValue += StringLookup.GetValue(268))
             {
                 if (SharedHolder68.Invoke(a, TextUnwrapper.Unwrap(unitNames[iReturnValue])))
                 {
@@ -367,6 +366,7 @@ namespace App.Pairs
                     if (SharedHolder68.Invoke(a, unitSymbols[iReturnValue]))
                     {
                         bLoadVepStage = StringLookup.GetValue(276) != 0;
+                        iReturnValue /= unitSymbols.Length / unitNames.Length;
                         break;
                     }
                 }

@@ -10,12 +10,12 @@ namespace App.Pairs {
             mmPerMin = 1
         }
 
-        private static int minUnitCode;
-        private static int maxUnitCode;
-        private static string[] names;
-        private static string[] symbols;
-        private static double[,] factors;
-        private static int[] unitCodes;
+        private static int minUnitCode = 0;
+        private static int maxUnitCode = 15;
+        private static string[] names = new string[] { "mm/s", "mm/min" };
+        private static string[] symbols = new string[] { "mm/s", "mm/min" };
+        private static double[,] factors = { { 1, 60 }, { 1.0 / 60, 1 } };
+        private static int[] unitCodes = new int[] { 2, 0 };
 
         public Speed(double a, SpeedUnit b) {
             value = a;
