@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms.DataVisualization.Charting;
-using HTxtIFCtrl;
-using HLocalise;
 using System.Windows.Forms;
 
 namespace App.Controls

@@ -1,5 +1,4 @@
 using System;
-using Torvomex.Library.ClsGenFn;
 
 namespace Torvomex.Library.ThunderUI
 {

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Torvomex.Library.ClsData;
-using Torvomex.Library.ThunderUI_Base;
 
 namespace Torvomex.Library.ThunderUI
 {

@@ -3,10 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Torvomex.Library.ThunderUI.IconSets;
-using HLocalise;
-using HSIdata;
 using System.Collections.Generic;
-using HClsGenFn;
 
 namespace Torvomex.Library.ThunderUI
 {

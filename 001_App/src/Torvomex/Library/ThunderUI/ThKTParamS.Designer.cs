@@ -1,5 +1,4 @@
 using System;
-using Torvomex.Library.ClsGenFn;
 using Torvomex.Library.ThunderUI.IconSets;
 using Torvomex.Library.ThunderUI.Properties;
 

@@ -8,8 +8,6 @@ using Torvomex.Library.ThunderUI.Properties;
 
 using System.Drawing.Imaging;
 
-using Torvomex.TextIF;
-using Torvomex.SIData;
 
 
 namespace Torvomex.Library.ThunderUI

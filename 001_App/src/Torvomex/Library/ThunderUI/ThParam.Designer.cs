@@ -1,7 +1,5 @@
 using System.Drawing;
 using System.Windows.Forms;
-using Torvomex.TxtIFCtrl;
-using Torvomex.Library.FileAndSys;
 
 namespace Torvomex.Library.ThunderUI
 {

@@ -5,8 +5,6 @@ using System.Drawing;
 using System.Drawing.Design;
 using System.Windows.Forms;
 using Torvomex.Library.ThunderUI.IconSets;
-using Torvomex.TxtIFCtrl;
-using Torvomex.Library.FileAndSys;
 
 namespace Torvomex.Library.ThunderUI
 {

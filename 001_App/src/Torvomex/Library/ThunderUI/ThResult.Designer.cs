@@ -1,6 +1,3 @@
-using Torvomex.CAS;
-using Torvomex.Collections.Generic;
-using Torvomex.Library.ThunderUI.Legacy;
 
 namespace Torvomex.Library.ThunderUI
 {

@@ -2,9 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Torvomex.CAS;
-using Torvomex.Collections.Generic;
-using Torvomex.Library.ThunderUI.Legacy;
 using Torvomex.Library.ThunderUI.IconSets;
 
 

@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using Torvomex.Library.Localise;
-using Torvomex.CAN.IO;
 
 namespace Torvomex.Library.ThunderUI
 {
@@ -11,7 +9,7 @@ namespace Torvomex.Library.ThunderUI
     {
         #region Definitions
         public enum ControlStatus { Unknown, Success, Undetermined, Fail, Blank, Tolerance };
-        public enum ControlState { Blank, Disabled, Active, Selected };
+        public enum ControlState { Blank, Disabled, Active, Selected, Hidden = Blank, Unused = Blank };
         public delegate void ControlUpdateEvent();
         #endregion
 
