@@ -86,4 +86,17 @@ public class FirstFilesTests
         Assert.False(store.Changed);
         File.Delete(store.FileName);
     }
+
+    [Fact]
+    public void LineGraphPlotsSeries()
+    {
+        var graph = new ThLineGraph2D { Title = "Flow", Xlabel = "t", Ylabel = "q" };
+        graph.Draw(new[] { 1.0, 2.0, 3.0 }, new[] { 4.0, 5.0, 6.0 });
+        graph.AddLine(System.Drawing.Color.Red);
+        graph.AddPoint(2, 1.0, 7.0);
+        var chart = graph.Controls.OfType<Chart>().Single();
+        Assert.Equal(new[] { 4.0, 5.0, 6.0 }, chart.Series[0].Points.Select(p => p.YValues[0]));
+        Assert.Equal(7.0, chart.Series[1].Points.Single().YValues[0]);
+        Assert.Equal("t", chart.ChartAreas[0].AxisX.Title);
+    }
 }
