@@ -135,7 +135,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             }
             g.Restore(state);
 
-            // The series, clipped to the plot.
+            // The series, clipped to the plot (their value labels are not).
             g.SetClip(Rectangle.Inflate(plot, 1, 1));
             for (int i = 0; i < series.Count; i++)
             {
@@ -156,10 +156,12 @@ namespace System.Windows.Forms.DataVisualization.Charting
                     foreach (PointF p in at) { DrawMarker(g, brush, marker, p); }
                     if (s.IsValueShownAsLabel)
                     {
+                        g.ResetClip();
                         using (var above = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Far })
                         {
                             for (int n = 0; n < at.Length; n++) { g.DrawString(shown[n].YValues[0].ToString(), s.Font, Brushes.Black, at[n].X, at[n].Y - 4, above); }
                         }
+                        g.SetClip(Rectangle.Inflate(plot, 1, 1));
                     }
                 }
             }
