@@ -110,25 +110,16 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public void ZoomReset() { }
     }
 
-    /// <summary>Color.Empty paints in a colour of the chart's own palette.</summary>
-    public class Series : ChartNamedElement
+    /// <summary>The look of a series' points. Color.Empty paints in a colour of the chart's own palette.</summary>
+    public class DataPointCustomProperties : ChartNamedElement
     {
         private readonly Dictionary<string, string> customProperties = new Dictionary<string, string>();
 
-        public Series() { }
-
-        public Series(string name) { Name = name; }
-
-        public string ChartArea { get; set; } = string.Empty;
-        public SeriesChartType ChartType { get; set; } = SeriesChartType.Column;
         public Color Color { get; set; } = Color.Empty;
         public MarkerStyle MarkerStyle { get; set; }
         public bool IsValueShownAsLabel { get; set; }
         public Font Font { get; set; } = new Font(FontFamily.GenericSansSerif, 8F);
         public GradientStyle BackGradientStyle { get; set; }
-        public ChartValueType XValueType { get; set; }
-        public ChartValueType YValueType { get; set; }
-        public DataPointCollection Points { get; } = new DataPointCollection();
 
         /// <summary>Custom properties by name: kept only, none changes the drawing.</summary>
         public string this[string name]
@@ -136,6 +127,19 @@ namespace System.Windows.Forms.DataVisualization.Charting
             get { return customProperties.TryGetValue(name, out string value) ? value : null; }
             set { customProperties[name] = value; }
         }
+    }
+
+    public class Series : DataPointCustomProperties
+    {
+        public Series() { }
+
+        public Series(string name) { Name = name; }
+
+        public string ChartArea { get; set; } = string.Empty;
+        public SeriesChartType ChartType { get; set; } = SeriesChartType.Column;
+        public ChartValueType XValueType { get; set; }
+        public ChartValueType YValueType { get; set; }
+        public DataPointCollection Points { get; } = new DataPointCollection();
     }
 
     public class DataPoint
