@@ -20,7 +20,8 @@ namespace App.Controls
         /// <summary>
         /// Input validator.
         /// </summary>
-        private FieldValidator m_clsValidator;
+        // Set before the base constructor, whose Text assignment already runs OnTextChanged here.
+        private FieldValidator m_clsValidator = new FieldValidator();
 
         private Color m_clrFocused;
         private Color m_clrUnfocused;

@@ -1,0 +1,82 @@
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using App.Controls;
+using Xunit;
+
+public class SettingsAndReportTests
+{
+    // Raises a control's protected On... method, as the window would on a key or mouse event.
+    private static void Raise(Control control, string method, EventArgs args) =>
+        control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { args.GetType() }, null)
+            .Invoke(control, new object[] { args });
+
+    [Fact]
+    public void ValidatedTextBoxColoursTextAndCommitsOnEnter()
+    {
+        var box = new ValidatedTextBox { InvalidColor = Color.MistyRose };
+        box.Validator.Format = "0.00";
+        int validated = 0;
+        box.Validated += (s, e) => validated++;
+
+        box.Text = "";
+        Assert.Equal(Color.MistyRose, box.BackColor);
+        Raise(box, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+        Assert.Equal(0, validated);
+
+        box.Text = "3";
+        Assert.Equal(box.ValidColor, box.BackColor);
+        Raise(box, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+        Assert.Equal(1, validated);
+        Raise(box, "OnLeave", EventArgs.Empty);
+        Assert.Equal(3.0.ToString("0.00"), box.Text);
+    }
+
+    private sealed class Record : IRecordDetails
+    {
+        public string RecordName { get; set; }
+        public string Source { get; set; }
+        public string X { get; set; }
+        public string Y { get; set; }
+        public string LeftNeighbor { get; set; }
+        public string TopNeighbor { get; set; }
+        public string BottomNeighbor { get; set; }
+        public string RightNeighbor { get; set; }
+        public string Database { get; set; }
+        public string DataName { get; set; }
+        public string InputCheck { get; set; }
+        public string Parameter { get; set; }
+        public string Extra { get; set; }
+    }
+
+    [Fact]
+    public void SettingsPanelEditsBoundRecord()
+    {
+        var panel = new SettingsPanel();
+        var record = new Record { X = "10", RecordName = "bench" };
+        Assert.True(panel.BindModel(record));
+        var x = panel.Controls.Find("xTextBox", true).Single();
+        Assert.Equal("10", x.Text);
+
+        panel.Controls.Find("yTextBox", true).Single().Text = "7";
+        Assert.Equal("7", record.Y);
+
+        var letter = new KeyPressEventArgs('a');
+        Raise(x, "OnKeyPress", letter);
+        Assert.True(letter.Handled);
+        var digit = new KeyPressEventArgs('5');
+        Raise(x, "OnKeyPress", digit);
+        Assert.False(digit.Handled);
+    }
+
+    [Fact]
+    public void ValueWithUnitsTakesMouseDown()
+    {
+        var control = new ValueWithUnits { DisplayValue = "35.4 mm" };
+        var box = control.Controls[0].Controls.OfType<TextBox>().First();
+        Raise(box, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0));
+        Assert.Equal("35.4 mm", control.DisplayValue);
+    }
+}
