@@ -98,7 +98,7 @@ namespace App.Controls
           InstanceHolder114.c20a4ea397dbca3700b6aaa0e46d7d341(components);
         }
       }
-      Holder005.cc597f04714932fd2a1eaca27aad7fc0f(this, disposing);
+      base.Dispose(disposing);
     }
     private void InitializeComponent()
     {
@@ -474,7 +474,7 @@ namespace App.Controls
       InstanceHolder136.c20a4ea397dbca3700b6aaa0e46d7d341(this, Holder0082.cc597f04714932fd2a1eaca27aad7fc0f());
       SharedInstanceHolder139.c20a4ea397dbca3700b6aaa0e46d7d341(this, (ImageLayout)BlobReader.ReadInt32(18096));
       Cactus.c20a4ea397dbca3700b6aaa0e46d7d341(SharedInstanceHolder054.cc597f04714932fd2a1eaca27aad7fc0f(this), tablePanel);
-      Holder0052.c20a4ea397dbca3700b6aaa0e46d7d341(this, BlobReader.ReadInt32(18100) != 0);
+      DoubleBuffered = BlobReader.ReadInt32(18100) != 0;
       StateHolder105.c20a4ea397dbca3700b6aaa0e46d7d341(this, StateHolder65.cc597f04714932fd2a1eaca27aad7fc0f(
             StringResources.ReadString(1482),
             BlobReader.ReadSingle(18104),
@@ -978,6 +978,14 @@ namespace App.Controls
     private bool ValuesDiffer()
     {
       return (Holder009.cc597f04714932fd2a1eaca27aad7fc0f(leftValue - rightValue) > BlobReader.ReadDouble(18424));
+    }
+    /// <summary>
+    /// The parsed entry is acceptable when the two reference values are equal (no limits) or when
+    /// it lies between them.
+    /// </summary>
+    private bool c718bd22c4e118244f4ef56e10cd49684(double value)
+    {
+      return !ValuesDiffer() || (value >= Math.Min(leftValue, rightValue) && value <= Math.Max(leftValue, rightValue));
     }
     /// <summary>
     /// The parse outcome is discarded; value starts from a fixed default before the parse is

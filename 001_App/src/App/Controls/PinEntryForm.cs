@@ -28,11 +28,11 @@ namespace App.Controls
 		{
 			get
 			{
-				return this.calculator.cbedea40e8469a68992fd9529ba01f492;
+				return this.calculator.MaskInput;
 			}
 			set
 			{
-				this.calculator.cbedea40e8469a68992fd9529ba01f492 = value;
+				this.calculator.MaskInput = value;
 			}
 		}
 		[Description("Gets the lst used visual scale factor; sets the visual scale factor and redraws the keypad.")]
@@ -59,23 +59,23 @@ namespace App.Controls
 			this.InitializeComponent();
 			// These assignments come after InitializeComponent, so they override the designer
 			// values for the same members.
-			this.calculator.c8e95385f695e1c2cc4dd19435b5da991 = BlobReader.ReadInt32(16888);
-			this.calculator.c7fcb4482745c82edc109aff00f24f071 = BlobReader.ReadDouble(16892);
-			this.calculator.c903c9328ba0d2585ce75dc6b62b28aca = BlobReader.ReadDouble(16900);
-			this.calculator.cbf0b270950268288106e0d5876123200 = BlobReader.ReadInt32(16908) != 0;
-			this.calculator.c43c376bddc10e32fa006bc73fc678346 = BlobReader.ReadInt32(16912) != 0;
-			this.calculator.cbedea40e8469a68992fd9529ba01f492 = BlobReader.ReadInt32(16916) != 0;
+			this.calculator.IntValue = BlobReader.ReadInt32(16888);
+			this.calculator.LeftValue = BlobReader.ReadDouble(16892);
+			this.calculator.RightValue = BlobReader.ReadDouble(16900);
+			this.calculator.AllowDecimal = BlobReader.ReadInt32(16908) != 0;
+			this.calculator.PasswordEntry = BlobReader.ReadInt32(16912) != 0;
+			this.calculator.MaskInput = BlobReader.ReadInt32(16916) != 0;
 			// Without this subscription the keypad's result would never close the dialog or fill
 			// Pin.
-			this.calculator.cb0569b923a54057739461eea10fd528d += new CalculatorControl.ResultHandler(this.Calculator_Result);
+			this.calculator.KeypadClosed += new CalculatorControl.ResultHandler(this.Calculator_Result);
 			SingletonHolder114.cc597f04714932fd2a1eaca27aad7fc0f(this, BlobReader.ReadInt32(16920) != 0);
 		}
 		private void PinEntryForm_Load(object sender, EventArgs e)
 		{
-			this.calculator.c8e95385f695e1c2cc4dd19435b5da991 = BlobReader.ReadInt32(16712);
+			this.calculator.IntValue = BlobReader.ReadInt32(16712);
 			// Applied at load rather than in the constructor, so an Outcome set after construction
 			// still takes effect.
-			this.calculator.cc0fceb292b37bf2a4cf46df4709b4a08 = this.Outcome;
+			this.calculator.KeypadMode = this.Outcome;
 		}
 		private void Calculator_Result(DialogResult result)
 		{
@@ -83,7 +83,7 @@ namespace App.Controls
 			// value, null if never set.
 			if ((int)result == BlobReader.ReadInt32(16716))
 			{
-				this.Pin = this.calculator.ce129a9ff47c6313b1ee78e3b8e49e93c;
+				this.Pin = this.calculator.EnteredText;
 			}
 			// The dialog result is set before the second call, so the caller sees it once the form
 			// closes.
@@ -111,31 +111,31 @@ namespace App.Controls
 			{
 				InstanceHolder114.c20a4ea397dbca3700b6aaa0e46d7d341(this.components);
 			}
-			SharedInstanceHolder070.cc597f04714932fd2a1eaca27aad7fc0f(this, disposing);
+			base.Dispose(disposing);
 		}
 		private void InitializeComponent()
 		{
-			ComponentResourceManager resources = Holder108.cc597f04714932fd2a1eaca27aad7fc0f(SharedHolder029.cc597f04714932fd2a1eaca27aad7fc0f(typeof(PinEntryResources).TypeHandle));
+			ComponentResourceManager resources = Holder108.cc597f04714932fd2a1eaca27aad7fc0f(SharedHolder029.cc597f04714932fd2a1eaca27aad7fc0f(typeof(PinEntryForm).TypeHandle));
 			this.calculator = new CalculatorControl();
 			SingletonHolder032.cc597f04714932fd2a1eaca27aad7fc0f(this);
-			this.calculator.cbf0b270950268288106e0d5876123200 = BlobReader.ReadInt32(16728) != 0;
+			this.calculator.AllowDecimal = BlobReader.ReadInt32(16728) != 0;
 			Holder1222.c20a4ea397dbca3700b6aaa0e46d7d341(this.calculator, (AnchorStyles)BlobReader.ReadInt32(16732));
 			SingletonHolder088.c20a4ea397dbca3700b6aaa0e46d7d341(this.calculator, SingletonHolder081.cc597f04714932fd2a1eaca27aad7fc0f());
 			InstanceHolder136.c20a4ea397dbca3700b6aaa0e46d7d341(this.calculator, (Image)InstanceHolder021.c20a4ea397dbca3700b6aaa0e46d7d341(resources, StringResources.ReadString(3705)));
 			SharedInstanceHolder139.c20a4ea397dbca3700b6aaa0e46d7d341(this.calculator, (ImageLayout)BlobReader.ReadInt32(16736));
-			this.calculator.c154a0e9eb9e5f067c6e504188bd0499f = BlobReader.ReadInt32(16740);
+			this.calculator.DecimalPlaces = BlobReader.ReadInt32(16740);
 			StateHolder105.c20a4ea397dbca3700b6aaa0e46d7d341(this.calculator, StateHolder65.cc597f04714932fd2a1eaca27aad7fc0f(StringResources.ReadString(1482), BlobReader.ReadSingle(16744), (FontStyle)BlobReader.ReadInt32(16748), (GraphicsUnit)BlobReader.ReadInt32(16752), (byte)BlobReader.ReadInt32(16756)));
 			InstanceHolder042.c20a4ea397dbca3700b6aaa0e46d7d341(this.calculator, new Point(BlobReader.ReadInt32(16760), BlobReader.ReadInt32(16764)));
-			this.calculator.c7fcb4482745c82edc109aff00f24f071 = BlobReader.ReadDouble(16768);
-			this.calculator.c903c9328ba0d2585ce75dc6b62b28aca = BlobReader.ReadDouble(16776);
+			this.calculator.LeftValue = BlobReader.ReadDouble(16768);
+			this.calculator.RightValue = BlobReader.ReadDouble(16776);
 			Harbor.c20a4ea397dbca3700b6aaa0e46d7d341(this.calculator, StringResources.ReadString(3750));
-			this.calculator.cd7fd53fc7b894b7dec5a4d55151f9381 = BlobReader.ReadDouble(16784);
-			this.calculator.c8e95385f695e1c2cc4dd19435b5da991 = BlobReader.ReadInt32(16792);
-			this.calculator.cc0fceb292b37bf2a4cf46df4709b4a08 = (CalculatorControl.KeypadLayout)BlobReader.ReadInt32(16796);
-			this.calculator.cbedea40e8469a68992fd9529ba01f492 = BlobReader.ReadInt32(16800) != 0;
+			this.calculator.DoubleValue = BlobReader.ReadDouble(16784);
+			this.calculator.IntValue = BlobReader.ReadInt32(16792);
+			this.calculator.KeypadMode = (CalculatorControl.KeypadLayout)BlobReader.ReadInt32(16796);
+			this.calculator.MaskInput = BlobReader.ReadInt32(16800) != 0;
 			SharedInstanceHolder053.c20a4ea397dbca3700b6aaa0e46d7d341(this.calculator, new Size(BlobReader.ReadInt32(16804), BlobReader.ReadInt32(16808)));
 			Holder064.c20a4ea397dbca3700b6aaa0e46d7d341(this.calculator, BlobReader.ReadInt32(16812));
-			this.calculator.c6f2843e04b57e8d70139db7ef03d2948 = BlobReader.ReadInt32(16816) != 0;
+			this.calculator.ShowRightPrefix = BlobReader.ReadInt32(16816) != 0;
 			Holder1202.cc597f04714932fd2a1eaca27aad7fc0f(this, new SizeF(BlobReader.ReadSingle(16820), BlobReader.ReadSingle(16824)));
 			InstanceHolder053.cc597f04714932fd2a1eaca27aad7fc0f(this, (AutoScaleMode)BlobReader.ReadInt32(16828));
 			SingletonHolder088.c20a4ea397dbca3700b6aaa0e46d7d341(this, InstanceHolder131.cc597f04714932fd2a1eaca27aad7fc0f());

@@ -1071,7 +1071,7 @@ namespace Torvomex.Library.ThunderUI
             {
                 double Num = double.Parse(Fbox.Text);
                 SetPointDlg.Number = Num;
-                SetPointDlg.KeypadLayout = ThNumberPad.PadLayout.Calculator; //single line
+                SetPointDlg.KeypadLayout = App.Controls.CalculatorControl.KeypadLayout.Decimal; //single line
                 SetPointDlg.Text = Localise.Translate(Name);
                 SetPointDlg.ScaleSizeBy = (float)m_NumPadScale;
                 SetPointDlg.AllowZero = m_AllowZero;

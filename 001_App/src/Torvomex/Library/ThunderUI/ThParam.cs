@@ -514,7 +514,7 @@ namespace Torvomex.Library.ThunderUI
 				dlg.Number = double.Parse(Fbox.Text);
 				// 17Jul11 decline to use the pop up as we want to 
 				// control it here
-				dlg.KeypadLayout = ThNumberPad .PadLayout.Calculator;
+				dlg.KeypadLayout = App.Controls.CalculatorControl.KeypadLayout.Decimal;
 				dlg.Text = Localise.Translate(Name);
 				dlg.ScaleSizeBy = (float)m_NumPadScale;
 				dlg.AllowZero = m_AllowZero;

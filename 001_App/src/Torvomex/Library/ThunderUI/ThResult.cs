@@ -356,7 +356,7 @@ namespace Torvomex.Library.ThunderUI
                     // A non-numeric display throws here; the catch swallows it and the pad is not
                     // shown.
                     PadForm.Number = double.Parse(Fbox.Text);
-                    PadForm.KeypadLayout = ThNumberPad.PadLayout.Calculator;
+                    PadForm.KeypadLayout = App.Controls.CalculatorControl.KeypadLayout.Decimal;
                     PadForm.Text = Localise.Translate(Name);
                     PadForm.ScaleSizeBy = (float)m_NumPadScale; ;
                     PadForm.AllowZero = m_AllowZero;

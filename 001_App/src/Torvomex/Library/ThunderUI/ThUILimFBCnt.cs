@@ -52,7 +52,7 @@ namespace Torvomex.Library.ThunderUI
             try
             {
                 nFDlg.Number = Double.Parse(Fbox.Text);
-                nFDlg.KeypadLayout = ThNumberPad.PadLayout.Calculator;
+                nFDlg.KeypadLayout = App.Controls.CalculatorControl.KeypadLayout.Decimal;
                 nFDlg.Text = Localise.Translate(Name);
                 nFDlg.ScaleSizeBy = (float)m_NumPadScale;
                 nFDlg.AllowZero = Fbox.Data.AllowZero;

@@ -1,0 +1,44 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace App.Controls
+{
+    /// <summary>
+    /// KeypadControl's number display: shows its text with the digits grouped, GroupSize digits
+    /// to a group (0: no grouping) with the delimiter between groups (KeypadControl.DisplayFormat
+    /// and DisplayDigits; ThCheckedNumberDlg's Delimiter and GroupSize).
+    /// </summary>
+    public class DisplayBox : Label
+    {
+        private string text = string.Empty;
+
+        // The delimiter between digit groups.
+        public string c6d5b7819a7bbda7b8748f104472eb35e { get; set; } = string.Empty;
+
+        // How many digits make a group.
+        public int ca71f35502a2aaf9e95ee89987568148d { get; set; }
+
+        // Flag and colours the keypad's designer sets; the display keeps them.
+        public bool c94bd95505bd216af87ab1e229c8505cb { get; set; }
+
+        public Color c3897cb8ebf2ee32f5243d284f82581ba { get; set; }
+
+        public Color cdd7da59aeb8333b8bb1ae9c4e4d18dae { get; set; }
+
+        public override string Text
+        {
+            get { return text; }
+            set
+            {
+                text = value ?? string.Empty;
+                string shown = text;
+                int group = ca71f35502a2aaf9e95ee89987568148d;
+                for (int i = shown.Length - group; group > 0 && i > 0; i -= group)
+                {
+                    shown = shown.Insert(i, c6d5b7819a7bbda7b8748f104472eb35e ?? string.Empty);
+                }
+                base.Text = shown;
+            }
+        }
+    }
+}
