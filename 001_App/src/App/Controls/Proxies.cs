@@ -972,9 +972,9 @@ namespace App.Controls
     }
     internal static class InstanceHolder067
     {
-        public static void Apply(TableLayoutPanel a0, Control a1, int a2) => a0.SetRowSpan(a1, a2);
-        public static void Invoke(TableLayoutPanel a0, Control a1, int a2) => a0.SetRowSpan(a1, a2);
-        public static void c20a4ea397dbca3700b6aaa0e46d7d341(TableLayoutPanel a0, Control a1, int a2) => a0.SetRowSpan(a1, a2);
+        public static void Apply(TableLayoutPanel a0, Control a1, int a2) => a0.SetColumnSpan(a1, a2);
+        public static void Invoke(TableLayoutPanel a0, Control a1, int a2) => a0.SetColumnSpan(a1, a2);
+        public static void c20a4ea397dbca3700b6aaa0e46d7d341(TableLayoutPanel a0, Control a1, int a2) => a0.SetColumnSpan(a1, a2);
     }
     internal static class InstanceHolder069
     {
@@ -1828,9 +1828,9 @@ namespace App.Controls
     }
     internal static class SharedInstanceHolder103
     {
-        public static void Apply(TableLayoutPanel a0, Control a1, int a2) => a0.SetColumnSpan(a1, a2);
-        public static void Invoke(TableLayoutPanel a0, Control a1, int a2) => a0.SetColumnSpan(a1, a2);
-        public static void InvokeOn(TableLayoutPanel a0, Control a1, int a2) => a0.SetColumnSpan(a1, a2);
+        public static void Apply(TableLayoutPanel a0, Control a1, int a2) => a0.SetRowSpan(a1, a2);
+        public static void Invoke(TableLayoutPanel a0, Control a1, int a2) => a0.SetRowSpan(a1, a2);
+        public static void InvokeOn(TableLayoutPanel a0, Control a1, int a2) => a0.SetRowSpan(a1, a2);
     }
     internal static class SharedInstanceHolder105
     {
