@@ -115,4 +115,19 @@ public class KeypadTests
         Assert.Equal(DialogResult.OK, completed);
         Assert.Equal("123", pad.InputText);
     }
+
+    [Fact]
+    public void CheckedNumberDialogReturnsTheNumberOnTheKeypadUnlessVetoed()
+    {
+        var dialog = new ThCheckedNumberDlg();
+        bool veto = true;
+        dialog.Validating += (s, e) => e.Cancel = veto;
+        Type(dialog, "123\r");
+        Assert.Equal(DialogResult.None, dialog.DialogResult);
+
+        veto = false;
+        Type(dialog, "\b123\r");
+        Assert.Equal(DialogResult.OK, dialog.DialogResult);
+        Assert.Equal("123", dialog.Number);
+    }
 }

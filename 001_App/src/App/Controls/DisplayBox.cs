@@ -10,8 +10,6 @@ namespace App.Controls
     /// </summary>
     public class DisplayBox : Label
     {
-        private string text = string.Empty;
-
         // The delimiter between digit groups.
         public string c6d5b7819a7bbda7b8748f104472eb35e { get; set; } = string.Empty;
 
@@ -27,11 +25,10 @@ namespace App.Controls
 
         public override string Text
         {
-            get { return text; }
+            get { return base.Text; }
             set
             {
-                text = value ?? string.Empty;
-                string shown = text;
+                string shown = value ?? string.Empty;
                 int group = ca71f35502a2aaf9e95ee89987568148d;
                 for (int i = shown.Length - group; group > 0 && i > 0; i -= group)
                 {

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using ThCheckedNumberPad = App.Controls.KeypadControl;
 
 namespace Torvomex.Library.ThunderUI
 {
@@ -28,19 +29,19 @@ namespace Torvomex.Library.ThunderUI
             this.SuspendLayout();
 
             // numeticpad
-            this.dspPad = new Torvomex.Library.ThunderUI.ThCheckedNumberPad();
+            this.dspPad = new ThCheckedNumberPad();
             this.dspPad.BackColor = System.Drawing.Color.Transparent;
             this.dspPad.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
                         | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.dspPad.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("dspPad.BackgroundImage")));
             this.dspPad.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.dspPad.Delimiter = " ";
+            this.dspPad.DisplayFormat = " ";
             this.dspPad.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dspPad.GroupSize = 3;
+            this.dspPad.DisplayDigits = 3;
             this.dspPad.Location = new System.Drawing.Point(-2, -1);
             this.dspPad.Name = "dspPad";
-            this.dspPad.NumPadLayout = ThCheckedNumberPad.PadLayout.Calculator;
+            this.dspPad.Mode = ThCheckedNumberPad.InputMode.Numeric;
             this.dspPad.Size = new System.Drawing.Size(334, 476);
             this.dspPad.TabIndex = 0;
             this.dspPad.Load += new System.EventHandler(this.ThCheckedNumberDlg_Load);

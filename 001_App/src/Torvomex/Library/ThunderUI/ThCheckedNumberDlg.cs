@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Resources;
+using ThCheckedNumberPad = App.Controls.KeypadControl;
 
 namespace Torvomex.Library.ThunderUI
 {
@@ -13,7 +14,7 @@ namespace Torvomex.Library.ThunderUI
         private string m_Number;
 
         // layout of the keypad, applied on load
-        public ThCheckedNumberPad.PadLayout KeypadLayout;
+        public ThCheckedNumberPad.InputMode KeypadLayout;
 
         public ThCheckedNumberDlg()
         {
@@ -23,8 +24,8 @@ namespace Torvomex.Library.ThunderUI
             // The form sees keys before the focused pad, so typed keys reach the pad through the
             // form handlers.
             this.KeyPreview = true;
-            dspPad.OnFinish +=new Torvomex.Library.ThunderUI.ThCheckedNumberPad.OnEnterBtnFn(dspPad_OnFinish);         // handle dsppad events
-            dspPad.Validating += new EventHandler<ThCheckedNumberPad.CheckedNumberVerifyArgs>(dspPad_Validating);        // re-fire the event
+            dspPad.Completed +=new ThCheckedNumberPad.CompletedHandler(dspPad_OnFinish);         // handle dsppad events
+            dspPad.ValueChanging += new EventHandler<ThCheckedNumberPad.ValueChangingEventArgs>(dspPad_Validating);        // re-fire the event
         }
 
         //
@@ -51,13 +52,13 @@ namespace Torvomex.Library.ThunderUI
         // delimiter :
         //      delimits thousands and exponents
         //
-        public string Delimiter { get { return dspPad.Delimiter; } set { dspPad.Delimiter = value; } }
+        public string Delimiter { get { return dspPad.DisplayFormat; } set { dspPad.DisplayFormat = value; } }
         //
         // groupsize
         //
         // how many numbers are grouped with the delim, 0 implies no grouping
         //
-        public int GroupSize { get { return dspPad.GroupSize; } set { dspPad.GroupSize = value; } }
+        public int GroupSize { get { return dspPad.DisplayDigits; } set { dspPad.DisplayDigits = value; } }
         
         //
         // minimum digits
@@ -65,7 +66,7 @@ namespace Torvomex.Library.ThunderUI
         // the minimum digits to show on the empty number
         //
         // set to zero to prevent minimum digits being used
-        public int MinDigits { get { return dspPad.MinDigits; } set { dspPad.MinDigits = value; } }
+        public int MinDigits { get { return dspPad.MaxLength; } set { dspPad.MaxLength = value; } }
         // 
         // load
         //
@@ -73,7 +74,7 @@ namespace Torvomex.Library.ThunderUI
         {
             // KeypadLayout must be set before the dialog is shown. If it is left unset, the enum's
             // default value replaces the designer's Calculator layout.
-            this.dspPad.NumPadLayout = KeypadLayout ;                                           // set the layout
+            this.dspPad.Mode = KeypadLayout ;                                           // set the layout
         }
 
         //
@@ -86,7 +87,7 @@ namespace Torvomex.Library.ThunderUI
             // Number changes only on OK. A cancel keeps the previous value, which is empty if
             // nothing was ever confirmed.
             if (result == DialogResult.OK)
-                m_Number = dspPad.Value;
+                m_Number = dspPad.InputText;
 
             // Setting DialogResult ends a modal ShowDialog with this result. The form is only
             // hidden, not closed, so the caller can still read Number afterwards.
@@ -117,8 +118,8 @@ namespace Torvomex.Library.ThunderUI
         //
         // validating
         //
-        public event EventHandler<ThCheckedNumberPad.CheckedNumberVerifyArgs> Validating;                       // handle and send the validating event to outside world
-        void dspPad_Validating(object sender, ThCheckedNumberPad.CheckedNumberVerifyArgs e)                     // re-fire event from child control
+        public event EventHandler<ThCheckedNumberPad.ValueChangingEventArgs> Validating;                       // handle and send the validating event to outside world
+        void dspPad_Validating(object sender, ThCheckedNumberPad.ValueChangingEventArgs e)                     // re-fire event from child control
         {
             // This test skips the call when the caller has no handler attached. The sender stays
             // the pad, not the dialog.
