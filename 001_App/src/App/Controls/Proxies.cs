@@ -109,7 +109,7 @@ namespace App.Controls
     }
     internal static class ExceptionFactory
     {
-        public static Exception Run(string a0) => new InvalidOperationException(a0);
+        public static Exception Run(string a0) => new ArgumentException(a0);
     }
     internal static class Fern
     {
@@ -2493,8 +2493,8 @@ namespace App.Controls
     }
     internal static class StateHolder81
     {
-        public static bool InvokeOn(Control a0) => a0.Focused;
-        public static bool c20a4ea397dbca3700b6aaa0e46d7d341(Control a0) => a0.Focused;
+        public static bool InvokeOn(TextBoxBase a0) => a0.ReadOnly;
+        public static bool c20a4ea397dbca3700b6aaa0e46d7d341(TextBoxBase a0) => a0.ReadOnly;
     }
     internal static class StateHolder82
     {
