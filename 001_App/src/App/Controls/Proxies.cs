@@ -826,7 +826,7 @@ namespace App.Controls
     }
     internal static class InstanceHolder019
     {
-        public static Grid Invoke(Axis a0) => a0.MinorGrid;
+        public static Grid Invoke(Axis a0) => a0.MinorTickMark;
     }
     internal static class InstanceHolder02
     {
@@ -1874,7 +1874,7 @@ namespace App.Controls
     }
     internal static class SharedInstanceHolder124
     {
-        public static Grid Invoke(Axis a0) => a0.MajorGrid;
+        public static Grid Invoke(Axis a0) => a0.MinorGrid;
     }
     internal static class SharedInstanceHolder125
     {
