@@ -22,10 +22,10 @@ namespace App.Controls {
                 {
                     // The dialog starts from the box's current value, so cancelling leaves the box
                     // unchanged.
-                    dialog.Value = Sprocket.Call(Cascade.Invoke(box));
-                    dialog.Keypad = (CalculatorControl.KeypadLayout)BlobReader.ReadInt32(24068);
+                    dialog.Number = Sprocket.Call(Cascade.Invoke(box));
+                    dialog.KeypadLayout = (CalculatorControl.KeypadLayout)BlobReader.ReadInt32(24068);
                     InstanceHolder009.Invoke(dialog, TextResources.GetString(title));
-                    dialog.ReferenceValue = (float)currentValue;
+                    dialog.ScaleSizeBy = (float)rate;
                     // The label box is checked against the alarm range and its own decimal count
                     // (borderWidth), not the limit range.
                     if (box != labelBox)
@@ -47,7 +47,7 @@ namespace App.Controls {
                     if ((int)Yonder.Invoke(dialog) == BlobReader.ReadInt32(24072))
                     {
                         isHighlighted2 = BlobReader.ReadInt32(24076) != 0;
-                        double value = dialog.Value;
+                        double value = dialog.Number;
                         // The entry is rounded to the dialog's decimal places before being put
                         // into the box, so validation sees the stored value, not the typed one.
                         InstanceHolder009.Invoke(box, StateHolder100.Call(ref value, ScaleFactorTable.Get(dialog.DecimalPlaces)));

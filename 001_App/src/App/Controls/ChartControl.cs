@@ -170,7 +170,7 @@ namespace App.Controls {
                 }
             }
             // The base dispose always runs, whatever the value of disposing.
-            Holder005.Invoke(this, disposing);
+            base.Dispose(disposing);
         }
     }
 }

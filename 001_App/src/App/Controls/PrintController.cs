@@ -70,23 +70,23 @@ namespace App.Controls
             {
                 try
                 {
-                    dialog.c262de6aea72487c304fe4cdb7e62c94d =
+                    dialog.Number =
                         Sprocket.cc597f04714932fd2a1eaca27aad7fc0f(Cascade.c20a4ea397dbca3700b6aaa0e46d7d341(options));
-                    dialog.c8b41901176b880f84dd521f9a21e175c =
+                    dialog.KeypadLayout =
                         (CalculatorControl.KeypadLayout)BlobReader.ReadInt32(8144);
                     InstanceHolder009.c20a4ea397dbca3700b6aaa0e46d7d341(dialog,
                         TextResources.cec7ddfbda7183b9d7e3ee5627d09b2bf(title));
-                    dialog.c8602280f1d2732004ba0322aea3b15cb = (float) this.factor;
-                    dialog.cbf0b270950268288106e0d5876123200 = options.c756ead98e0745710322cb3a040ffa8a3.cbf0b270950268288106e0d5876123200;
-                    dialog.c154a0e9eb9e5f067c6e504188bd0499f = options.c756ead98e0745710322cb3a040ffa8a3.c154a0e9eb9e5f067c6e504188bd0499f;
-                    dialog.c7fcb4482745c82edc109aff00f24f071 = options.c756ead98e0745710322cb3a040ffa8a3.c111204fd72703ee056856a909c5b307d;
-                    dialog.c903c9328ba0d2585ce75dc6b62b28aca = options.c756ead98e0745710322cb3a040ffa8a3.cf6c7b49b348a2c16ccf918b9195263c0;
+                    dialog.ScaleSizeBy = (float) this.factor;
+                    dialog.AllowZero = options.Settings.AllowZero;
+                    dialog.DecimalPlaces = options.Settings.BorderWidth;
+                    dialog.Minimum = options.Settings.Minimum;
+                    dialog.Maximum = options.Settings.Maximum;
 
                     // When this flag is set, both fields get the same stored value, overriding
                     // what was copied from the options just above.
-                    if (options.c756ead98e0745710322cb3a040ffa8a3.c32b710edf8ae35f3d1ba3ccf24ae4ffe)
+                    if (options.Settings.Unlimited)
                     {
-                        dialog.c7fcb4482745c82edc109aff00f24f071 = dialog.c903c9328ba0d2585ce75dc6b62b28aca =
+                        dialog.Minimum = dialog.Maximum =
                             BlobReader.ReadDouble(8148);
                     }
 
@@ -95,7 +95,7 @@ namespace App.Controls
                     // Any other dialog result leaves the options unchanged.
                     if ((int) Yonder.c20a4ea397dbca3700b6aaa0e46d7d341(dialog) == BlobReader.ReadInt32(8156))
                     {
-                        double value = dialog.c262de6aea72487c304fe4cdb7e62c94d;
+                        double value = dialog.Number;
                         InstanceHolder009.c20a4ea397dbca3700b6aaa0e46d7d341(options,
                             Hammock.cc597f04714932fd2a1eaca27aad7fc0f(ref value));
                     }

@@ -574,11 +574,11 @@ namespace App.Controls
       SettingsDialog editDialog = new SettingsDialog();
       try
       {
-        editDialog.InputValue = Convert.ToDouble(sender.Text);
+        editDialog.Number = Convert.ToDouble(sender.Text);
         editDialog.KeypadLayout = (CalculatorControl.KeypadLayout)BlobReader.ReadInt32(19300);
         editDialog.Text = TextResources.Translate(stateTextName);
-        editDialog.ZoomFactor = (float)zoomFactor;
-        editDialog.AllowEqualValue = allowEqualValue;
+        editDialog.ScaleSizeBy = (float)zoomFactor;
+        editDialog.AllowZero = allowEqualValue;
         editDialog.DecimalPlaces = decimalPlaces;
         editDialog.Minimum = limits.Minimum;
         editDialog.Maximum = limits.Maximum;
@@ -586,7 +586,7 @@ namespace App.Controls
 
         if (editDialog.ShowDialog() == (DialogResult)BlobReader.ReadInt32(19304))
         {
-          double newValue = editDialog.InputValue;
+          double newValue = editDialog.Number;
           // The text is formatted with the dialog's DecimalPlaces, which was copied from this
           // control. The two stay in step unless the dialog changes it.
           sender.Text = newValue.ToString(ScaleFactorTable.FormatFor(editDialog.DecimalPlaces));
@@ -613,7 +613,8 @@ namespace App.Controls
     }
     private bool CheckRange(GaugeBox sender, Range<double> rangeStructure, int decimals)
     {
-      double senderValue = double.Parse(sender.Text);
+      double senderValue;
+      if (!double.TryParse(sender.Text, out senderValue)) return false;
       sender.Text = senderValue.ToString(ScaleFactorTable.FormatFor(decimals));
       // Contains decides first, so a value inside the limits never reaches the equal-value rule.
       if (rangeStructure.Contains(senderValue))

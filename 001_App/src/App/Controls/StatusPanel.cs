@@ -314,18 +314,18 @@ namespace App.Controls
             SettingsDialog dialog = new SettingsDialog();
             try
             {
-                dialog.Value = Convert.ToDouble(box.Text);
+                dialog.Number = Convert.ToDouble(box.Text);
                 dialog.KeypadLayout = (CalculatorControl.KeypadLayout)BlobReader.ReadInt32(20808);
                 dialog.Text = TextResources.Localize(message);
-                dialog.ScaleFactor = (float)_scale;
-                dialog.AllowOutOfRange = _allowOutOfRange;
+                dialog.ScaleSizeBy = (float)_scale;
+                dialog.AllowZero = _allowOutOfRange;
                 dialog.DecimalPlaces = _decimalPlaces;
                 dialog.Minimum = _valueRange.Minimum;
                 dialog.Maximum = _valueRange.Maximum;
                 dialog.ShowDialog(this);
                 if ((int)dialog.DialogResult == BlobReader.ReadInt32(20812))
                 {
-                    double dVal = dialog.Value;
+                    double dVal = dialog.Number;
                     box.Text = dVal.ToString(ScaleFactorTable.GetFormat(dialog.DecimalPlaces));
                     // A dialog result goes through the same validation path as an inline edit, so
                     // range checks and the Activated notification apply to both.
