@@ -151,11 +151,11 @@ namespace App.Controls
         {
             get
             {
-                return this._selector.AutoRefresh;
+                return this._selector.PromptForSettings;
             }
             set
             {
-                this._selector.AutoRefresh = value;
+                this._selector.PromptForSettings = value;
             }
         }
 
@@ -171,7 +171,7 @@ namespace App.Controls
                 this._width = value;
                 // Scale is pushed through to the print controller at once. Before the first set,
                 // the controller keeps its own default, which may differ from _width.
-                this._selector.Scale = this._width;
+                this._selector.Factor = this._width;
             }
         }
 

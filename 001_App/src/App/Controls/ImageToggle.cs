@@ -16,7 +16,7 @@ namespace App.Controls {
         private PrintController printController = new PrintController();
         private double scaleFactor = 0.002;
         private System.Drawing.Color fallbackColor = System.Drawing.SystemColors.ControlText;
-        private PrintController.ReportKind state = PrintController.ReportKind.Idle;
+        private PrintController.ReportKind state = PrintController.ReportKind.None;
 
         /// <summary>
         /// The default image sets must be assigned before UpdateState, which indexes them by state.
@@ -181,8 +181,8 @@ namespace App.Controls {
         /// <summary>
         /// Kept in step with the print controller, so set here rather than on Printer directly.
         /// </summary>
-        [System.ComponentModel.Category("Design")] public bool AutoRepeat {get {return autoRepeat;} set {autoRepeat = value; printController.AutoRepeat = autoRepeat;}}
-        [System.ComponentModel.Category("Design")] public double ScaleFactor {get {return scaleFactor;} set {scaleFactor = value; printController.ScaleFactor = scaleFactor;}}
+        [System.ComponentModel.Category("Design")] public bool AutoRepeat {get {return autoRepeat;} set {autoRepeat = value; printController.PromptForSettings = autoRepeat;}}
+        [System.ComponentModel.Category("Design")] public double ScaleFactor {get {return scaleFactor;} set {scaleFactor = value; printController.Factor = scaleFactor;}}
         [System.ComponentModel.Category("Appearance")] public bool Active {get {return potDisplay.Settings.IsActive;} set {potDisplay.Settings.IsActive = value;}}
         [System.ComponentModel.Category("Appearance")] public System.Drawing.Color TextColor {get {return potDisplay.TextColor;} set {potDisplay.TextColor = value;}}
         [System.ComponentModel.Category("Appearance")] public System.Drawing.Color BorderColor {get {return potDisplay.BorderColor;} set {potDisplay.BorderColor = value;}}
@@ -230,7 +230,7 @@ namespace App.Controls {
         /// raises Toggled.
         /// </summary>
         private void OnDisplayValueChanged(object e, System.EventArgs m) {
-            State = PrintController.ReportKind.Ready; UpdateState();
+            State = PrintController.ReportKind.Preview; UpdateState();
             if (toggled != null) toggled(this, System.EventArgs.Empty);}
 
         /// <summary>
@@ -238,10 +238,10 @@ namespace App.Controls {
         /// only when not read-only; any other click just refreshes the visuals.
         /// </summary>
         private void OnControlMouseDown(object e, System.Windows.Forms.MouseEventArgs m) {
-            if (state == PrintController.ReportKind.Idle && !potDisplay.Settings.IsReadOnly) {
+            if (state == PrintController.ReportKind.None && !potDisplay.Settings.IsReadOnly) {
                 // Set before Print so a second click during the run fails the Idle test and cannot
                 // start another report.
-                state = PrintController.ReportKind.Printing;
+                state = PrintController.ReportKind.Print;
                 printController.Print(this, potDisplay, printCaption);
             }
             UpdateState();}
@@ -250,7 +250,7 @@ namespace App.Controls {
         /// Any finished report lands in Ready, not Idle, so later clicks do nothing until State is
         /// set back to Idle.
         /// </summary>
-        private void OnPrintCompleted() {state = PrintController.ReportKind.Ready; UpdateState();}
+        private void OnPrintCompleted() {state = PrintController.ReportKind.Preview; UpdateState();}
 
         /// <summary>
         /// Resyncs every visual with the current state. The state value indexes both images and
@@ -259,8 +259,8 @@ namespace App.Controls {
         /// Idle keeps whatever was last set.
         /// </summary>
         private void UpdateState() {
-            if (state == PrintController.ReportKind.Idle) TabStop = true;
-            else {TabStop = false; potDisplay.Settings.Preview = (state == PrintController.ReportKind.Printing); textLabel.ForeColor = (state == PrintController.ReportKind.Checked)? potDisplay.CheckedColor : fallbackColor;
+            if (state == PrintController.ReportKind.None) TabStop = true;
+            else {TabStop = false; potDisplay.Settings.Preview = (state == PrintController.ReportKind.Print); textLabel.ForeColor = (state == PrintController.ReportKind.Export)? potDisplay.CheckedColor : fallbackColor;
             } modePanel.BackgroundImage = images[(int)state];
             backPanel.BackgroundImage = StatusIcons9.Frames[(int)state];}
 

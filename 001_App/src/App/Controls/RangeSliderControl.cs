@@ -332,7 +332,7 @@ public bool Locked
 {
 set
 {
-printController.Locked = value;
+printController.PromptForSettings = value;
 }
 }
 
@@ -348,7 +348,7 @@ set
 {
 precision=value;
 // The value is forwarded to the print controller, so later dialogs use it.
-printController.Precision = precision;
+printController.Factor = precision;
 }
 }
 
