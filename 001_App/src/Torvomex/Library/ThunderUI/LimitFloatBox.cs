@@ -60,12 +60,12 @@ namespace Torvomex.Library.ThunderUI
             }
         }
 
-        public LimitFloatBox()
-        {
-            Data = new LimitData(this);
-        }
+        private LimitData data;
 
-        public LimitData Data { get; }
+        /// <summary>
+        /// Made on first use: the base constructor already sets the text, which reads it.
+        /// </summary>
+        public LimitData Data => data ?? (data = new LimitData(this));
 
         public Color DisabledColour { get; set; } = Color.Gray;
 
@@ -86,23 +86,19 @@ namespace Torvomex.Library.ThunderUI
         protected override void OnTextChanged(EventArgs e)
         {
             base.OnTextChanged(e);
-            if (double.TryParse(Text, out double value))
-            {
-                bool equalLimits = Data.UpperLimit == Data.LowerLimit;
-                Data.InRange = (equalLimits && Data.EqualLimitsForceOK)
-                    || (Data.AllowZero && value == 0)
-                    || (value >= Data.LowerLimit && value <= Data.UpperLimit);
-            }
             UpdateColour();
         }
 
+        /// <summary>
+        /// A negative value is clamped before the Validated handlers run, so they read the value
+        /// kept; the text is then written to DecimalPlaces.
+        /// </summary>
         protected override void OnValidated(EventArgs e)
         {
+            if (Data.ClampNegativeValueToZero && double.TryParse(Text, out double typed) && typed < 0)
+                Text = "0";
             base.OnValidated(e);
-            double value = Convert.ToDouble(Text);
-            if (Data.ClampNegativeValueToZero && value < 0)
-                value = 0;
-            Text = value.ToString(Render.ToDecPlaces(Data.DecimalPlaces));
+            Text = Convert.ToDouble(Text).ToString(Render.ToDecPlaces(Data.DecimalPlaces));
         }
 
         protected override void OnEnter(EventArgs e)
@@ -117,8 +113,19 @@ namespace Torvomex.Library.ThunderUI
             UpdateColour();
         }
 
+        /// <summary>
+        /// Checks the value against the limits (the owners change the limits, then refresh the
+        /// colour through Data.Disabled) and colours the text.
+        /// </summary>
         private void UpdateColour()
         {
+            if (double.TryParse(Text, out double value))
+            {
+                bool equalLimits = Data.UpperLimit == Data.LowerLimit;
+                Data.InRange = (equalLimits && Data.EqualLimitsForceOK)
+                    || (Data.AllowZero && value == 0)
+                    || (value >= Data.LowerLimit && value <= Data.UpperLimit);
+            }
             if (Data.Disabled)
                 ForeColor = DisabledColour;
             else if (Focused)
