@@ -380,6 +380,18 @@ namespace Torvomex.Library.ThunderUI
                 catch { };
             }
         }
+        /// <summary>
+        /// The getter's counterpart of UnpackValueSet: each magnitude rejoined with its units.
+        /// </summary>
+        private string[] PackValueSet()
+        {
+            string[] valSet = new string[m_magnitudeSet.Length];
+            for (int i = 0; i < valSet.Length; i++)
+            {
+                valSet[i] = (m_magnitudeSet[i] + " " + m_unitsSet[i]).TrimEnd();
+            }
+            return valSet;
+        }
         private void InitialiseValueSet()
         {
             m_magnitudeSet = new string[1];

@@ -374,6 +374,19 @@ namespace Torvomex.Library.ThunderUI
         }
 
         /// <summary>
+        /// The getter's counterpart of UnpackValueSet: each magnitude rejoined with its units.
+        /// </summary>
+        private string[] PackValueSet()
+        {
+            string[] valSet = new string[m_magnitudeSet.Length];
+            for (int j = 0; j < valSet.Length; j++)
+            {
+                valSet[j] = (m_magnitudeSet[j] + " " + m_unitsSet[j]).TrimEnd();
+            }
+            return valSet;
+        }
+
+        /// <summary>
         /// Builds the contents of a drop-down list with the appropriate string from an indexed line.
         /// </summary>
         private void FillComboBox()
