@@ -40,7 +40,7 @@ public sealed partial class AccountLoginControl : System.Windows.Forms.UserContr
         {
             InstanceHolder114.Invoke(this.components);
         }
-        Holder005.InvokeDirect(this, disposing);
+        base.Dispose(disposing);
     }
     private void InitializeComponent()
     {
@@ -245,7 +245,7 @@ public sealed partial class AccountLoginControl : System.Windows.Forms.UserContr
         this.password = Cascade.Invoke(this.passwordTextBox);
         this.ShowNormalColors();
         this.RefreshButtons();
-        SharedInstanceHolder015.InvokeDirect(this, e);
+        base.OnTextChanged(e);
     }
     private void OnPasswordKeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
     {
@@ -260,7 +260,7 @@ public sealed partial class AccountLoginControl : System.Windows.Forms.UserContr
                 SingletonHolder098.Invoke(e, BlobReader.ReadInt32(1296) != 0);
             }
         }
-        Dingo.InvokeDirect(this, e);
+        base.OnKeyPress(e);
     }
     private void ShowFailedColors()
     {
@@ -303,7 +303,7 @@ public sealed partial class AccountLoginControl : System.Windows.Forms.UserContr
         }
         if ((!handled))
         {
-            InstanceHolder0452.InvokeDirect(this, e);
+            base.OnClick(e);
         }
     }
 }

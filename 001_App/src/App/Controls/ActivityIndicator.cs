@@ -32,7 +32,7 @@ namespace App.Controls
                     InstanceHolder114.Call(components);
 				}
             }
-            StateHolder77.Invoke(this, disposing);
+            base.Dispose(disposing);
         }
 
         /// <summary>
@@ -47,7 +47,7 @@ namespace App.Controls
 			InstanceHolder053.Invoke(this, (AutoScaleMode)BlobReader.ReadInt32(11388));
 
 			SharedInstanceHolder139.Call(this, (System.Windows.Forms.ImageLayout)BlobReader.ReadInt32(11392));
-			Holder0052.Call(this, BlobReader.ReadInt32(11396) != 0);
+			DoubleBuffered = BlobReader.ReadInt32(11396) != 0;
 			Harbor.Invoke(this, StringResources.ReadString(2139));
 			SharedInstanceHolder053.Invoke(this, new System.Drawing.Size(BlobReader.ReadInt32(11400), BlobReader.ReadInt32(11404)));
 			SharedInstanceHolder040.Invoke(this, BlobReader.ReadInt32(11408) != 0);
@@ -92,12 +92,12 @@ namespace App.Controls
 			// flag is set.
 			if ((int)state == BlobReader.ReadInt32(11416)) {
 				if (GetUseAlternateImage()) {
-					SetImage(images[BlobReader.ReadInt32(11420)]);
+					Picture = images[BlobReader.ReadInt32(11420)];
 					return;
 				}
 			}
 			
-			SetImage(images[index]);
+			Picture = images[index];
 
 		}
     }

@@ -13,7 +13,7 @@ namespace App.Controls
 
 		internal event ArgsEventHandler Pressed;
 
-		internal event StateChangeHandler Moved;
+		internal event ArgsEventHandler Moved;
 
 		public bool PreFilterMessage(ref Message m)
 		{

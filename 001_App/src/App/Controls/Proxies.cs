@@ -175,7 +175,7 @@ namespace App.Controls
     }
     internal static class Holder004
     {
-        public static int Invoke(IntPtr a0) => a0.ToInt32();
+        public static Control Invoke(IntPtr a0) => Control.FromHandle(a0);
     }
     internal static class Holder0042
     {
@@ -466,7 +466,7 @@ namespace App.Controls
     }
     internal static class Holder0752
     {
-        public static void cc597f04714932fd2a1eaca27aad7fc0f(Form a0) => a0.Close();
+        public static void cc597f04714932fd2a1eaca27aad7fc0f(Form a0) => Application.Run(a0);
     }
     internal static class Holder0762
     {
@@ -2183,7 +2183,7 @@ namespace App.Controls
     }
     internal static class SingletonHolder112
     {
-        public static void Invoke(Control a0, EventHandler a1) => a0.DoubleClick += a1;
+        public static void Invoke(Control a0, EventHandler a1) => a0.Click += a1;
     }
     internal static class SingletonHolder114
     {

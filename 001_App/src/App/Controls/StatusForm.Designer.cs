@@ -72,7 +72,7 @@ namespace App.Controls
             uint index = (uint)activestatus;
             if (index >= statusImages.Length)
                 index = (uint)ActiveState.Blank;
-            this.Image = statusImages[index];
+            this.Picture = statusImages[index];
         }
     }
 }
