@@ -3,7 +3,7 @@ namespace App.Controls
 public sealed partial class AccountLoginControl
 {
     /// <summary>
-    /// OK is offered once an account is picked from the list and a password typed; Cancel once
+    /// OK is offered once an account of the list is chosen and a password typed; Cancel once
     /// either is given. The buttons come with Initialize, so before it there is nothing to update.
     /// </summary>
     private void RefreshButtons()
@@ -12,7 +12,7 @@ public sealed partial class AccountLoginControl
         {
             return;
         }
-        bool accountPicked = this.accountComboBox.SelectedIndex >= 0;
+        bool accountPicked = this.accountComboBox.Items.Contains(this.SelectedAccount);
         bool passwordTyped = !string.IsNullOrEmpty(this.password);
         this.okButton.Enabled = accountPicked && passwordTyped;
         this.cancelButton.Enabled = accountPicked || passwordTyped;
