@@ -109,7 +109,7 @@ namespace App.Controls
     }
     internal static class ExceptionFactory
     {
-        public static Exception Run(string a0) => new InvalidOperationException(a0);
+        public static Exception Run(string a0) => new ArgumentException(a0);
     }
     internal static class Fern
     {
@@ -826,7 +826,7 @@ namespace App.Controls
     }
     internal static class InstanceHolder019
     {
-        public static Grid Invoke(Axis a0) => a0.MinorGrid;
+        public static Grid Invoke(Axis a0) => a0.MinorTickMark;
     }
     internal static class InstanceHolder02
     {
@@ -972,9 +972,9 @@ namespace App.Controls
     }
     internal static class InstanceHolder067
     {
-        public static void Apply(TableLayoutPanel a0, Control a1, int a2) => a0.SetRowSpan(a1, a2);
-        public static void Invoke(TableLayoutPanel a0, Control a1, int a2) => a0.SetRowSpan(a1, a2);
-        public static void c20a4ea397dbca3700b6aaa0e46d7d341(TableLayoutPanel a0, Control a1, int a2) => a0.SetRowSpan(a1, a2);
+        public static void Apply(TableLayoutPanel a0, Control a1, int a2) => a0.SetColumnSpan(a1, a2);
+        public static void Invoke(TableLayoutPanel a0, Control a1, int a2) => a0.SetColumnSpan(a1, a2);
+        public static void c20a4ea397dbca3700b6aaa0e46d7d341(TableLayoutPanel a0, Control a1, int a2) => a0.SetColumnSpan(a1, a2);
     }
     internal static class InstanceHolder069
     {
@@ -1828,9 +1828,9 @@ namespace App.Controls
     }
     internal static class SharedInstanceHolder103
     {
-        public static void Apply(TableLayoutPanel a0, Control a1, int a2) => a0.SetColumnSpan(a1, a2);
-        public static void Invoke(TableLayoutPanel a0, Control a1, int a2) => a0.SetColumnSpan(a1, a2);
-        public static void InvokeOn(TableLayoutPanel a0, Control a1, int a2) => a0.SetColumnSpan(a1, a2);
+        public static void Apply(TableLayoutPanel a0, Control a1, int a2) => a0.SetRowSpan(a1, a2);
+        public static void Invoke(TableLayoutPanel a0, Control a1, int a2) => a0.SetRowSpan(a1, a2);
+        public static void InvokeOn(TableLayoutPanel a0, Control a1, int a2) => a0.SetRowSpan(a1, a2);
     }
     internal static class SharedInstanceHolder105
     {
@@ -1874,7 +1874,7 @@ namespace App.Controls
     }
     internal static class SharedInstanceHolder124
     {
-        public static Grid Invoke(Axis a0) => a0.MajorGrid;
+        public static Grid Invoke(Axis a0) => a0.MinorGrid;
     }
     internal static class SharedInstanceHolder125
     {
@@ -2493,8 +2493,8 @@ namespace App.Controls
     }
     internal static class StateHolder81
     {
-        public static bool InvokeOn(Control a0) => a0.Focused;
-        public static bool c20a4ea397dbca3700b6aaa0e46d7d341(Control a0) => a0.Focused;
+        public static bool InvokeOn(TextBoxBase a0) => a0.ReadOnly;
+        public static bool c20a4ea397dbca3700b6aaa0e46d7d341(TextBoxBase a0) => a0.ReadOnly;
     }
     internal static class StateHolder82
     {
