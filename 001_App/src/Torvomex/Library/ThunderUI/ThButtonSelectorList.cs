@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
+using MouseFilter = App.Controls.MouseMessageFilter;
+using MouseFilterEventArgs = App.Controls.MouseHookData;
 
 namespace Torvomex.Library.ThunderUI
 {
@@ -77,9 +79,9 @@ namespace Torvomex.Library.ThunderUI
 				{
 					components.Dispose();
 				}
-				mouseFilter.MouseFilterDown -= mouseFilter_MouseFilterDown;
-				mouseFilter.MouseFilterMove -= mouseFilter_MouseFilterMove;
-				mouseFilter.MouseFilterUp -= mouseFilter_MouseFilterUp;
+				mouseFilter.Pressed -= mouseFilter_MouseFilterDown;
+				mouseFilter.Moved -= mouseFilter_MouseFilterMove;
+				mouseFilter.Released -= mouseFilter_MouseFilterUp;
 
 				Application.RemoveMessageFilter(mouseFilter);
 
@@ -578,9 +580,9 @@ namespace Torvomex.Library.ThunderUI
 			mouseFilter = new MouseFilter();
 			Application.AddMessageFilter(mouseFilter);
 
-			mouseFilter.MouseFilterDown += mouseFilter_MouseFilterDown;
-			mouseFilter.MouseFilterMove += mouseFilter_MouseFilterMove;
-			mouseFilter.MouseFilterUp += mouseFilter_MouseFilterUp;
+			mouseFilter.Pressed += mouseFilter_MouseFilterDown;
+			mouseFilter.Moved += mouseFilter_MouseFilterMove;
+			mouseFilter.Released += mouseFilter_MouseFilterUp;
 		}
 
 		private void mouseFilter_MouseFilterDown(object sender, MouseFilterEventArgs e)
