@@ -52,6 +52,8 @@ namespace Torvomex.Library.ThunderUI
             Controls.Add(selector);
             Controls.Add(currentMark);
             BorderStyle = BorderStyle.FixedSingle;
+            // The list makes each item 2 px narrower than its client width: a 1 px margin fits it.
+            Margin = new Padding(1);
             BackgroundImageLayout = ImageLayout.Stretch;
 
             caption.Click += (sender, e) => OnClick(e);
