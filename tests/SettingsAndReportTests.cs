@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -78,5 +79,31 @@ public class SettingsAndReportTests
         var box = control.Controls[0].Controls.OfType<TextBox>().First();
         Raise(box, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0));
         Assert.Equal("35.4 mm", control.DisplayValue);
+    }
+
+    [Fact]
+    public void XsltReportViewerRendersReportFile()
+    {
+        var dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+        Directory.CreateDirectory(dir);
+        var xml = Path.Combine(dir, "results.xml");
+        var xslt = Path.Combine(dir, "report.xslt");
+        var html = Path.Combine(dir, "out.html");
+        File.WriteAllText(xml, "<results><test name=\"leak\" pass=\"yes\"/></results>");
+        File.WriteAllText(xslt, "<xsl:stylesheet version=\"1.0\" xmlns:xsl=\"http://www.w3.org/1999/XSL/Transform\">"
+            + "<xsl:template match=\"/\"><html><body><xsl:for-each select=\"results/test\"><p><xsl:value-of select=\"@name\"/>: <xsl:value-of select=\"@pass\"/></p></xsl:for-each></body></html></xsl:template>"
+            + "</xsl:stylesheet>");
+
+        var viewer = new XsltReportViewer { ResultsFileName = xml, OutputFileName = html };
+        Assert.Throws<InvalidOperationException>(() => viewer.PrintReport());
+        viewer.XsltFileName = "";
+        Assert.Throws<InvalidOperationException>(() => viewer.RenderReport(false));
+        Assert.False(File.Exists(html));
+
+        viewer.XsltFileName = xslt;
+        viewer.RenderReport(false);
+        Assert.True(viewer.IsRendered);
+        Assert.Contains("<p>leak: yes</p>", File.ReadAllText(html));
+        Directory.Delete(dir, true);
     }
 }

@@ -13,7 +13,7 @@ namespace App.Controls
                     ContainerDisposer.Invoke(components);
                 }
             }
-            ComponentCleanup.Run(this, disposing);
+            base.Dispose(disposing);
         }
 
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel;
