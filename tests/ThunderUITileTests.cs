@@ -17,6 +17,43 @@ public class ThunderUITileTests
         root.Controls.Cast<Control>().SelectMany(c => new[] { c as T }.Concat(new[] { Find<T>(c, name) }))
             .FirstOrDefault(c => c != null && (name == null || c.Name == name));
 
+    // A tap on a part of a tile, as the mouse gives it.
+    private static void Tap(Control part) =>
+        typeof(Control).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(part, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+
+    // The tile on a shown form, as a host has it (entry gives the focus back to the parent).
+    private static T OnForm<T>(T tile) where T : Control
+    {
+        var form = new Form { ClientSize = new Size(640, 120) };
+        var elsewhere = new TextBox { Name = "elsewhere", Top = 100 };
+        form.Controls.AddRange(new Control[] { elsewhere, tile });
+        form.Show();
+        elsewhere.Focus();
+        return tile;
+    }
+
+    // Answers the next keypad dialog the tile opens: types the number and OK, or Cancel for null.
+    private static void AnswerPad(double? number)
+    {
+        var timer = new Timer { Interval = 50 };
+        timer.Tick += (s, e) =>
+        {
+            var pad = Application.OpenForms.OfType<ThFloatDlg>().FirstOrDefault(f => f.Visible);
+            if (pad == null)
+                return;
+            timer.Dispose();
+            // Typed as on the keyboard, then Enter (OK) or Escape (Cancel).
+            foreach (var key in (number.HasValue ? number.Value.ToString() + "\r" : "\u001b"))
+                typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(pad, new object[] { new KeyPressEventArgs(key) });
+        };
+        timer.Start();
+    }
+
+    // The user taps elsewhere: the focus leaves the box and WinForms validates it.
+    private static void Leave(Control tile) => Find<TextBox>(tile.FindForm(), "elsewhere").Focus();
+
+    private static Color ColourOf(Control tile) => Find<FloatBox>(tile, "dspValue").ForeColor;
+
     [Fact]
     public void LimitFloatBoxColoursByRangeAndClampsNegatives()
     {
@@ -78,5 +115,181 @@ public class ThunderUITileTests
         tile.ForeColor = Color.Black;
         Assert.True(box.Enabled && box.ReadOnly);
         Assert.Equal(Color.Black, box.ForeColor);
+    }
+
+    [Fact]
+    public void LimitsTileColoursTheValueAndTakesLimitsFromThePad()
+    {
+        var tile = OnForm(new ThLimits { ValueLimits = new SIBounds<double>(150, 50), Value = 100 });
+        Assert.True(tile.ValueInRange);
+        Assert.Equal(tile.InRangeColour, ColourOf(tile));
+        Assert.Equal(100.ToString("F2"), Find<FloatBox>(tile, "dspValue").Text);
+        tile.Value = 200;
+        Assert.False(tile.ValueInRange);
+        Assert.Equal(tile.OutOfRangeColour, ColourOf(tile));
+
+        tile.ReadOnlyLimits = false;
+        tile.UseNumericPad = true;
+        int changes = 0;
+        tile.LimitsChanged += (s, e) => changes++;
+        AnswerPad(250);
+        Tap(Find<FloatBox>(tile, "dspMax"));
+        Assert.Equal(1, changes);
+        Assert.Equal(250, tile.ValueLimits.Upper);
+        Assert.True(tile.ValueInRange);
+        tile.FindForm().Dispose();
+    }
+
+    [Fact]
+    public void ToleranceCancelledOnThePadKeepsTheOldValue()
+    {
+        var tile = OnForm(new ThLimits { PresentStatus = ThLimits.ControlStatus.Tolerance, Tolerance = "5", ReadOnlyTolerance = false, UseNumericPad = true });
+        int changes = 0;
+        tile.TolChanged += (s, e) => changes++;
+        var box = Find<FloatBox>(Find<Tolerance>(tile), "dspValue");
+        AnswerPad(null);
+        Tap(box);
+        Assert.Equal("5", tile.Tolerance);
+        Assert.Equal(0, changes);
+        AnswerPad(7);
+        Tap(box);
+        Assert.Equal(7, tile.ToleranceValue);
+        Assert.Equal(1, changes);
+        tile.FindForm().Dispose();
+    }
+
+    [Fact]
+    public void KTLimitsTileColoursTheValueAndRoundsTypedLimits()
+    {
+        var tile = OnForm(new ThKTLimits { EntryLimits = new SIBounds<double>(300, 0), ValueLimits = new SIBounds<double>(150, 50), Value = 100 });
+        Assert.True(tile.ValueInRange);
+        Assert.Equal(tile.InRangeColour, ColourOf(tile));
+        Assert.Equal(tile.LimitsInRangeColour, Find<LimitFloatBox>(tile, "dspMax").ForeColor);
+        tile.Value = 200;
+        Assert.False(tile.ValueInRange);
+        Assert.Equal(tile.OutOfRangeColour, ColourOf(tile));
+
+        object changed = null;
+        tile.LimitsChanged += (s, e) => changed = s;
+        tile.ReadOnlyLimits = false;
+        var max = Find<LimitFloatBox>(tile, "dspMax");
+        max.Text = "250.456";
+        Validate(max);
+        Assert.Same(max, changed);
+        Assert.Equal(250.46, tile.ValueLimits.Upper);
+        Assert.True(tile.ValueInRange);
+        tile.FindForm().Dispose();
+    }
+
+    [Fact]
+    public void ControllerPadWritesTheBoxOnOkOnly()
+    {
+        var form = OnForm(new Panel()).FindForm();
+        var box = new LimitFloatBox { Text = "12.5" };
+        var controller = new ThUILimFBCnt { UseNumericPad = true };
+        int updates = 0;
+        controller.OnControlUpdate += () => updates++;
+        AnswerPad(null);
+        controller.DataEntry(form, box, "@Value");
+        Assert.Equal("12.5", box.Text);
+        AnswerPad(13);
+        controller.DataEntry(form, box, "@Value");
+        Assert.Equal("13", box.Text);
+        Assert.Equal(2, updates);
+        form.Dispose();
+    }
+
+    [Fact]
+    public void ParamTileColoursTheValueAndTakesItFromThePad()
+    {
+        var tile = OnForm(new ThParam { ValueAndUnits = "12.5 rpm", ValueLimits = new SIBounds<double>(20, 10) });
+        Assert.Equal(12.5.ToString("F2") + " rpm", tile.ValueAndUnits);
+        Assert.True(tile.ValueInRange);
+        Assert.Equal(Color.Green, ColourOf(tile));
+        tile.Value = 25;
+        Assert.False(tile.ValueInRange);
+        Assert.Equal(Color.Red, ColourOf(tile));
+
+        tile.ReadOnlyValue = false;
+        tile.UseNumericPad = true;
+        double seen = 0;
+        tile.ValueChanged += (s, e) => seen = tile.Value;
+        AnswerPad(15);
+        Tap(Find<FloatBox>(tile, "dspValue"));
+        Assert.Equal(15, seen);
+        Assert.Equal(Color.Green, ColourOf(tile));
+        tile.FindForm().Dispose();
+    }
+
+    [Fact]
+    public void KTParamTilesReportATypedValue()
+    {
+        var tile = OnForm(new ThKTParam { ValueLimits = new SIBounds<double>(20, 10), ValueAndUnits = "12.5 mV" });
+        var small = OnForm(new ThKTParamS { ValueLimits = new SIBounds<double>(20, 10), Value = 25 });
+        Assert.Equal(12.5.ToString("F2") + " mV", tile.ValueAndUnits);
+        Assert.True(tile.ValueInRange);
+        Assert.False(small.ValueInRange);
+        Assert.Equal(Color.Red, ColourOf(small));
+        double seen = 0;
+        tile.ValueChanged += (s, e) => seen = tile.Value;
+        small.ValueChanged += (s, e) => seen += small.Value;
+        foreach (var box in new[] { Find<LimitFloatBox>(tile, "dspValue"), Find<LimitFloatBox>(small, "dspValue") })
+        {
+            Tap(box);
+            Assert.True(box.Focused);
+            box.Text = "15";
+            Leave(box);
+        }
+        Assert.Equal(30, seen);
+        Assert.Equal(Color.Green, ColourOf(small));
+        tile.FindForm().Dispose();
+        small.FindForm().Dispose();
+    }
+
+    [Fact]
+    public void ResultTileShowsTheRangeStatusAndTakesAValueFromThePad()
+    {
+        var tile = OnForm(new ThResult { UseRangeChecking = true, ValueLimits = new SIBounds<double>(20, 10), Value = 15 });
+        var status = Find<Control>(tile, "ValueStatus");
+        var icons = Torvomex.Library.ThunderUI.IconSets.StatusIcon.ResultSet;
+        Assert.Same(icons[(int)ThResult.ControlStatus.Success], status.BackgroundImage);
+        Assert.Equal(Color.Green, ColourOf(tile));
+        tile.Value = 25;
+        Assert.Same(icons[(int)ThResult.ControlStatus.Fail], status.BackgroundImage);
+        Assert.Equal(Color.Red, ColourOf(tile));
+        tile.UseRangeChecking = false;
+        tile.PresentStatus = ThResult.ControlStatus.Undetermined;
+        Assert.Same(icons[(int)ThResult.ControlStatus.Undetermined], status.BackgroundImage);
+
+        tile.ReadOnlyValue = false;
+        tile.UseNumericPad = true;
+        double seen = 0;
+        tile.ValueChanged += (s, e) => seen = tile.Value;
+        AnswerPad(12);
+        Tap(Find<FloatBox>(tile, "dspValue"));
+        Assert.Equal(12, seen);
+        tile.FindForm().Dispose();
+    }
+
+    [Fact]
+    public void DemandTileColoursTheValueAndReportsATypedOne()
+    {
+        var tile = OnForm(new ThKTDemand { ValueLimits = new SIBounds<double>(200, 100), ValueAndUnits = "120 bar" });
+        Assert.True(tile.ValueInRange);
+        Assert.Equal(tile.InRangeColour, ColourOf(tile));
+        tile.Value = 250;
+        Assert.False(tile.ValueInRange);
+        Assert.Equal(tile.OutOfRangeColour, ColourOf(tile));
+        double seen = 0;
+        tile.ValueChanged += (s, e) => seen = tile.Value;
+        var box = Find<LimitFloatBox>(tile, "dspValue");
+        Tap(box);
+        Assert.Equal(ThUILimFBCnt.ControlState.Selected, tile.PresentState);
+        box.Text = "150";
+        Leave(box);
+        Assert.Equal(150, seen);
+        Assert.Equal(ThUILimFBCnt.ControlState.Active, tile.PresentState);
+        Assert.True(tile.ValueInRange);
+        tile.FindForm().Dispose();
     }
 }
