@@ -133,6 +133,7 @@ public class ThunderUITileTests
         int changes = 0;
         tile.LimitsChanged += (s, e) => changes++;
         AnswerPad(250);
+        Find<FloatBox>(tile, "dspMax").Focus();
         Tap(Find<FloatBox>(tile, "dspMax"));
         Assert.Equal(1, changes);
         Assert.Equal(250, tile.ValueLimits.Upper);
@@ -152,6 +153,7 @@ public class ThunderUITileTests
         Assert.Equal("5", tile.Tolerance);
         Assert.Equal(0, changes);
         AnswerPad(7);
+        box.Focus();
         Tap(box);
         Assert.Equal(7, tile.ToleranceValue);
         Assert.Equal(1, changes);

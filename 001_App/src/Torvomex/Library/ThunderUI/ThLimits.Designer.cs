@@ -1222,7 +1222,7 @@ namespace Torvomex.Library.ThunderUI
             FloatBox FB = GetFloatBox(sender);
             if (InputOK(FB))
             {
-
+                m_NewEntry = false;     // the entry is taken once; a later Validated of the box does not report it again
 
                 FB.ReadOnly = true;
                 FB.Select(0, 0);
