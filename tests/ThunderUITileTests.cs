@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
@@ -50,7 +49,7 @@ public class ThunderUITileTests
     }
 
     // The user taps elsewhere: the focus leaves the box and WinForms validates it.
-    private static void Leave(Control tile) => Find<TextBox>(tile.FindForm(), "elsewhere").Focus();
+    private static void Leave(Control box) => Find<TextBox>(box.FindForm(), "elsewhere").Focus();
 
     private static Color ColourOf(Control tile) => Find<FloatBox>(tile, "dspValue").ForeColor;
 
