@@ -1071,7 +1071,7 @@ namespace Torvomex.Library.ThunderUI
             {
                 double Num = double.Parse(Fbox.Text);
                 SetPointDlg.Number = Num;
-                SetPointDlg.KeypadLayout = ThNumberPad.PadLayout.Calculator; //single line
+                SetPointDlg.KeypadLayout = App.Controls.CalculatorControl.KeypadLayout.Decimal; //single line
                 SetPointDlg.Text = Localise.Translate(Name);
                 SetPointDlg.ScaleSizeBy = (float)m_NumPadScale;
                 SetPointDlg.AllowZero = m_AllowZero;
@@ -1222,7 +1222,7 @@ namespace Torvomex.Library.ThunderUI
             FloatBox FB = GetFloatBox(sender);
             if (InputOK(FB))
             {
-
+                m_NewEntry = false;     // the entry is taken once; a later Validated of the box does not report it again
 
                 FB.ReadOnly = true;
                 FB.Select(0, 0);
