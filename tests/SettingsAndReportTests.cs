@@ -97,7 +97,7 @@ public class SettingsAndReportTests
         var viewer = new XsltReportViewer { ResultsFileName = xml, OutputFileName = html };
         Assert.Throws<InvalidOperationException>(() => viewer.PrintReport());
         viewer.XsltFileName = "";
-        Assert.Throws<InvalidOperationException>(() => viewer.RenderReport(false));
+        Assert.Throws<ArgumentException>(() => viewer.RenderReport(false));
         Assert.False(File.Exists(html));
 
         viewer.XsltFileName = xslt;
