@@ -121,6 +121,8 @@ public class ThunderUIControlTests
         Raise(list.Controls[2], "OnClick", EventArgs.Empty);
         Assert.True(ticked.ItemSelector);
         Assert.Equal(2, ticked.ItemIndex);
+        list.Clear();
+        Assert.Equal(-1, list.SelectedIndex);
         list.Dispose();
     }
 

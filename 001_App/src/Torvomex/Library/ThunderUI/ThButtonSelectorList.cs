@@ -279,7 +279,7 @@ namespace Torvomex.Library.ThunderUI
 		public void Clear()
 		{
 			Controls.Clear();
-			SelectedIndex = -1;
+			_selectedIndex = -1;
 			SelectedText = "";
 		}
 
