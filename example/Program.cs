@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -12,7 +13,7 @@ internal static class Program
     {
         Application.EnableVisualStyles();
         var types = typeof(App.Holders.CurveFitter).Assembly.GetExportedTypes()
-            .Where(t => typeof(Control).IsAssignableFrom(t) && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null)
+            .Where(t => typeof(Control).IsAssignableFrom(t) && !t.IsAbstract && Arguments(t) != null)
             .OrderBy(t => t.FullName).ToArray();
         var window = new Form { Text = "Gallery", Size = new Size(1024, 700) };
         var list = new ListBox { Dock = DockStyle.Left, Width = 300, DataSource = types, DisplayMember = "FullName" };
@@ -22,7 +23,7 @@ internal static class Program
         void Show(Type type)
         {
             stage.Controls.Clear();
-            var control = (Control)Activator.CreateInstance(type);
+            var control = (Control)Activator.CreateInstance(type, Arguments(type));
             if (control is Form form)
             {
                 form.Show(window);
@@ -38,4 +39,10 @@ internal static class Program
         }
         Application.Run(window);
     }
+
+    // A control is made with no arguments, or with a container where that is all it takes.
+    private static object[] Arguments(Type type) =>
+        type.GetConstructor(Type.EmptyTypes) != null ? new object[0]
+        : type.GetConstructor(new[] { typeof(IContainer) }) != null ? new object[] { new Container() }
+        : null;
 }
