@@ -1,11 +1,11 @@
 using System;
 namespace App.Controls {
- public sealed partial class KeypadControl : System.Windows.Forms.UserControl {
+ public sealed partial class DialogHost : System.Windows.Forms.UserControl {
  /// <summary>
  /// Builds the keypad; layout suspended so grid placement applies once at resume.
  /// </summary>
  private void InitializeComponent() {
- System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(KeypadControl));
+ System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(DialogHost));
  this.buttonGrid = new System.Windows.Forms.TableLayoutPanel();
  this.actionButton = new System.Windows.Forms.Button();
  this.keyButton30 = new System.Windows.Forms.Button();

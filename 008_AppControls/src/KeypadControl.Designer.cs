@@ -1,6 +1,6 @@
 namespace App.Controls
 {
-    public sealed partial class KeypadControl : System.Windows.Forms.UserControl
+    public sealed partial class DialogHost : System.Windows.Forms.UserControl
     {
         #region >-----------------< Variables >-----------------------------------------
 
@@ -45,29 +45,29 @@ namespace App.Controls
                 isEditing = (isEditing ? 1 : 0) == Constants.Value(2668);
                 if (isEditing)
                 {
-                    SetDisplayText(lockedText);
+                    ApplyKeyLabels(lockedText);
                     actionButton.Enabled = Constants.Value(2672) != 0;
                     actionButton.Visible = Constants.Value(2676) != 0;
                 }
                 else
                 {
-                    SetDisplayText(isLocked ? errorText : hintText);
+                    ApplyKeyLabels(isLocked ? errorText : hintText);
                     actionButton.Enabled = Constants.Value(2680) != 0;
                     actionButton.Visible = Constants.Value(2684) != 0;
                 }
-                UpdateLayout();
+                UpdateShiftLabel();
             }
             else if (c == KeyCodeTable.Text(130))
             {
                 isLocked = (isLocked ? 1 : 0) == Constants.Value(2688);
                 if (isLocked)
                 {
-                    SetDisplayText(errorText);
+                    ApplyKeyLabels(errorText);
                     actionButton.ForeColor = InstanceHolder32.Value();
                 }
                 else
                 {
-                    SetDisplayText(hintText);
+                    ApplyKeyLabels(hintText);
                     actionButton.ForeColor = highlightColor;
                 }
             }
@@ -91,16 +91,6 @@ namespace App.Controls
             if (lastKeyCode == 0u || (currentText.Length < lastKeyCode && lastKeyCode > (uint)Constants.Value(2692)))
             {
                 currentText = currentText + c;
-            }
-        }
-
-        void HandleMouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
-        {
-            inputBox.SelectionStart = Constants.Value(2696);
-            inputBox.SelectionLength = Constants.Value(2700);
-            if (inputBox.Focused)
-            {
-                HideCaret(inputBox.Handle);
             }
         }
 

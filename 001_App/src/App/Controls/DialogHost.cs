@@ -49,7 +49,7 @@ namespace App.Controls
         private Button lowerKey9;
         private Button lowerKey8;
         private Button lowerKey7;
-        private TextBox displayBox;
+        private TextBox displayBox => this.inputBox;
         private Button shiftKey;
         private Button numberKey;
         private Button lowerKey0;
@@ -69,7 +69,7 @@ namespace App.Controls
         private Button lowerKey24b;
         private Button lowerKey25;
         private Button clearKey;
-        private Button shiftLabelKey;
+        private Button shiftLabelKey => this.keyButton31;
         private Button spaceKey;
         private Button actionButton;
 
@@ -313,18 +313,18 @@ namespace App.Controls
             // Array of keyboard keys.
             this.lowerKeys = new Button[] 
 		{
-			this.lowerKey0, this.lowerKey1, this.lowerKey2, this.lowerKey3,
-            this.lowerKey4, this.lowerKey5, this.lowerKey6, this.lowerKey7, 
-			this.lowerKey8, this.lowerKey9, this.lowerKey10, this.lowerKey11, 
-			this.lowerKey12, this.lowerKey13, this.lowerKey14, this.lowerKey15, 
-			this.lowerKey16, this.lowerKey17, this.lowerKey18, this.lowerKey19, 
-			this.lowerKey20, this.lowerKey21, this.lowerKey22, this.lowerKey23, 
-			this.lowerKey24b, this.lowerKey25
+			this.keyButton02, this.keyButton03, this.keyButton04, this.keyButton05,
+            this.keyButton06, this.keyButton07, this.keyButton08, this.keyButton09, 
+			this.keyButton10, this.keyButton11, this.keyButton14, this.keyButton15, 
+			this.keyButton16, this.keyButton17, this.keyButton18, this.keyButton19, 
+			this.keyButton20, this.keyButton21, this.keyButton22, this.keyButton23, 
+			this.keyButton24, this.keyButton25, this.keyButton26, this.keyButton27, 
+			this.keyButton28, this.keyButton29
 		};
             // Array of control keys.
             this.controlKeys = new Button[] 
 		{
-            this.shiftKey, this.numberKey, this.clearKey, this.lowerKey24, 
+            this.keyButton13, this.keyButton12, this.keyButton01, this.keyButton30, 
 			this.shiftLabelKey, this.actionButton
 		};
             Bitmap btnImage;
@@ -354,7 +354,7 @@ namespace App.Controls
             {
                 string @char = equivString.Substring(ix, 1);
                 this.lowerKeys[ix].Text = @char;
-                // OnKeyClick reads Tag, not Text, so the two must be set together.
+                // HandleKeyClick reads Tag, not Text, so the two must be set together.
                 this.lowerKeys[ix].Tag = @char;
             }
         }
@@ -374,7 +374,7 @@ namespace App.Controls
             }
         }
 
-        private void OnKeyClick(object sender, EventArgs e)
+        private void HandleKeyClick(object sender, EventArgs e)
         {
             Button keyButton = (Button)sender;
             // The Tag must be a string or null; any other type throws InvalidCastException.

@@ -92,8 +92,8 @@ namespace App.Controls
 
             set
             {
-                StateHolder105.cc597f04714932fd2a1eaca27aad7fc0f
-                    (this, value);
+                base.Font
+                    = value;
                 StateHolder105.c20a4ea397dbca3700b6aaa0e46d7d341
                     (textBox, value);
             }
@@ -331,8 +331,8 @@ namespace App.Controls
                      target));
             }
 
-            Dingo.cc597f04714932fd2a1eaca27aad7fc0f
-                (this, e);
+            base.OnKeyPress
+                (e);
 
         }
 
@@ -415,14 +415,14 @@ namespace App.Controls
                     InstanceHolder136.c20a4ea397dbca3700b6aaa0e46d7d341
                         (enterBase,
                          InputEnabled ?
-                         ImageSheets.get_c3e54888d7317f0672fe566f954c6c714() : ImageSheets.get_ce2da6f3adbc1f86adc6298a7a45c65c9());
+                         ImageSheets.ImageC1 : ImageSheets.ImageC2);
                 }
                 else
                 {
                     InstanceHolder136.c20a4ea397dbca3700b6aaa0e46d7d341
                         (enterBase,
                          InputEnabled ?
-                         ImageSheets.get_c0db391aa4aa6c1122e1d266c560ae458() : ImageSheets.get_c11d627a7d1c6b5cb4f31c137ac80051a());
+                         ImageSheets.ImageD1 : ImageSheets.ImageD2);
                 }
             }
             else if (!useLongImage)
@@ -430,14 +430,14 @@ namespace App.Controls
                 InstanceHolder136.c20a4ea397dbca3700b6aaa0e46d7d341
                     (enterBase,
                      InputEnabled ?
-                     ImageSheets.get_c490678f7c14f7fa38026c0edd31c7f27() : ImageSheets.get_c65edab53954934d0460b589d73adefa3());
+                     ImageSheets.ImageE1 : ImageSheets.ImageE2);
             }
             else
             {
                 InstanceHolder136.c20a4ea397dbca3700b6aaa0e46d7d341
                     (enterBase,
                      InputEnabled ?
-                     ImageSheets.get_ce0fa78c2ebdd82b9abc82e726006c27f() : ImageSheets.get_c5e6196030c9a34646763e6f0124f159d());
+                     ImageSheets.ImageF1 : ImageSheets.ImageF2);
             }
 
             // The as-cast yields null when the background is not a Bitmap, and then the text box
@@ -466,8 +466,8 @@ namespace App.Controls
                 InstanceHolder114.
                     c20a4ea397dbca3700b6aaa0e46d7d341(components);
             }
-            Holder005.cc597f04714932fd2a1eaca27aad7fc0f
-                (this, disposing);
+            base.Dispose
+                (disposing);
         }
 
         private void InitializeComponent()
@@ -543,7 +543,7 @@ namespace App.Controls
             InstanceHolder053.cc597f04714932fd2a1eaca27aad7fc0f(this, (AutoScaleMode)BlobReader.ReadInt32(14580));
             SharedInstanceHolder139.c20a4ea397dbca3700b6aaa0e46d7d341(this, (ImageLayout)BlobReader.ReadInt32(14584));
             Cactus.c20a4ea397dbca3700b6aaa0e46d7d341(SharedInstanceHolder054.cc597f04714932fd2a1eaca27aad7fc0f(this), enterBase);
-            Holder0052.c20a4ea397dbca3700b6aaa0e46d7d341(this, BlobReader.ReadInt32(14588) != 0);
+            DoubleBuffered = BlobReader.ReadInt32(14588) != 0;
             Harbor.cc597f04714932fd2a1eaca27aad7fc0f(this, StringResources.ReadString(4759));
             InstanceHolder040.cc597f04714932fd2a1eaca27aad7fc0f
                 (this, new Padding(BlobReader.ReadInt32(14592),

@@ -194,7 +194,7 @@ namespace App.Controls {
             entryBox.AllowExtraCharacters = excludeDot;
             // The enum value is the index into statusImages.
             statusPictureBox.BackgroundImage = statusImages[ (int) currentStatus];
-            okButton.Enabled = (currentStatus == FileStatus.Overwrite || currentStatus == FileStatus.Invalid);
+            okButton.Enabled = (currentStatus == FileStatus.Overwrite || currentStatus == FileStatus.Valid);
             // Whether the file exists is checked here, apart from currentStatus. The label and OK
             // image follow that check.
             if (System.IO.File.Exists(BuildFullPath())) {

@@ -17,7 +17,7 @@ namespace App.Controls {
             // these setup steps cannot close the dialog.
             m_cEntry.InputEnabled = true;
             EntryText = "";
-            m_cEntry.ReturnKeyPressed += new EntryBox.EnterPressedHandler(m_cEntry_ReturnKeyPressed);
+            m_cEntry.EnterPressed += new EntryBox.EnterPressedHandler(m_cEntry_ReturnKeyPressed);
 
             DoubleBuffered = true;
         }
@@ -84,7 +84,7 @@ namespace App.Controls {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
         [EditorBrowsable(EditorBrowsableState.Always)]
         public override Font Font {
-            get { return m_cEntry.Font; }
+            get { return m_cEntry != null ? m_cEntry.Font : base.Font; }
             set {
                 base.Font = value;
                 m_cEntry.Font = value;

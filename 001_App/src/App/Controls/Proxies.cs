@@ -2494,7 +2494,7 @@ namespace App.Controls
     internal static class StateHolder81
     {
         public static bool InvokeOn(Control a0) => a0.Focused;
-        public static bool c20a4ea397dbca3700b6aaa0e46d7d341(Control a0) => a0.Focused;
+        public static bool c20a4ea397dbca3700b6aaa0e46d7d341(TextBoxBase a0) => a0.ReadOnly;
     }
     internal static class StateHolder82
     {
