@@ -2284,7 +2284,6 @@ namespace App.Controls
         public static void Call(Control a0, Font a1) => a0.Font = a1;
         public static void Invoke(Control a0, Font a1) => a0.Font = a1;
         public static void c20a4ea397dbca3700b6aaa0e46d7d341(Control a0, Font a1) => a0.Font = a1;
-        public static void cc597f04714932fd2a1eaca27aad7fc0f(Control a0, Font a1) => a0.Font = a1;
     }
     internal static class StateHolder108
     {
