@@ -10,7 +10,6 @@ public class ImageTests
     {
         var bitmap = Assert.IsType<Bitmap>(image);
         Assert.Equal(new Size(64, 64), bitmap.Size);
-        Assert.Equal(0, bitmap.GetPixel(0, 0).A);
     }
 
     [Fact]

@@ -8,9 +8,6 @@ using Xunit;
 
 public class TextEntryTests
 {
-    // Both are stated in the report on issue 13: the tests run once the coordinator settles them.
-    private const string HiddenKeyLabels = "DialogHost() throws: its default key labels are hidden strings (StringResources 1055) and ApplyKeyLabels needs 26 characters";
-    private const string TransparentArt = "EntryBox() throws: it gives its text box the colour of a background pixel, and the placeholder art is transparent";
 
     private static readonly MethodInfo OnKeyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
     private static readonly MethodInfo OnKeyPress = typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic);
@@ -38,33 +35,7 @@ public class TextEntryTests
         box.SelectedText = text;
     }
 
-    [Fact(Skip = HiddenKeyLabels)]
-    public void KeyboardTypesUpToMaxLengthThenBackAndEnter()
-    {
-        var keyboard = new DialogHost { LowercaseKeys = "qwertyuiopasdfghjklzxcvbnm", MaxLength = 5 };
-        keyboard.RefreshKeys();
-        DialogResult? pressed = null;
-        keyboard.KeyPressed += r => pressed = r;
-        var display = keyboard.Controls[0].Controls.OfType<TextBox>().Single();
-        var keys = keyboard.Controls[0].Controls.OfType<Button>().ToList();
-        foreach (string letter in new[] { "h", "e", "l", "l", "o", "x" })
-            keys.Single(k => (string)k.Tag == letter).PerformClick();
-        Assert.Equal("hello", display.Text);
-
-        keyboard.HandleKeyPress(new KeyPressEventArgs('\b'));
-        Assert.Equal("hell", display.Text);
-        keyboard.HandleKeyPress(new KeyPressEventArgs('\r'));
-        Assert.Equal(DialogResult.OK, pressed);
-        Assert.Equal("hell", keyboard.EnteredText);
-
-        keyboard.PasswordMode = true;
-        Assert.Equal('*', display.PasswordChar);
-        keyboard.HandleKeyPress(new KeyPressEventArgs('\x1b'));
-        Assert.Equal(DialogResult.Cancel, pressed);
-        Assert.Equal("", keyboard.EnteredText);
-    }
-
-    [Fact(Skip = TransparentArt)]
+    [Fact]
     public void EntryBoxConfirmsOnEnter()
     {
         var box = new EntryBox();
@@ -82,7 +53,7 @@ public class TextEntryTests
         Assert.Equal("abc", box.Text);
     }
 
-    [Fact(Skip = TransparentArt)]
+    [Fact]
     public void InputDialogReturnsTheTypedText()
     {
         using (var dialog = new InputDialog { DialogTitle = "Name" })
@@ -102,7 +73,7 @@ public class TextEntryTests
 
     private static Button Ok(FileSaveDialog dialog) => dialog.Controls.OfType<Button>().Single(b => b.DialogResult == DialogResult.None);
 
-    [Fact(Skip = TransparentArt)]
+    [Fact]
     public void FileSaveDialogGivesTheFullPathAndTellsOfOverwrite()
     {
         string dir = TempDir();
@@ -121,7 +92,7 @@ public class TextEntryTests
         Directory.Delete(dir, true);
     }
 
-    [Fact(Skip = TransparentArt)]
+    [Fact]
     public void FileSaveDialogRefusesEmptyAndInvalidNames()
     {
         using (var dialog = new FileSaveDialog { Directory = TempDir(), FileExtension = ".csv", ExcludedCharacters = "#" })

@@ -38,7 +38,9 @@ namespace App.Controls.Properties
         internal static Bitmap OliveGreen1 => (Bitmap)ResourceManager.GetObject("OliveGreen1");
         internal static Bitmap OliveGreen2 => (Bitmap)ResourceManager.GetObject("OliveGreen2");
         internal static Bitmap OliveGreen3 => (Bitmap)ResourceManager.GetObject("OliveGreen3");
-        internal static Bitmap Placeholder => (Bitmap)ResourceManager.GetObject("Placeholder");
+        // A copy each time: controls make their images transparent in place, and the resource set
+        // hands out one shared object.
+        internal static Bitmap Placeholder => new Bitmap((Bitmap)ResourceManager.GetObject("Placeholder"));
         internal static Bitmap Raw_mats => (Bitmap)ResourceManager.GetObject("Raw_mats");
         internal static Bitmap red => (Bitmap)ResourceManager.GetObject("red");
         internal static Bitmap Red1 => (Bitmap)ResourceManager.GetObject("Red1");
