@@ -8,10 +8,12 @@ namespace App.Controls
     public sealed partial class InlineEditor : UserControl
     {
         /// <summary>
-        /// While checked (editing) the frame takes the active colour, otherwise the background colour.
+        /// The frame shows the art of the state; behind it the frame takes the active colour while
+        /// checked (editing), otherwise the background colour.
         /// </summary>
         private void RefreshAppearance()
         {
+            this.framePanel.BackgroundImage = FrameSetEight3.Frames[(int)this.state];
             this.framePanel.BackColor = this.Checked ? this.activeColor : this.backgroundColor;
         }
     }
