@@ -18,8 +18,10 @@ public class LimitsChartTests
         Raise(box, "OnKeyDown", new KeyEventArgs(Keys.Enter));
     }
 
-    // Answers the keypad dialog the click opens by typing on it, as the keyboard does.
-    private static void ClickThroughKeypad(Control target, string keys)
+    private static void ClickThroughKeypad(Control target, string keys) => ThroughKeypad(keys, () => Click(target));
+
+    // Answers the keypad dialog the action opens by typing on it, as the keyboard does.
+    private static void ThroughKeypad(string keys, Action open)
     {
         var timer = new Timer { Interval = 50 };
         timer.Tick += (s, e) =>
@@ -30,7 +32,7 @@ public class LimitsChartTests
             foreach (char key in keys) Raise(dialog, "OnKeyPress", new KeyPressEventArgs(key));
         };
         timer.Start();
-        Click(target);
+        open();
         timer.Dispose();
     }
 
@@ -184,16 +186,7 @@ public class LimitsChartTests
         var printer = new PrintController { PromptForSettings = true };
         int completed = 0;
         printer.Completed += () => completed++;
-        var timer = new Timer { Interval = 50 };
-        timer.Tick += (s, e) =>
-        {
-            var dialog = Application.OpenForms.OfType<SettingsDialog>().FirstOrDefault(d => d.Visible);
-            if (dialog == null) return;
-            timer.Stop();
-            foreach (char key in "7\r") Raise(dialog, "OnKeyPress", new KeyPressEventArgs(key));
-        };
-        timer.Start();
-        printer.Print(pane.FindForm(), pane, "Speed");
+        ThroughKeypad("7\r", () => printer.Print(pane.FindForm(), pane, "Speed"));
         Assert.Equal("7", pane.Text);
         Assert.Equal(1, completed);
     }
