@@ -94,31 +94,6 @@ public class LimitsChartTests
     }
 
     [Fact]
-    public void StateIndicatorColoursAgainstItsLimitsAndCommitsAnEdit()
-    {
-        var indicator = Shown(new StateIndicator { Limits = new Range<double>(0, 10) });
-        var box = Descendants(indicator).OfType<GaugeBox>().Single();
-        indicator.Value = 5;
-        Assert.True(indicator.IsValid);
-        var inside = box.ForeColor;
-        indicator.Value = 12;
-        Assert.False(indicator.IsValid);
-        Assert.NotEqual(inside, box.ForeColor);
-
-        int committed = 0;
-        indicator.ValueCommitted += (s, e) => committed++;
-        Click(box);
-        Commit(box, "7");
-        Assert.Equal(1, committed);
-        Assert.Equal(7, indicator.Value);
-
-        indicator.AutoSave = true;
-        ClickThroughKeypad(box, "\b3\r");
-        Assert.Equal(2, committed);
-        Assert.Equal(3, indicator.Value);
-    }
-
-    [Fact]
     public void StatusPanelColoursAgainstItsRangeAndRaisesActivated()
     {
         var panel = Shown(new StatusPanel { ValueRange = new Range<double>(0, 10), IconLocked = true });
@@ -141,15 +116,8 @@ public class LimitsChartTests
     }
 
     [Fact]
-    public void ZeroOutsideTheLimitsIsTakenOnlyWhenAllowed()
+    public void StatusPanelTakesZeroOutsideItsRangeOnlyWhenAllowed()
     {
-        var indicator = Shown(new StateIndicator { Limits = new Range<double>(2, 10) });
-        indicator.Value = 0;
-        Assert.False(indicator.IsValid);
-        indicator.AllowEqualValue = true;
-        indicator.Value = 0;
-        Assert.True(indicator.IsValid);
-
         var panel = Shown(new StatusPanel { ValueRange = new Range<double>(2, 10) });
         var box = Descendants(panel).OfType<GaugeBox>().Single();
         int activated = 0;

@@ -613,8 +613,7 @@ namespace App.Controls
     }
     private bool CheckRange(GaugeBox sender, Range<double> rangeStructure, int decimals)
     {
-      double senderValue;
-      if (!double.TryParse(sender.Text, out senderValue)) return false;
+      double senderValue = double.Parse(sender.Text);
       sender.Text = senderValue.ToString(ScaleFactorTable.FormatFor(decimals));
       // Contains decides first, so a value inside the limits never reaches the equal-value rule.
       if (rangeStructure.Contains(senderValue))
