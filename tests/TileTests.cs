@@ -164,6 +164,67 @@ public class TileTests
     }
 
     [Fact]
+    public void PictureGridSelectsUpToMaxSelectedByDoubleClick()
+    {
+        var grid = new PictureGrid { MaxSelected = 2 };
+        for (var i = 1; i <= 4; i++)
+        {
+            grid.SetItemSelectable(i, true);
+            grid.SetItemState(i, PrintController.ReportKind.Print);
+        }
+        var changes = 0;
+        grid.SelectionChanged += (s, e) => changes++;
+        var panel = Field<Panel>(grid, "outerPanel");
+        void DoubleClick(int slot) => Call(grid, "Part_MouseDoubleClick", panel,
+            new MouseEventArgs(MouseButtons.Left, 2, slot * panel.Width / 4 + 5, 5, 0));
+
+        DoubleClick(0);
+        DoubleClick(2);
+        DoubleClick(3);
+        Assert.Equal(new[] { true, false, true, false }, grid.SelectedItems);
+        Assert.Equal(2, changes);
+        DoubleClick(0);
+        DoubleClick(3);
+        Assert.Equal(new[] { false, false, true, true }, grid.SelectedItems);
+
+        grid.ReadOnly = true;
+        DoubleClick(1);
+        Assert.Equal(4, changes);
+        grid.SetItemSelectable(2, false);
+        Assert.Equal(PrintController.ReportKind.Preview, grid.GetItemState(2));
+        grid.SetItemIcon(new[] { TestOutcome.Passed, TestOutcome.Failed, TestOutcome.None, TestOutcome.Undetermined });
+        Assert.Equal(PrintController.ActionLevel.High, grid.GetItemIcon(2));
+        Assert.Equal(PrintController.ActionLevel.Lowest, grid.GetItemIcon(5));
+    }
+
+    [Fact]
+    public void ToggleSwitchOnEnablesItsEntriesAndEnterRaisesTheirEvents()
+    {
+        var toggle = new ToggleSwitch { Size = new Size(160, 120) };
+        var entries = Field<EntryBox[]>(toggle, "entryBoxes");
+        var changes = 0;
+        object first = null;
+        toggle.StateChanged += (s, e) => changes++;
+        toggle.FirstSelected += (s, e) => first = s;
+        void ClickAt(int x, int y) => Call(toggle, "OnAreaMouseClick", Field<Panel>(toggle, "mainPanel"), new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
+
+        toggle.Checked = true;
+        ClickAt(5, 60);
+        Assert.False(toggle.Checked || entries[0].InputEnabled);
+        Assert.Equal(0, changes);
+
+        toggle.AllowToggle = true;
+        ClickAt(5, 60);
+        Assert.True(toggle.Checked && entries[0].InputEnabled && entries[1].InputEnabled);
+        Assert.Equal(1, changes);
+        toggle.FirstText = "ABC";
+        Call(toggle, "OnFirstEntryEnterPressed", DialogResult.OK);
+        Assert.Same(entries[0], first);
+        toggle.AllowToggle = false;
+        Assert.False(toggle.Checked);
+    }
+
+    [Fact]
     public void TriStateButtonSelectsOnAHoveredClick()
     {
         var button = new TriStateButton { Images = new Image[] { new Bitmap(2, 2), new Bitmap(2, 2), new Bitmap(2, 2) } };

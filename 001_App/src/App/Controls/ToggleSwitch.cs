@@ -521,8 +521,8 @@ namespace App.Controls {
             }
 
             // StateImages must be long enough to be indexed by both the Pressed and Normal values
-            // of ValueSlider.ImageState.
-            switchPicture.BackgroundImage = isChecked ? stateImages[(int)ValueSlider.ImageState.Pressed] : stateImages[(int)ValueSlider.ImageState.Normal];
+            // of StatusPanel.ImageState.
+            switchPicture.BackgroundImage = isChecked ? stateImages[(int)StatusPanel.ImageState.Pressed] : stateImages[(int)StatusPanel.ImageState.Normal];
         }
 
         private void IgnoreEvent(object sender, EventArgs e) {
