@@ -376,15 +376,6 @@ namespace App.Controls
             get { return Nectar.GetImage(); }
         }
 
-        // The accessors EntryBox calls: read-only short/long, then editable short/long; enabled, disabled.
-        internal static global::System.Drawing.Image get_c3e54888d7317f0672fe566f954c6c714() => ImageC1;
-        internal static global::System.Drawing.Image get_ce2da6f3adbc1f86adc6298a7a45c65c9() => ImageC2;
-        internal static global::System.Drawing.Image get_c0db391aa4aa6c1122e1d266c560ae458() => ImageD1;
-        internal static global::System.Drawing.Image get_c11d627a7d1c6b5cb4f31c137ac80051a() => ImageD2;
-        internal static global::System.Drawing.Image get_c490678f7c14f7fa38026c0edd31c7f27() => ImageE1;
-        internal static global::System.Drawing.Image get_c65edab53954934d0460b589d73adefa3() => ImageE2;
-        internal static global::System.Drawing.Image get_ce0fa78c2ebdd82b9abc82e726006c27f() => ImageF1;
-        internal static global::System.Drawing.Image get_c5e6196030c9a34646763e6f0124f159d() => ImageF2;
     }
 
     public sealed class ToolbarIcons9
