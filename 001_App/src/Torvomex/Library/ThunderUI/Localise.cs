@@ -22,7 +22,7 @@ namespace Torvomex.Library.ThunderUI
         /// </summary>
         public static string ToDecPlaces(int decimalPlaces)
         {
-            return "F" + decimalPlaces;
+            return App.Controls.ScaleFactorTable.GetFormat(decimalPlaces);
         }
     }
 }
