@@ -159,8 +159,14 @@ public class TileTests
             saved.CopyTo(images, 0);
         }
 
-        var status = new StatusForm { Status = (ActiveState)99 };
-        Assert.Same(ButtonImages.Images[(int)ActiveState.Blank], status.Picture);
+        var status = new StatusForm();
+        foreach (ActiveState state in Enum.GetValues(typeof(ActiveState)))
+        {
+            status.Status = state;
+            Assert.Same(StatusImages.Images[(int)state], status.Picture);
+        }
+        status.Status = (ActiveState)99;
+        Assert.Same(StatusImages.Images[(int)ActiveState.Blank], status.Picture);
     }
 
     [Fact]

@@ -131,8 +131,6 @@ namespace App.Controls {
             get { return sixthSet; }
         }
 
-        public static Image[] Images => firstSet;
-
         public static Image SixthSetImage1
         {
             // The sixth set's getters go through the SixthSet property, while the others read

@@ -9,7 +9,7 @@ namespace App.Controls
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 		ActiveState activestatus;
-        private System.Drawing.Image[] statusImages = ButtonImages.Images;
+        private System.Drawing.Image[] statusImages = StatusImages.Images;
 
 
         public StatusForm()
