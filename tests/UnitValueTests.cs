@@ -42,6 +42,24 @@ public class UnitValueTests
     }
 
     [Fact]
+    public void MeasureTakesDigitCountsUpToItsBound()
+    {
+        var saved = Measure.CopyDigits();
+        try
+        {
+            Measure.SetDigits(Measure.MeasureUnit.cycles, 3);
+            Assert.Equal(3, Measure.CopyDigits()[(int)Measure.MeasureUnit.cycles]);
+            Assert.StartsWith(2.5.ToString("F3"), new Measure(2.5, Measure.MeasureUnit.cycles).ToString());
+            Measure.LoadDigits(Measure.CopyDigits());
+            Assert.Throws<GeneralError>(() => Measure.SetDigits(Measure.MeasureUnit.cycles, 16));
+        }
+        finally
+        {
+            Measure.LoadDigits(saved);
+        }
+    }
+
+    [Fact]
     public void SpeedConvertsBetweenPerSecondAndPerMinute()
     {
         Assert.Equal(120, new Speed(2, Speed.SpeedUnit.mmPerSec).ValueIn(Speed.SpeedUnit.mmPerMin), 9);

@@ -22,7 +22,7 @@ namespace App.Pairs
         double amount;          // will hold actual value depending on units
         Measure.MeasureUnit unit;
 
-        static int minUnit = 0, maxUnit;
+        static int minUnit = 0, maxUnit = 15;
 
         /// <summary>
         /// These arrays run in parallel and are indexed by (int)MeasureUnit. A new unit needs an
