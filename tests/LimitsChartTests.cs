@@ -79,18 +79,23 @@ public class LimitsChartTests
     }
 
     [Fact]
-    public void ChartRefusesAndColoursALimitOutsideItsRange()
+    public void ChartRefusesAndColoursATypedLimitOutsideItsRange()
     {
         var chart = Chart();
         var boxes = Boxes(chart);
-        chart.IsDirty = true;
-        ClickThroughKeypad(boxes[0], "80\r");
         var allowed = boxes[0].ForeColor;
-        chart.IsDirty = false;
+        int reported = 0;
+        chart.ValueChanged += (s, e) => reported++;
         Click(boxes[0]);
-        Commit(boxes[0], "120");
-        Assert.Equal(80, chart.DisplayRange.Maximum);
+        Commit(boxes[0], "150");
+        Assert.Equal(90, chart.DisplayRange.Maximum);
         Assert.NotEqual(allowed, boxes[0].ForeColor);
+        Assert.Equal(0, reported);
+        Commit(boxes[0], "80");
+        Assert.Equal(new[] { 10.0, 80.0 }, new[] { chart.Limits.Minimum, chart.Limits.Maximum });
+        Assert.Equal(80, chart.DisplayRange.Maximum);
+        Assert.Equal(allowed, boxes[0].ForeColor);
+        Assert.NotEqual(0, reported);
     }
 
     [Fact]

@@ -1,5 +1,6 @@
 namespace App.Controls
 {
+    using System;
     using System.Windows.Forms;
 
     /// <summary>
@@ -15,6 +16,16 @@ namespace App.Controls
             get { return displayMode; }
             set { displayMode = value; UpdateAppearance(); }
         }
+
+        /// <summary>
+        /// Raised when an edit of the upper or lower limit is taken.
+        /// </summary>
+        public event EventHandler ValueChanged { add { clickHandler += value; } remove { clickHandler -= value; } }
+
+        /// <summary>
+        /// Raised when an edit of the alarm setting is taken.
+        /// </summary>
+        public event EventHandler StateChanged { add { changeHandler += value; } remove { changeHandler -= value; } }
 
         public bool PrimaryFlag { get; set; }
 
@@ -35,6 +46,7 @@ namespace App.Controls
                     EditValue(box, box.Name);
                     return;
                 }
+                isHighlighted2 = true;
                 box.Focus();
                 box.SelectAll();
             }
