@@ -936,6 +936,7 @@ namespace App.Controls
       {
         entryText = SingletonHolder102.cc597f04714932fd2a1eaca27aad7fc0f(ref intValue);
       }
+      clearOnNextKey = true;
     }
     private void UpdateDisplay()
     {
