@@ -296,7 +296,7 @@ namespace App.Controls
             try
             {
                 string[] topParts, bottomParts;
-                double top, bottom;
+                double top, bottom, parsed;
 
                 char[] topSeparators = new char[BlobReader.ReadInt32(23688)];
                 topSeparators[BlobReader.ReadInt32(23692)] = (char)BlobReader.ReadInt32(23696);
@@ -313,13 +313,13 @@ namespace App.Controls
                     if (bottomParts.Length == BlobReader.ReadInt32(23724))
                     {
                         top = BlobReader.ReadDouble(23728);
-                        // If a part fails to parse, TryParse leaves the value at zero rather than
-                        // the preset default, and that zero is stored in the range.
-                        if (double.TryParse(topParts[BlobReader.ReadInt32(23736)], out top))
-                            top = Math.Round(top, decimalPlaces);
+                        // If a part fails to parse, the value keeps the preset default, and that
+                        // default is stored in the range.
+                        if (double.TryParse(topParts[BlobReader.ReadInt32(23736)], out parsed))
+                            top = Math.Round(parsed, decimalPlaces);
                         bottom = BlobReader.ReadDouble(23740);
-                        if (double.TryParse(bottomParts[BlobReader.ReadInt32(23748)], out bottom))
-                            bottom = Math.Round(bottom, decimalPlaces);
+                        if (double.TryParse(bottomParts[BlobReader.ReadInt32(23748)], out parsed))
+                            bottom = Math.Round(parsed, decimalPlaces);
                         currentRange = new Range<double>(top, bottom);
 
                         // The title label is replaced with the translated text of one of the split
