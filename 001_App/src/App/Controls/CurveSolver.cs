@@ -88,7 +88,7 @@ namespace App.Controls
                 bottom = MinValue > BlobReader.ReadDouble(29448) ? Holder0042.Max(BlobReader.ReadDouble(29456), MinValue - span / BlobReader.ReadDouble(29464)) : MinValue;
                 if (bottom > BlobReader.ReadDouble(29472))
                 {
-                    bottomExponent = InstanceHolder0562.Round(InstanceHolder054.Abs(BlobReader.ReadDouble(29480) / bottom)) + BlobReader.ReadDouble(29488);
+                    bottomExponent = SharedInstanceHolder021.Log(InstanceHolder054.Abs(BlobReader.ReadDouble(29480) / bottom)) + BlobReader.ReadDouble(29488);
                     bottomScale = SharedInstanceHolder076.Pow(BlobReader.ReadDouble(29496), bottomExponent);
                 }
             }
@@ -104,7 +104,7 @@ namespace App.Controls
                 }
             }
             vRange = InstanceHolder0562.Round(topScale * top) / topScale;
-            Off = SharedInstanceHolder021.Log(bottomScale * bottom) / bottomScale;
+            Off = InstanceHolder0562.Round(bottomScale * bottom) / bottomScale;
 
             double scaled, candidate;
             uint count;
