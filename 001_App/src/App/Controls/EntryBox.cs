@@ -196,11 +196,11 @@ namespace App.Controls
                 return useLongImage;
             }
 
-            // This setter does not call UpdateEnterBase, so a new value only shows the next time
-            // ReadOnly or InputEnabled is set.
+            // This setter calls UpdateEnterBase, so a new value shows at once.
             set
             {
                 useLongImage = value;
+                UpdateEnterBase();
             }
         }
 
