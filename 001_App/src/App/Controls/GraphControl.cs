@@ -493,6 +493,7 @@ namespace App.Controls
 			string text;
 			double halfWidth = BlobReader.ReadDouble(12460);
 			int i = BlobReader.ReadInt32(12468);
+			this.chart.ChartAreas[BlobReader.ReadInt32(12472)].AxisX.CustomLabels.Clear();
 			while (i < this.chart.Series[index].Points.Count)
 			{
 				// Points beyond the end of xAxisLabels, or all points when it is null, get
@@ -535,7 +536,7 @@ namespace App.Controls
 			this.chart.ChartAreas[BlobReader.ReadInt32(12528)].AxisX.ScrollBar.IsPositionedInside = this.scrollBarsOnTop;
 			this.chart.ChartAreas[BlobReader.ReadInt32(12532)].AxisX.ScaleView.SmallScrollSize = this.xScrollIncrement;
 			this.chart.ChartAreas[BlobReader.ReadInt32(12536)].AxisX.ScrollBar.Size = this.scrollBarSize;
-			this.chart.ChartAreas[BlobReader.ReadInt32(12540)].AxisX.Interval = BlobReader.ReadDouble(12544);
+			this.chart.ChartAreas[BlobReader.ReadInt32(12540)].AxisX.Interval = this.xInterval != 0 ? this.xInterval : BlobReader.ReadDouble(12544);
 			AnnotationSmartLabelStyle smartLabelStyle = new AnnotationSmartLabelStyle(this.chart);
 			smartLabelStyle.Enabled = BlobReader.ReadInt32(12552) != 0;
 			smartLabelStyle.IsMarkerOverlappingAllowed = BlobReader.ReadInt32(12556) != 0;
@@ -551,7 +552,7 @@ namespace App.Controls
 			this.chart.ChartAreas[BlobReader.ReadInt32(12600)].AxisY.ScrollBar.IsPositionedInside = this.scrollBarsOnTop;
 			this.chart.ChartAreas[BlobReader.ReadInt32(12604)].AxisY.ScrollBar.Size = this.scrollBarSize;
 			this.chart.ChartAreas[BlobReader.ReadInt32(12608)].AxisY.ScaleView.SmallScrollSize = this.yScrollIncrement;
-			this.chart.ChartAreas[BlobReader.ReadInt32(12612)].AxisY.Interval = BlobReader.ReadDouble(12616);
+			this.chart.ChartAreas[BlobReader.ReadInt32(12612)].AxisY.Interval = this.yInterval != 0 ? this.yInterval : BlobReader.ReadDouble(12616);
 			// RefreshChart also reapplies the zoom settings, so both paths leave cursors and zoom
 			// consistent.
 			this.ApplyZoom();
