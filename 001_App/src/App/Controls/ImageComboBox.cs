@@ -248,9 +248,9 @@ namespace App.Controls
             System.Drawing.Color fore = DTselectedColor;
             if (DTstate == ItemState.Normal)
             {
-                // Normal is the only state that leaves the read-only layout untouched; every other
-                // state reapplies configureComboByState.
+                // Every state, Normal included, reapplies configureComboByState.
                 this.AutoSize = false;
+                configureComboByState();
             }
             else
             {
