@@ -208,7 +208,7 @@ namespace App.Controls {
         /// may not return what was set.
         /// </summary>
         [System.ComponentModel.Category("Appearance")] public string LabelText {get {return string.Concat(potDisplay.Text, ":", textLabel.Text);} set {try {try {string s = value; string[] parts; char[] charr = new char[1]; charr[0] = ':'; parts = s.Split(charr);if (parts.Length == 2) {potDisplay.Text = parts[0]; textLabel.Text = TextResources.Translate(parts[1]);}} catch {}} finally {UpdateState();}}}
-        [System.ComponentModel.Category("Appearance")] public double Amount {get {return System.Convert.ToDouble(potDisplay.Text);} set {potDisplay.Text = value.ToString(); UpdateState();}}
+        [System.ComponentModel.Category("Appearance")] public double Amount {get {double d; return double.TryParse(potDisplay.Text, out d) ? d : 0;} set {potDisplay.Text = value.ToString(); UpdateState();}}
         [System.ComponentModel.Category("Appearance")] public string BottomText {get {return textLabel.Text;} set {textLabel.Text = value;}}
 
         [System.ComponentModel.Bindable(true), System.ComponentModel.Description("Gets or sets the font to use for the text display (if used)."),
