@@ -548,8 +548,8 @@ void ProcessKey(int e) {
     case BUTTON_CLEAR:
         inputText = "";
         // Clear empties the text before raising Completed, so the host reads an empty InputText.
-        // Completed has no null check, so this key needs a subscriber.
-        Completed((DialogResult)BlobReader.ReadInt32(7836));
+        // Without a subscriber this key only clears the text.
+        if (Completed != null) Completed((DialogResult)BlobReader.ReadInt32(7836));
         break;
     case BUTTON_BSP:
         // Backspace empties the whole value rather than removing one character.
@@ -560,7 +560,7 @@ void ProcessKey(int e) {
         if (isAccepted) {
             // OK raises Completed only after the last keystroke was accepted. Otherwise the key
             // does nothing.
-            Completed((DialogResult)BlobReader.ReadInt32(7840));
+            if (Completed != null) Completed((DialogResult)BlobReader.ReadInt32(7840));
         }
         break;
 
