@@ -12,6 +12,8 @@ namespace App.Controls
     public sealed class PopupHost : IDisposable
     {
         private Form _form;
+        private readonly object _sync = new object();
+        private bool _disposed;
         private System.Drawing.Point _location;
         /// <summary>
         /// Stores the position before the thread starts, because ShowForm reads _location on the
@@ -42,6 +44,10 @@ namespace App.Controls
         public void Dispose()
         {
             // Errors during closing are swallowed, so Dispose never throws.
+            lock (_sync)
+            {
+                _disposed = true;
+            }
             try
             {
                 // _form stays null until ShowForm has run on the worker thread.
@@ -69,6 +75,14 @@ namespace App.Controls
             else
             {
                 _form = new OverlayForm();
+            }
+            lock (_sync)
+            {
+                if (_disposed)
+                {
+                    _form.Dispose();
+                    return;
+                }
             }
             StateHolder69.c20a4ea397dbca3700b6aaa0e46d7d341(_form, (System.Windows.Forms.FormStartPosition)BlobReader.ReadInt32(8556));
             Holder0192.c20a4ea397dbca3700b6aaa0e46d7d341(_form, _location);
