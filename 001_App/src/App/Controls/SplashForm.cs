@@ -311,7 +311,9 @@ namespace App.Controls {
         }
         
         private void StopTimer() {
-            this.hideTimer.Enabled = BlobReader.ReadInt32(8544) != 0;
+            if ((this.hideTimer != null)) {
+                this.hideTimer.Enabled = BlobReader.ReadInt32(8544) != 0;
+            }
         }
         
         private string BuildStatusText() {
