@@ -374,10 +374,13 @@ namespace App.Controls
 
         private bool IsEditValueAcceptable(GaugeBox box)
         {
-            double dValue = double.Parse(box.Text);
+            double dValue;
+            if (!double.TryParse(box.Text, out dValue))
+            {
+                return (false);
+            }
             // Same rule as IsValueInRange: an empty range with equal ends accepts everything.
-            // double.Parse throws on text that is not a number, so callers must reach this only
-            // with numeric text.
+            // Text that is not a number is rejected above.
             if (_valueRange.Maximum == _valueRange.Minimum)
             {
                 return (true);
