@@ -235,11 +235,13 @@ namespace App.Controls
             }
             set
             {
+                bool changed = _selected != value;
                 _selected = value;
                 // _lastSelected holds the last value listeners were told about. The click and
                 // ButtonEnabled paths change _selected without updating it, so a later set
-                // compares against what was last notified, not against _selected.
-                if (_lastSelected != _selected)
+                // notifies and repaints when the value differs from either _selected or what
+                // was last notified.
+                if (changed || _lastSelected != _selected)
                 {
                     _lastSelected = _selected;
                     if (myButtonSelected != null)
