@@ -97,7 +97,7 @@ namespace App.Controls
                 // If this test fails, lowerScale keeps the value read at the start.
                 if (lower > BlobReader.ReadDouble(26600))
                 {
-                    lowerExponent = InstanceHolder0562.Round(InstanceHolder054.Abs(BlobReader.ReadDouble(26608) / lower)) + BlobReader.ReadDouble(26616);
+                    lowerExponent = SharedInstanceHolder021.Log(InstanceHolder054.Abs(BlobReader.ReadDouble(26608) / lower)) + BlobReader.ReadDouble(26616);
                     lowerScale = SharedInstanceHolder076.Pow(BlobReader.ReadDouble(26624), lowerExponent);
                 }
             }
@@ -115,7 +115,7 @@ namespace App.Controls
                 }
             }
             scaledMaximum = InstanceHolder0562.Round(upperScale * upper) / upperScale;
-            scaledMinimum = SharedInstanceHolder021.Log(lowerScale * lower) / lowerScale;
+            scaledMinimum = InstanceHolder0562.Round(lowerScale * lower) / lowerScale;
             double bestError = BlobReader.ReadDouble(26696);
             // If no division count beats the starting error, the request and the starting interval
             // are kept.
