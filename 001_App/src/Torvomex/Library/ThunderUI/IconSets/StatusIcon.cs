@@ -22,6 +22,12 @@ namespace Torvomex.Library.ThunderUI.IconSets
             Resources.Fail,
             Resources.NoAccess   };
 
+        /// <summary>
+        /// One instance, because each Resources read gives a new image and UseWaitingIcon compares
+        /// by reference.
+        /// </summary>
+        private static Image m_imageWaiting = Resources.Waiting;
+
         public static Image[] ResultSet
         {
             get { return StatusIcon.m_imageSet; }
@@ -79,12 +85,12 @@ namespace Torvomex.Library.ThunderUI.IconSets
         public static bool UseWaitingIcon
         {
             get {
-                return StatusIcon.m_imageActivitySet[2] == Resources.Exclamation;   }
+                return StatusIcon.m_imageActivitySet[2] == StatusIcon.m_imageWaiting;   }
             // Overwrites slot 2 of the shared ActivitySet array for every user, while ResultSet
             // and Warning keep the exclamation image.
             set {
                 if (value) {
-                    StatusIcon.m_imageActivitySet[2] = Resources.Waiting;
+                    StatusIcon.m_imageActivitySet[2] = StatusIcon.m_imageWaiting;
                 } else {
                     StatusIcon.m_imageActivitySet[2] = Resources.Exclamation;   }   }
         }
