@@ -705,8 +705,8 @@ namespace Torvomex.Library.ThunderUI
         /// </summary>
         private Point GetPositionOnThLimits(Control ctrl, MouseEventArgs e)
         {
-            Point myPoint = ctrl.Location;
-            Control tempControl = ctrl.Parent;
+            Point myPoint = ctrl is ThKTLimits ? Point.Empty : ctrl.Location;
+            Control tempControl = ctrl is ThKTLimits ? ctrl : ctrl.Parent;
             while (!(tempControl is ThKTLimits))
             {
                 Point cntlLocation = tempControl.Location;
@@ -880,6 +880,10 @@ namespace Torvomex.Library.ThunderUI
                         dspMin.Data.UpperLimit = EntryLimits.Upper;
                         m_ThUICnt.DataEntry(this, dspMin, m_LowerFieldName);
                     }
+                }
+                else
+                {
+                    m_PresentState = ThUILimFBCnt.ControlState.Active;
                 }
                 UpdateControl();
             }
