@@ -119,6 +119,7 @@ namespace Torvomex.Library.ThunderUI
             {
                 base.Font = value;
                 dspValue.Font = value;
+                dspValueReadOnly.Font = value;
                 // Units text is drawn at 0.314 of the value size, so a 21.75 pt value font gives a
                 // units font of about 6.83 pt in the same family.
                 dspUnits.Font = new Font(value.FontFamily, value.SizeInPoints * 0.314f);
