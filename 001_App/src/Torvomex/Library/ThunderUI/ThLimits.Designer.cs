@@ -1054,12 +1054,13 @@ namespace Torvomex.Library.ThunderUI
             if (m_UseNumericPad)
             {
                 DataCellEnter(Fbox, Name);
+                PresentState = ControlState.Active;
             }
             else
             {
+                m_NewEntry = true;
                 SetContrlInFocus(Fbox);
             }
-            PresentState = ControlState.Active;
             UpdateControl();
         }
 
