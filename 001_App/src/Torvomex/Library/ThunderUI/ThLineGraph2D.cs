@@ -428,8 +428,8 @@ namespace Torvomex.Library.ThunderUI
 
 		/// <summary>
 		/// Does nothing unless UseXAxisLabels is set. Labels the points already in the line, so
-		/// call it after Draw or AddPoint; with no points nothing is added. Labels are appended,
-		/// and existing custom labels on the axis stay.
+		/// call it after Draw or AddPoint; with no points nothing is added. The labels replace
+		/// those already on the axis.
 		/// </summary>
 		public void AddXAxisLabels(int lineNo)
 		{
@@ -443,6 +443,7 @@ namespace Torvomex.Library.ThunderUI
 			// one unit apart.
 			double gapSize = 0.5;
 
+			dspGraphObj.ChartAreas[0].AxisX.CustomLabels.Clear();
 			for (int i = 0; i < dspGraphObj.Series[plotLine].Points.Count; i++)
 			{
 				LabelToUse = m_DefaultXAxisLabel;
@@ -488,7 +489,7 @@ namespace Torvomex.Library.ThunderUI
 			dspGraphObj.ChartAreas[0].AxisX.ScaleView.SmallScrollSize = m_ScrollIncrementX;
 			dspGraphObj.ChartAreas[0].AxisX.ScrollBar.Size = m_ScrollBarSize;
 
-			dspGraphObj.ChartAreas[0].AxisX.Interval = 0;
+			dspGraphObj.ChartAreas[0].AxisX.Interval = m_XInterval;
 
 			AnnotationSmartLabelStyle objSmartLabelStyle = new AnnotationSmartLabelStyle(dspGraphObj);
 			objSmartLabelStyle.Enabled = true;
@@ -510,7 +511,7 @@ namespace Torvomex.Library.ThunderUI
 			dspGraphObj.ChartAreas[0].AxisY.ScaleView.SmallScrollSize = m_ScrollIncrementY;
 
 
-			dspGraphObj.ChartAreas[0].AxisY.Interval = 0;
+			dspGraphObj.ChartAreas[0].AxisY.Interval = m_YInterval;
 
 			SetZoomOption();
 			
