@@ -95,7 +95,9 @@ namespace Torvomex.Library.ThunderUI
 			this.DspValue.TabIndex = 18;
 			this.DspValue.Text = "999999";
 			this.DspValue.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.DspValue.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dsp_KeyDown);
 			this.DspValue.MouseClick += new System.Windows.Forms.MouseEventHandler(this.control_Click);
+			this.DspValue.Validating += new System.ComponentModel.CancelEventHandler(this.dsp_Validating);
 			// 
 			// DspUnits
 			// 

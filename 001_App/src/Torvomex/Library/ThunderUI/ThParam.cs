@@ -480,14 +480,14 @@ namespace Torvomex.Library.ThunderUI
 			if (m_UseNumericPad)
 			{
 				DataCellEnter(DataBox, Name);
+				// on leaving the routine data will be in its correct state
+				PresentState = ThParam.ControlState.Active;
 			}
 			else
 			{
 				// go and edit it, 
 				SetContrlInFocus(DataBox);
 			}
-			// on leaving the routine data will be in its correct state
-			PresentState = ThParam.ControlState.Active;
 			UpdateControl();
 		}
 
@@ -509,9 +509,9 @@ namespace Torvomex.Library.ThunderUI
 			ThFloatDlg dlg = new ThFloatDlg();
 			try
 			{
-				// A value that does not parse throws here, and the empty catch swallows it, so the
-				// pad never opens.
-				dlg.Number = double.Parse(Fbox.Text);
+				double number;
+				if (double.TryParse(Fbox.Text, out number))
+					dlg.Number = number;
 				// 17Jul11 decline to use the pop up as we want to 
 				// control it here
 				dlg.KeypadLayout = App.Controls.CalculatorControl.KeypadLayout.Decimal;
@@ -557,7 +557,9 @@ namespace Torvomex.Library.ThunderUI
 		/// </summary>
 		private bool CheckInRange(FloatBox FB, SIBounds<double> dLimits, int dp)
 		{
-			double D = System.Convert.ToDouble(FB.Text);
+			double D;
+			if (!double.TryParse(FB.Text, out D))
+				return false;
 			FB.Text = D.ToString(Render.ToDecPlaces(dp));
 
 			// D is the parsed value before formatting, so the range test sees the digits as typed,
@@ -581,7 +583,9 @@ namespace Torvomex.Library.ThunderUI
 		/// <param name="FB"></param>
 		private bool InputOK(FloatBox FB)
 		{
-			double D = System.Convert.ToDouble(FB.Text);
+			double D;
+			if (!double.TryParse(FB.Text, out D))
+				return false;
 			// zero bounds OK as it will not be limited 
 			if (m_ValueLimits.Lower == m_ValueLimits.Upper)
 				return true;
