@@ -198,7 +198,7 @@ namespace Torvomex.Library.ThunderUI
         /// </summary>
         [Description("Permits characters that delimit the path to a file")]
         [Category("Behavior")]
-        [DefaultValue(false)]
+        [DefaultValue(true)]
         public bool AllowDot
         {
             set { m_AllowDot = value; }
