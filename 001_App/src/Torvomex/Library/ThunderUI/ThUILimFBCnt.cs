@@ -51,7 +51,9 @@ namespace Torvomex.Library.ThunderUI
             ThFloatDlg nFDlg = new ThFloatDlg();
             try
             {
-                nFDlg.Number = Double.Parse(Fbox.Text);
+                double number;
+                if (Double.TryParse(Fbox.Text, out number))
+                    nFDlg.Number = number;
                 nFDlg.KeypadLayout = App.Controls.CalculatorControl.KeypadLayout.Decimal;
                 nFDlg.Text = Localise.Translate(Name);
                 nFDlg.ScaleSizeBy = (float)m_NumPadScale;
@@ -75,8 +77,7 @@ namespace Torvomex.Library.ThunderUI
             finally
             {
                 // nFDlg is assigned before the try, so this always runs. Listeners are notified
-                // after OK, after cancel, and after a swallowed exception, such as Double.Parse
-                // failing on empty or non-numeric text.
+                // after OK, after cancel, and after a swallowed exception.
                 if (nFDlg != null)
                 {
                     nFDlg.Close();
