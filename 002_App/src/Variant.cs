@@ -331,8 +331,26 @@ public sealed class Variant : IDisposable
         }
         set
         {
+            this.FreeOwnedBlock();
             this.VarType = (VarEnum)ConstantPool.GetInt32(204);
             this.data.pointerValue = Marshal.StringToBSTR(value);
+        }
+    }
+    private void FreeOwnedBlock()
+    {
+        if (this.disposed)
+        {
+            return;
+        }
+        // The tag must still describe pointerValue here, because it alone selects FreeBSTR or
+        // FreeCoTaskMem.
+        if ((int)this.VarType == ConstantPool.GetInt32(232))
+        {
+            Marshal.FreeBSTR(this.data.pointerValue);
+        }
+        if ((int)this.VarType == ConstantPool.GetInt32(236) || (int)this.VarType == ConstantPool.GetInt32(240) || (int)this.VarType == ConstantPool.GetInt32(244))
+        {
+            Marshal.FreeCoTaskMem(this.data.pointerValue);
         }
     }
     public string GetVarTypeName () { 
@@ -406,16 +424,7 @@ public sealed class Variant : IDisposable
         // is set.
         if (!this.disposed)
         {
-            // The tag must still describe pointerValue here, because it alone selects FreeBSTR or
-            // FreeCoTaskMem.
-            if ((int)this.VarType == ConstantPool.GetInt32(232))
-            {
-                Marshal.FreeBSTR(this.data.pointerValue);
-            }
-            if ((int)this.VarType == ConstantPool.GetInt32(236) || (int)this.VarType == ConstantPool.GetInt32(240) || (int)this.VarType == ConstantPool.GetInt32(244))
-            {
-                Marshal.FreeCoTaskMem(this.data.pointerValue);
-            }
+            this.FreeOwnedBlock();
             this.disposed = ConstantPool.GetInt32(248) != 0;
         }
     }
