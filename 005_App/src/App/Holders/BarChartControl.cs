@@ -307,6 +307,7 @@ namespace App.Holders
 			Region originalClip = pea.Graphics.Clip;
 			pea.Graphics.Clip = new Region(graphicsRectangle);
 			List<Rectangle> graphicsRectangles = new List<Rectangle>();
+			int targetRectangleIndex = -1;
 			try
 			{
 				uint position = (uint)EmbeddedData.ReadInt32(1700);
@@ -359,6 +360,7 @@ namespace App.Holders
 						}
 
 						int targetTop = barTop - targetHeight / EmbeddedData.ReadInt32(1748);
+						targetRectangleIndex = graphicsRectangles.Count;
 						graphicsRectangles.Add(new Rectangle(barX + EmbeddedData.ReadInt32(1752), targetTop, barWidth - EmbeddedData.ReadInt32(1756), targetHeight));
 					}
 					barX += barWidth;
@@ -374,21 +376,23 @@ namespace App.Holders
 				}
 
 				int rectangleIndex = EmbeddedData.ReadInt32(1768);
+				int rectangleNumber = 0;
+				int barNumber = 0;
 				foreach (Rectangle graphicsRect in graphicsRectangles)
 				{
 					if (this.Inactive)
 					{
 						pea.Graphics.FillRectangle(new SolidBrush(this.inactiveBarColor), graphicsRect);
 					}
-					else if (rectangleIndex == graphicsRectangles.Count && this.targetPosition > (uint)EmbeddedData.ReadInt32(1772))
+					else if (rectangleNumber == targetRectangleIndex)
 					{
 						pea.Graphics.FillRectangle(new SolidBrush(this.targetColor), graphicsRect);
 					}
 					else
 					{
-						double value = this.bars[rectangleIndex - EmbeddedData.ReadInt32(1776)].Value;
+						double value = this.bars[barNumber].Value;
 						bool outOfRange = (value < this.lowerLimit || value > this.upperLimit) && !this.limitsAutoScaled;
-						if (rectangleIndex == this.bars.Count && this.highlightLastBar)
+						if (barNumber == this.bars.Count - 1 && this.highlightLastBar)
 						{
 							pea.Graphics.FillRectangle(new SolidBrush(outOfRange ? this.lastBarOutOfRangeColor : this.lastBarColor), graphicsRect);
 						}
@@ -397,6 +401,11 @@ namespace App.Holders
 							pea.Graphics.FillRectangle(new SolidBrush(outOfRange ? this.outOfRangeBarColor : this.barColor), graphicsRect);
 						}
 					}
+					if (rectangleNumber != targetRectangleIndex)
+					{
+						barNumber++;
+					}
+					rectangleNumber++;
 					rectangleIndex += EmbeddedData.ReadInt32(1780);
 				}
 
@@ -478,9 +487,10 @@ namespace App.Holders
 			// graphicsRectangles may hold one more entry than bars when a target rectangle was
 			// added. The index guard keeps bars[barIndex] in range.
 			int barIndex = EmbeddedData.ReadInt32(1888);
+			int labelRectangleIndex = 0;
 			foreach (Rectangle rectangle in graphicsRectangles)
 			{
-				if (barIndex < this.bars.Count)
+				if (barIndex < this.bars.Count && labelRectangleIndex != targetRectangleIndex)
 				{
 					string barText;
 					if (!this.bars[barIndex].Enabled)
@@ -514,7 +524,11 @@ namespace App.Holders
 					}
 					pea.Graphics.DrawString(barText, this.Font, textBrush, textPosition);
 				}
-				barIndex += EmbeddedData.ReadInt32(1896);
+				if (labelRectangleIndex != targetRectangleIndex)
+				{
+					barIndex += EmbeddedData.ReadInt32(1896);
+				}
+				labelRectangleIndex++;
 			}
 		}
 
@@ -554,7 +568,7 @@ namespace App.Holders
 					}
 				}
 
-				if (this.target != null && this.showTarget && this.targetPosition > (uint)EmbeddedData.ReadInt32(1916))
+				if (this.target != null && this.showTarget && this.targetPosition > (uint)EmbeddedData.ReadInt32(1916) && this.targetPosition <= this.bars.Count)
 				{
 					// Widens the data extremes by a share of the target value around a bar counted
 					// back from the end of the list, so the target band stays inside the axis.
@@ -752,7 +766,7 @@ namespace App.Holders
 			for (int tickNo = EmbeddedData.ReadInt32(2104); tickNo < this.tickCount; tickNo += EmbeddedData.ReadInt32(2120))
 			{
 				double tickValue = tickNo * this.tickStep + this.axisMinimum;
-				double tickFraction = (tickValue - this.axisMinimum) / (this.axisMaximum - this.axisMinimum);
+				double tickFraction = this.axisMaximum != this.axisMinimum ? (tickValue - this.axisMinimum) / (this.axisMaximum - this.axisMinimum) : 0.0;
 				int tickHeight = (int)(tickFraction * chartArea.Height);
 				int tickY = chartArea.Height - tickHeight + chartArea.Top;
 				// A tick mark is skipped where it would overlap a limit label, and its text is
