@@ -96,7 +96,7 @@ namespace App.Holders
                         m_color = Color.Black;
                         break;
                     case LampState.OK:
-                        m_color = Color.FromArgb(32, 255, 40, 44);
+                        m_color = Color.FromArgb(32, 255, 40);
                         break;
                     case LampState.Error:
                         m_color = Color.Red;
