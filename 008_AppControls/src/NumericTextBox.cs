@@ -112,8 +112,8 @@ namespace App.Controls
 
             if (e.KeyCode == Keys.Enter)
             {
-                // Enter puts back the last accepted text, so what is validated is the previous
-                // good value and not the unconfirmed edit.
+                // Enter puts back the last text that parsed, so what is validated is a good
+                // value.
                 this.Text = m_strPrvVal;
                 OnValidating(clsInpTxtInvd);
                 e.SuppressKeyPress = true;
@@ -174,6 +174,7 @@ namespace App.Controls
                     else
                     {
                         strTxtVal = strCheckEnt;
+                        m_strPrvVal = strCheckEnt;
                     }
 
                     // This assignment re-enters only as far as the guard check, so
