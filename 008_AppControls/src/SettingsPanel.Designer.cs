@@ -189,6 +189,8 @@ namespace App.Controls
             yTextBox.Size = new System.Drawing.Size(136, 19);
             yTextBox.TabIndex = 4;
             yTextBox.TextChanged += new System.EventHandler(yTextBox_TextChanged);
+            yTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(filteredTextBox_KeyPress);
+            yTextBox.Validating += new System.ComponentModel.CancelEventHandler(filteredTextBox_Validating);
             // 
             // leftTextBox
             // 
