@@ -276,9 +276,12 @@ namespace App.Controls
             // Cleared before formatting so any colour refresh triggered by the Text assignment
             // sees the box as no longer entered.
             this.m_bIsEntered = false;
-            double dVal = this.m_clsValidator.Parse(base.Text);
-            // Leaving always reformats the text, even when Validating was not raised.
-            this.Text = dVal.ToString(Convert.ToString(this.m_clsValidator.Format));
+            if (this.m_clsValidator.IsInvalid(base.Text) == false)
+            {
+                double dVal = this.m_clsValidator.Parse(base.Text);
+                // Leaving reformats accepted text, even when Validating was not raised.
+                this.Text = dVal.ToString(Convert.ToString(this.m_clsValidator.Format));
+            }
 
             this.OnStateChanged();
 
