@@ -113,8 +113,8 @@ namespace App.Configuration
         if (node == null)
         {
           this.EnsureElements(fullPath, "");
-          // Only creating missing elements marks the store changed here. Setting the attribute
-          // alone does not.
+          // Creating missing elements marks the store changed here. Setting the attribute
+          // below marks it changed as well.
           this.IsDirty = true;
           node = this.Document.SelectSingleNode(fullPath);
         }
@@ -130,6 +130,7 @@ namespace App.Configuration
         }
 
         attribute.InnerText = value;
+        this.IsDirty = true;
 
         if (this.AutoSave)
           this.Save();
@@ -342,6 +343,7 @@ namespace App.Configuration
             {
               element.InnerText = name;
               this.IsDirty = true;
+              result = true;
             }
           }
         }
