@@ -338,12 +338,12 @@ namespace Torvomex.Library.ThunderUI
             if (m_UseNumericPad)
             {
                 DataCellEnter(InControl, Name);
+                PresentState = ControlState.Active;
             }
             else
             {
                 SetContrlInFocus(InControl);
             }
-            PresentState = ControlState.Active;
             UpdateControl();
         }
         // Adds a value to the selected data cell
