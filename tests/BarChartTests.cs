@@ -36,6 +36,18 @@ public class BarChartTests
         var bitmap = Draw(chart);
         Assert.Equal(Color.Blue.ToArgb(), bitmap.GetPixel(70, 190).ToArgb());
         Assert.Equal(Color.Red.ToArgb(), bitmap.GetPixel(150, 190).ToArgb());
+
+        // A target on the first bar is drawn there, and the last bar keeps its own colour.
+        chart.SetRange(double.MinValue, 100);
+        chart.HighlightLastBar = true;
+        chart.LastBarColor = Color.Green;
+        chart.TargetColor = Color.Yellow;
+        chart.Target = new BarItem(10);
+        chart.TargetPosition = 1;
+        chart.ShowTarget = true;
+        bitmap = Draw(chart);
+        Assert.Equal(Color.Blue.ToArgb(), bitmap.GetPixel(70, 190).ToArgb());
+        Assert.Equal(Color.Green.ToArgb(), bitmap.GetPixel(150, 190).ToArgb());
     }
 
     [Fact]
@@ -65,6 +77,9 @@ public class BarChartTests
         var lamp = new StatusLamp { Size = new Size(40, 40), DSPState = StatusLamp.LampState.Error };
         var centre = Draw(lamp).GetPixel(20, 20);
         Assert.True(centre.R > 150 && centre.G < 60 && centre.B < 60, centre.ToString());
+        lamp.DSPState = StatusLamp.LampState.OK;
+        centre = Draw(lamp).GetPixel(20, 20);
+        Assert.True(centre.G > 150 && centre.R < 100, centre.ToString());
         Assert.Throws<ArgumentException>(() => lamp.DSPState = (StatusLamp.LampState)7);
     }
 }

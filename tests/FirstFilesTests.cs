@@ -45,6 +45,8 @@ public class FirstFilesTests
             box.Type(key);
         }
         Assert.Equal("12" + separator + "50", box.Text);
+        box.Type('+');
+        Assert.Equal("12" + separator + "50", box.Text);
         box.Validate();
         Assert.Equal(12.5.ToString(), box.Text);
     }
@@ -84,6 +86,8 @@ public class FirstFilesTests
         store.Save();
         Assert.Contains("baud=\"19200\"", File.ReadAllText(store.FileName));
         Assert.False(store.Changed);
+        store.SetAttributeValue("bench/port", "baud", "38400");
+        Assert.True(store.Changed);
         File.Delete(store.FileName);
     }
 

@@ -44,6 +44,9 @@ public class ImageTests
             AssertPlaceholder(image);
         }
         AssertPlaceholder(Torvomex.Library.ThunderUI.IconSets.DemandIcon.Basic);
+        Torvomex.Library.ThunderUI.IconSets.StatusIcon.UseWaitingIcon = true;
+        Assert.True(Torvomex.Library.ThunderUI.IconSets.StatusIcon.UseWaitingIcon);
+        Torvomex.Library.ThunderUI.IconSets.StatusIcon.UseWaitingIcon = false;
         var holders = typeof(Torvomex.Library.ThunderUI.IconSets.StartIcon).Assembly.GetTypes()
             .Where(t => t.Namespace == "Torvomex.Library.ThunderUI.IconSets");
         foreach (var property in holders.SelectMany(t => t.GetProperties(BindingFlags.Public | BindingFlags.Static)))

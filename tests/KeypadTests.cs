@@ -101,6 +101,7 @@ public class KeypadTests
     public void KeypadCompletesWithTheTypedDigitsUnlessVetoed()
     {
         var pad = new KeypadControl();
+        pad.HandleKeyPress(new KeyPressEventArgs('\x1b'));
         DialogResult? completed = null;
         pad.Completed += r => completed = r;
         bool veto = true;

@@ -115,6 +115,8 @@ public class LimitsChartTests
         int activated = 0;
         panel.Activated += (s, e) => activated++;
         Click(box);
+        Commit(box, "abc");
+        Assert.Equal(0, activated);
         Commit(box, "7");
         Assert.Equal(1, activated);
         Assert.True(panel.IsInRange);

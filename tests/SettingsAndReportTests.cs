@@ -67,6 +67,9 @@ public class SettingsAndReportTests
         var letter = new KeyPressEventArgs('a');
         Raise(x, "OnKeyPress", letter);
         Assert.True(letter.Handled);
+        letter = new KeyPressEventArgs('a');
+        Raise(panel.Controls.Find("yTextBox", true).Single(), "OnKeyPress", letter);
+        Assert.True(letter.Handled);
         var digit = new KeyPressEventArgs('5');
         Raise(x, "OnKeyPress", digit);
         Assert.False(digit.Handled);

@@ -167,5 +167,8 @@ public class ThunderUIControlTests
         graph.AddXAxisLabels(1);
         var labels = graph.Controls.OfType<Chart>().Single().ChartAreas[0].AxisX.CustomLabels;
         Assert.Equal(new[] { "A", "B", "?" }, labels.Select(l => l.Text));
+        graph.Draw(new[] { 1.0, 2 }, new[] { 10.0, 12 });
+        graph.AddXAxisLabels(1);
+        Assert.Equal(new[] { "A", "B" }, labels.Select(l => l.Text));
     }
 }

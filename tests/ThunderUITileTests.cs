@@ -137,6 +137,15 @@ public class ThunderUITileTests
         Assert.Equal(1, changes);
         Assert.Equal(250, tile.ValueLimits.Upper);
         Assert.True(tile.ValueInRange);
+
+        // With the pad off the limit is typed into the box and checked when the focus leaves it.
+        tile.UseNumericPad = false;
+        var min = Find<FloatBox>(tile, "dspMin");
+        Tap(min);
+        min.Text = "40";
+        Leave(min);
+        Assert.Equal(2, changes);
+        Assert.Equal(40, tile.ValueLimits.Lower);
         tile.FindForm().Dispose();
     }
 
@@ -169,6 +178,10 @@ public class ThunderUITileTests
         tile.Value = 200;
         Assert.False(tile.ValueInRange);
         Assert.Equal(tile.OutOfRangeColour, ColourOf(tile));
+        // A press on the tile itself, where no field is picked, leaves it ready for the next.
+        tile.ReadOnlyValue = tile.ReadOnlyLimits = tile.ReadOnlyTolerance = true;
+        typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tile, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 20, 20, 0) });
+        Assert.Equal(ThUILimFBCnt.ControlState.Active, tile.PresentState);
 
         object changed = null;
         tile.LimitsChanged += (s, e) => changed = s;
@@ -197,6 +210,10 @@ public class ThunderUITileTests
         controller.DataEntry(form, box, "@Value");
         Assert.Equal("13", box.Text);
         Assert.Equal(2, updates);
+        box.Text = "";
+        AnswerPad(14);
+        controller.DataEntry(form, box, "@Value");
+        Assert.Equal("14", box.Text);
         form.Dispose();
     }
 
@@ -219,6 +236,18 @@ public class ThunderUITileTests
         Tap(Find<FloatBox>(tile, "dspValue"));
         Assert.Equal(15, seen);
         Assert.Equal(Color.Green, ColourOf(tile));
+
+        // With the pad off the value is typed; an emptied box is refused.
+        tile.UseNumericPad = false;
+        var box = Find<FloatBox>(tile, "dspValue");
+        Tap(box);
+        box.Text = "";
+        Leave(box);
+        Assert.Equal(15, seen);
+        Tap(box);
+        box.Text = "18";
+        Leave(box);
+        Assert.Equal(18, seen);
         tile.FindForm().Dispose();
     }
 
@@ -269,6 +298,14 @@ public class ThunderUITileTests
         AnswerPad(12);
         Tap(Find<FloatBox>(tile, "dspValue"));
         Assert.Equal(12, seen);
+
+        // With the pad off the value is typed into the box.
+        tile.UseNumericPad = false;
+        var box = Find<FloatBox>(tile, "dspValue");
+        Tap(box);
+        box.Text = "13";
+        Leave(box);
+        Assert.Equal(13, seen);
         tile.FindForm().Dispose();
     }
 

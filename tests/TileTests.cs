@@ -121,6 +121,10 @@ public class TileTests
     [Fact]
     public void SplashHidesWhenProgressReachesMaximum()
     {
+        using (var early = new SplashForm())
+        {
+            early.Maximum = 0;
+        }
         using (var splash = new SplashForm())
         {
             splash.Show();
@@ -250,6 +254,11 @@ public class TileTests
         button.ButtonEnabled = false;
         Call(button, "myButton_Click", button, EventArgs.Empty);
         Assert.Equal(2, clicks);
+
+        // Disabling cleared the selection; selecting again is told to the listeners.
+        button.ButtonEnabled = true;
+        button.Selected = true;
+        Assert.Equal(2, selections);
     }
 
     [Fact]
