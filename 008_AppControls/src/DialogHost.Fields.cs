@@ -10,7 +10,7 @@ namespace App.Controls
     {
         #region text
         /// <summary>
-        /// These are static, so every KeypadControl instance shares one set of labels and limits.
+        /// These are static, so every DialogHost instance shares one set of labels and limits.
         /// </summary>
         static string keyLabelOne;
         static string keyLabelTwo;
