@@ -187,7 +187,7 @@ namespace Singletons
       {
         // Decodes only the first ReceiveCount bytes of the receive buffer, so bytes past that
         // count are ignored. A new string is built on every read of this property.
-        return TextDecoder.Decode(SingletonHolder04.Create(), this.ReceiveBufferData, Constants.Get(0), this.ReceiveCount);
+        return System.Text.Encoding.ASCII.GetString(this.ReceiveBufferData, Constants.Get(0), this.ReceiveCount);
       }
     }
 
@@ -229,7 +229,7 @@ namespace Singletons
           this.ReceiveThresholdValue = value;
           return;
         }
-        throw SingletonHolder48.Create(StringTable.Get(1));
+        throw new System.ArgumentException(StringTable.Get(1));
       }
     }
 

@@ -275,12 +275,12 @@ namespace Singletons {
       // The constructor only configures the object; nothing touches the device until Open.
       port = new System.IO.Ports.SerialPort(PendingTextValue, baudRate, parity, dataBits);
 
-      SingletonHolder41.Invoke(port, WriteTimeoutValue);
-      SingletonHolder27.Invoke(port, ReadTimeoutValue);
+      port.WriteTimeout = WriteTimeoutValue;
+      port.ReadTimeout = ReadTimeoutValue;
       // The same encoding source is used for sending, for the text events and for decoding
       // replies, so all conversions agree.
-      port.Encoding = SingletonHolder04.Invoke();
-      SingletonHolder22.Invoke(port, FlagsValue.ToString());
+      port.Encoding = System.Text.Encoding.ASCII;
+      port.NewLine = FlagsValue.ToString();
 
       // Handlers are attached before Open so the first incoming bytes already raise them.
       port.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(this.OnPortDataReceived);
@@ -348,7 +348,7 @@ namespace Singletons {
 
       if (textSentHandler != null) {
         // raise data sent event
-        textSentHandler(this, SingletonHolder04.Invoke().GetString(data));
+        textSentHandler(this, System.Text.Encoding.ASCII.GetString(data));
       }
 
       if (StopBitsValue != 0) {
@@ -364,7 +364,7 @@ namespace Singletons {
     /// </param>
     public override void WriteText(string text) {
       // Convert the string to a byte array
-      byte[] data = SingletonHolder04.Invoke().GetBytes(text);
+      byte[] data = System.Text.Encoding.ASCII.GetBytes(text);
       Write(data, text.Length);
     }
 
@@ -384,7 +384,7 @@ namespace Singletons {
           statusChangedHandler(this);
         }
         else {
-          throw ReceiveTimeoutErrorFactory.Invoke(string.Concat(StringTable.GetString(403), TimeoutTicks.ToString()));
+          throw new System.TimeoutException(string.Concat(StringTable.GetString(403), TimeoutTicks.ToString()));
         }
       }
     }
@@ -441,7 +441,7 @@ namespace Singletons {
       WriteText(text);
       Close();
       if (OpenFlag) {
-        reply = SingletonHolder04.Invoke().GetString(ReceiveBufferData, ConstantTable.GetInt32(500), ReceiveCount);
+        reply = System.Text.Encoding.ASCII.GetString(ReceiveBufferData, ConstantTable.GetInt32(500), ReceiveCount);
       }
       return OpenFlag;
     }
@@ -543,7 +543,7 @@ namespace Singletons {
               else if (textReceivedHandler != null) {
                 // fire data ready event and pass the text
                 textReceivedHandler(this,
-                    SingletonHolder04.Invoke().GetString(ReceiveBufferData, ConstantTable.GetInt32(616), ReceiveCount));
+                    System.Text.Encoding.ASCII.GetString(ReceiveBufferData, ConstantTable.GetInt32(616), ReceiveCount));
               }
 
               // The signal is set only after the handlers return, so a caller waiting in Close
@@ -554,7 +554,7 @@ namespace Singletons {
             case ParserState.Finished:
               // This exception leaves the port's DataReceived callback, not the call that is
               // waiting for a reply.
-              throw SingletonHolder20.Invoke(StringTable.GetString(520));
+              throw new System.InvalidOperationException(StringTable.GetString(520));
 
             case ParserState.Start:
             default:
@@ -570,7 +570,7 @@ namespace Singletons {
                 errorReceivedHandler(this, (SerialError2)ConstantTable.GetInt32(536));
               }
               else {
-                throw SingletonHolder49.Invoke(string.Concat(StringTable.GetString(470), ReceiveCount.ToString(),
+                throw new System.IO.InternalBufferOverflowException(string.Concat(StringTable.GetString(470), ReceiveCount.ToString(),
                                                              StringTable.GetString(503), PendingTextValue));
               }
 
@@ -628,7 +628,7 @@ namespace Singletons {
 
       if (errorReceivedHandler == null) {
         // Without an ErrorReceived subscriber the exception is thrown on the port's event thread.
-        throw PortErrorFactory.Invoke(string.Concat(StringTable.GetString(652), e.EventType.ToString()));
+        throw new System.IO.IOException(string.Concat(StringTable.GetString(652), e.EventType.ToString()));
       }
       errorReceivedHandler(this, kind);
     }

@@ -61,12 +61,12 @@ namespace App.Pairs
         /// </summary>
         public Angle Round(int digits)
         {
-            return new Angle(SharedHolder59.Invoke(magnitude, digits), unit);
+            return new Angle(Math.Round(magnitude, digits), unit);
         }
         //==============================================================
         public double ValueIn(Angle.AngleUnit target, int digits)
         {
-            return SharedHolder59.Invoke(ValueIn(target), digits);
+            return Math.Round(ValueIn(target), digits);
         }
 
         public double ValueIn(Angle.AngleUnit target)
@@ -78,7 +78,7 @@ namespace App.Pairs
             // disturb it.
             if (toIndex != fromIndex)
             {
-                double factor = SharedHolder55.Invoke(conversionFactors, fromIndex, toIndex);
+                double factor = conversionFactors[fromIndex, toIndex];
                 result = factor * magnitude;
             }
             else
@@ -103,22 +103,22 @@ namespace App.Pairs
 
         public override string ToString()
         {
-            return SharedHolder77.Invoke(SharedHolder07.Invoke(ref magnitude, DigitsConverter.ToFormat(unitCodes[(int)unit])), ResourceStrings.Get(1), TextUnwrapper.Unwrap(unitNames[(int)unit]));
+            return string.Concat(magnitude.ToString(DigitsConverter.ToFormat(unitCodes[(int)unit])), ResourceStrings.Get(1), TextUnwrapper.Unwrap(unitNames[(int)unit]));
         }
 
         public string FormatSymbol()
         {
-            return SharedHolder77.Invoke(SharedHolder73.Invoke(ref magnitude), ResourceStrings.Get(1), GetUnitSymbol(unit));
+            return string.Concat(magnitude.ToString(), ResourceStrings.Get(1), GetUnitSymbol(unit));
         }
 
         public string Format(string format)
         {
-            return SharedHolder77.Invoke(SharedHolder07.Invoke(ref magnitude, format), ResourceStrings.Get(1), TextUnwrapper.Unwrap(unitNames[(int)unit]));
+            return string.Concat(magnitude.ToString(format), ResourceStrings.Get(1), TextUnwrapper.Unwrap(unitNames[(int)unit]));
         }
 
         public string Format(int digits)
         {
-            return SharedHolder77.Invoke(SharedHolder07.Invoke(ref magnitude, DigitsConverter.ToFormat(digits)), ResourceStrings.Get(1), TextUnwrapper.Unwrap(unitNames[(int)unit]));
+            return string.Concat(magnitude.ToString(DigitsConverter.ToFormat(digits)), ResourceStrings.Get(1), TextUnwrapper.Unwrap(unitNames[(int)unit]));
         }
 
         public string FormatIn(Angle.AngleUnit target)
@@ -141,12 +141,12 @@ namespace App.Pairs
         /// </summary>
         public string FormatName()
         {
-            return SharedHolder77.Invoke(SharedHolder73.Invoke(ref magnitude), ResourceStrings.Get(1), unitNames[(int)unit]);
+            return string.Concat(magnitude.ToString(), ResourceStrings.Get(1), unitNames[(int)unit]);
         }
 
         public string FormatName(int digits)
         {
-            return SharedHolder77.Invoke(SharedHolder07.Invoke(ref magnitude, DigitsConverter.ToFormat(digits)), ResourceStrings.Get(1), unitNames[(int)unit]);
+            return string.Concat(magnitude.ToString(DigitsConverter.ToFormat(digits)), ResourceStrings.Get(1), unitNames[(int)unit]);
         }
 
         public string FormatNameIn(Angle.AngleUnit target)
@@ -352,17 +352,17 @@ namespace App.Pairs
             index = StringLookup.GetInt(460);
             for (; index < count; index += StringLookup.GetInt(476))
             {
-                if (SharedHolder68.Invoke(text, TextUnwrapper.Unwrap(unitNames[index])))
+                if (string.Equals(text, TextUnwrapper.Unwrap(unitNames[index])))
                 {
                     found = (byte)StringLookup.GetInt(464) != 0;
                     break;
                 }
-                if (SharedHolder68.Invoke(text, unitNames[index]))
+                if (string.Equals(text, unitNames[index]))
                 {
                     found = (byte)StringLookup.GetInt(468) != 0;
                     break;
                 }
-                if (SharedHolder68.Invoke(text, TextUnwrapper.UnwrapAlternate(unitNames[index])))
+                if (string.Equals(text, TextUnwrapper.UnwrapAlternate(unitNames[index])))
                 {
                     found = (byte)StringLookup.GetInt(472) != 0;
                     break;
@@ -373,7 +373,7 @@ namespace App.Pairs
                 index = StringLookup.GetInt(480);
                 for (; index < count; index += StringLookup.GetInt(488))
                 {
-                    if (SharedHolder68.Invoke(text, unitSymbols[index]))
+                    if (string.Equals(text, unitSymbols[index]))
                     {
                         found = (byte)StringLookup.GetInt(484) != 0;
                         break;
@@ -384,24 +384,24 @@ namespace App.Pairs
             // unit.
             if (!found)
             {
-                throw SharedHolder65.Invoke(ResourceStrings.Get(844), SharedHolder77.Invoke(ResourceStrings.Get(27), text, ResourceStrings.Get(855)));
+                throw new ArgumentOutOfRangeException(ResourceStrings.Get(844), string.Concat(ResourceStrings.Get(27), text, ResourceStrings.Get(855)));
             }
             return (Angle.AngleUnit)index;
         }
 
 public static Angle.AngleUnit ParseUnit(int code)
     {
-        System.Array values = SharedHolder87.Invoke(SharedHolder62.Invoke((object)(Angle.AngleUnit)StringLookup.GetInt(492)));
+        System.Array values = Enum.GetValues(((object)(Angle.AngleUnit)StringLookup.GetInt(492)).GetType());
         // Accepts only codes below the number of AngleUnit values, so every code that passes
         // converts to a defined unit.
         if (code >= StringLookup.GetInt(496))
         {
-            if (code < SharedHolder18.Call(values))
+            if (code < values.Length)
             {
                 return (Angle.AngleUnit)code;
             }
         }
-        throw SharedHolder65.Invoke(ResourceStrings.Get(844), SharedHolder77.Invoke(ResourceStrings.Get(105), SharedHolder27.Invoke(ref code), ResourceStrings.Get(910)));
+        throw new ArgumentOutOfRangeException(ResourceStrings.Get(844), string.Concat(ResourceStrings.Get(105), code.ToString(), ResourceStrings.Get(910)));
     }
 
     public static int GetUnitCode(Angle.AngleUnit target)
@@ -415,7 +415,7 @@ public static Angle.AngleUnit ParseUnit(int code)
         }
         else
         {
-            throw SharedHolder65.Invoke(ResourceStrings.Get(844), SharedHolder77.Invoke(ResourceStrings.Get(211), SharedHolder17.Call((object)target), ResourceStrings.Get(981)));
+            throw new ArgumentOutOfRangeException(ResourceStrings.Get(844), string.Concat(ResourceStrings.Get(211), ((object)target).ToString(), ResourceStrings.Get(981)));
         }
         return code;
     }
@@ -435,17 +435,17 @@ public static Angle.AngleUnit ParseUnit(int code)
                     unitCodes[index] = code;
                     return;
                 }
-                throw SharedHolder65.Invoke(ResourceStrings.Get(844), SharedHolder77.Invoke(ResourceStrings.Get(211), SharedHolder17.Call((object)target), ResourceStrings.Get(981)));
+                throw new ArgumentOutOfRangeException(ResourceStrings.Get(844), string.Concat(ResourceStrings.Get(211), ((object)target).ToString(), ResourceStrings.Get(981)));
             }
         }
-        throw SharedHolder65.Invoke(ResourceStrings.Get(844), SharedHolder77.Invoke(SharedHolder27.Invoke(ref code), ResourceStrings.Get(305), SharedHolder17.Call((object)target)));
+        throw new ArgumentOutOfRangeException(ResourceStrings.Get(844), string.Concat(code.ToString(), ResourceStrings.Get(305), ((object)target).ToString()));
     }
 
     public static int[] GetUnitCodes()
     {
         // Callers receive a new array, not the static table itself.
         int[] codes = new int[unitCodes.Length];
-        SharedHolder43.Invoke(unitCodes, codes, unitCodes.Length);
+        Array.Copy(unitCodes, codes, unitCodes.Length);
         return codes;
     }
 
@@ -468,7 +468,7 @@ public static Angle.AngleUnit ParseUnit(int code)
                     {
                         // An out-of-range entry throws partway through the loop. Entries before it
                         // have already been written and stay applied.
-                        throw SharedHolder65.Invoke(ResourceStrings.Get(844), SharedHolder06.Invoke(ResourceStrings.Get(386), SharedHolder27.Invoke(ref codes[index]), ResourceStrings.Get(417), SharedHolder27.Invoke(ref index)));
+                        throw new ArgumentOutOfRangeException(ResourceStrings.Get(844), string.Concat(ResourceStrings.Get(386), codes[index].ToString(), ResourceStrings.Get(417), index.ToString()));
                     }
                 }
             }
@@ -477,7 +477,7 @@ public static Angle.AngleUnit ParseUnit(int code)
         string caption = ResourceStrings.Get(844);
         string prefix = ResourceStrings.Get(484);
         int count = codes.Length;
-        throw SharedHolder65.Invoke(caption, SharedHolder77.Invoke(prefix, SharedHolder27.Invoke(ref count), ResourceStrings.Get(541)));
+        throw new ArgumentOutOfRangeException(caption, string.Concat(prefix, count.ToString(), ResourceStrings.Get(541)));
     }
 
         #endregion static methods and variables 

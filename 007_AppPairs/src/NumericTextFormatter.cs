@@ -16,28 +16,28 @@ namespace App.Pairs
             string sFormat = String.Empty;
             try
             {
-                string szFormat = SharedHolder77.Concat(ResourceStrings.GetString(610), SharedHolder27.ToText(ref maxPosValues), ResourceStrings.GetString(619));
+                string szFormat = string.Concat(ResourceStrings.GetString(610), maxPosValues.ToString(), ResourceStrings.GetString(619));
                 // The formatted text is parsed back to a double, so the later formatting works on
                 // that value rather than on num.
-                double roundNum = SharedHolder52.ToDouble(SharedHolder24.Format(szFormat, num));
-                sFormat = SharedHolder07.ToText(ref roundNum, ResourceStrings.GetString(622));
+                double roundNum = Convert.ToDouble(string.Format(szFormat, num));
+                sFormat = roundNum.ToString(ResourceStrings.GetString(622));
                 string temp = sFormat;
                 char[] chars = new char[StringLookup.GetValue(168)];
                 chars[StringLookup.GetValue(172)] = (char)StringLookup.GetValue(176);
-                sFormat = SharedHolder57.TrimChars(temp, chars);
-                string temp1 = SharedHolder91.Replace(sFormat, ResourceStrings.GetString(629), "");
+                sFormat = temp.TrimEnd(chars);
+                string temp1 = sFormat.Replace(ResourceStrings.GetString(629), "");
                 char[] chars1 = new char[StringLookup.GetValue(180)];
                 chars1[StringLookup.GetValue(184)] = (char)StringLookup.GetValue(188);
-                line = SharedHolder58.TrimChars(temp1, chars1);
-                string temp2 = SharedHolder91.Replace(line, ResourceStrings.GetString(632), "");
+                line = temp1.TrimStart(chars1);
+                string temp2 = line.Replace(ResourceStrings.GetString(632), "");
                 char[] chars2 = new char[StringLookup.GetValue(192)];
                 chars2[StringLookup.GetValue(196)] = (char)StringLookup.GetValue(200);
-                line = SharedHolder58.TrimChars(temp2, chars2);
+                line = temp2.TrimStart(chars2);
                 // Padding is appended to sFormat, but the length compared is that of line, the
                 // trimmed copy. When maxPosValues is not greater, nothing is added.
-                if (maxPosValues > SharedHolder02.GetLength(line))
+                if (maxPosValues > line.Length)
                 {
-                    sFormat = SharedHolder37.Concat(sFormat, SharedHolder10.Repeat((char)StringLookup.GetValue(204), maxPosValues - SharedHolder02.GetLength(line)));
+                    sFormat = string.Concat(sFormat, new string((char)StringLookup.GetValue(204), maxPosValues - line.Length));
                 }
             }
             catch (Exception)

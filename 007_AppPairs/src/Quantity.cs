@@ -77,14 +77,14 @@ namespace App.Pairs
         public Quantity RoundTo(int a)
         {
             // This value is left unchanged; only the returned copy is rounded.
-            return new Quantity(SharedHolder59.Invoke(amount, a), unit);
+            return new Quantity(System.Math.Round(amount, a), unit);
         }
 
         public double GetAmount(CurrentUnit a, int b)
         {
             // Converts before rounding, so the digits count in the target unit: 1.23456 A read in
             // mA with 1 digit gives 1234.6.
-            return SharedHolder59.Invoke(GetAmount(a), b);
+            return System.Math.Round(GetAmount(a), b);
         }
 
         /// <summary>
@@ -98,7 +98,7 @@ namespace App.Pairs
             int c = (int)a;
             // When the units match, the multiply is skipped and the stored amount comes back
             // exactly.
-            return (b != c) ? amount * SharedHolder55.Invoke(conversionFactors, b, c) : amount;
+            return (b != c) ? amount * conversionFactors[b, c] : amount;
         }
 
         /// <summary>
@@ -118,7 +118,7 @@ namespace App.Pairs
         
         public override string ToString()
         {
-            return SharedHolder77.Invoke(SharedHolder07.Invoke(ref amount, DigitsConverter.ToFormat(unitDigits[(int)unit])), ResourceStrings.GetString(1), TextUnwrapper.Unwrap(unitNames[(int)unit]));
+            return string.Concat(amount.ToString(DigitsConverter.ToFormat(unitDigits[(int)unit])), ResourceStrings.GetString(1), TextUnwrapper.Unwrap(unitNames[(int)unit]));
         }
 
         /// <summary>
@@ -126,7 +126,7 @@ namespace App.Pairs
         /// </summary>
         public string ToSymbolString()
         {
-            return SharedHolder77.Invoke(SharedHolder73.Invoke(ref amount), ResourceStrings.GetString(1), GetUnitSymbol(unit));
+            return string.Concat(amount.ToString(), ResourceStrings.GetString(1), GetUnitSymbol(unit));
         }
 
         /// <summary>
@@ -134,7 +134,7 @@ namespace App.Pairs
         /// </summary>
         public string Format(string a)
         {
-            return SharedHolder77.Invoke(SharedHolder07.Invoke(ref amount, a), ResourceStrings.GetString(1), TextUnwrapper.Unwrap(unitNames[(int)unit]));
+            return string.Concat(amount.ToString(a), ResourceStrings.GetString(1), TextUnwrapper.Unwrap(unitNames[(int)unit]));
         }
 
         /// <summary>
@@ -142,7 +142,7 @@ namespace App.Pairs
         /// </summary>
         public string Format(int a)
         {
-            return SharedHolder77.Invoke(SharedHolder07.Invoke(ref amount, DigitsConverter.ToFormat(a)), ResourceStrings.GetString(1), TextUnwrapper.Unwrap(unitNames[(int)unit]));
+            return string.Concat(amount.ToString(DigitsConverter.ToFormat(a)), ResourceStrings.GetString(1), TextUnwrapper.Unwrap(unitNames[(int)unit]));
         }
 
         /// <summary>
@@ -173,7 +173,7 @@ namespace App.Pairs
         /// </summary>
         public string FormatRaw()
         {
-            return SharedHolder77.Invoke(SharedHolder73.Invoke(ref amount), ResourceStrings.GetString(1), unitNames[(int)unit]);
+            return string.Concat(amount.ToString(), ResourceStrings.GetString(1), unitNames[(int)unit]);
         }
 
         /// <summary>
@@ -181,7 +181,7 @@ namespace App.Pairs
         /// </summary>
         public string FormatRaw(int a)
         {
-            return SharedHolder77.Invoke(SharedHolder07.Invoke(ref amount, DigitsConverter.ToFormat(a)), ResourceStrings.GetString(1), unitNames[(int)unit]);
+            return string.Concat(amount.ToString(DigitsConverter.ToFormat(a)), ResourceStrings.GetString(1), unitNames[(int)unit]);
         }
 
         /// <summary>
@@ -343,17 +343,17 @@ namespace App.Pairs
             // Tries each unit name in three spellings before falling back to the symbol list.
             for (iReturnValue = StringLookup.GetValue(252); iReturnValue < unitNames.Length; iReturnValue += StringLookup.GetValue(268))
             {
-                if (SharedHolder68.Invoke(a, TextUnwrapper.Unwrap(unitNames[iReturnValue])))
+                if (string.Equals(a, TextUnwrapper.Unwrap(unitNames[iReturnValue])))
                 {
                     bLoadVepStage = StringLookup.GetValue(256) != 0;
                     break;
                 }
-                else if (SharedHolder68.Invoke(a, unitNames[iReturnValue]))
+                else if (string.Equals(a, unitNames[iReturnValue]))
                 {
                     bLoadVepStage = StringLookup.GetValue(260) != 0;
                     break;
                 }
-                else if (SharedHolder68.Invoke(a, TextUnwrapper.UnwrapAlternate(unitNames[iReturnValue])))
+                else if (string.Equals(a, TextUnwrapper.UnwrapAlternate(unitNames[iReturnValue])))
                 {
                     bLoadVepStage = StringLookup.GetValue(264) != 0;
                     break;
@@ -363,7 +363,7 @@ namespace App.Pairs
             {
                 for (iReturnValue = StringLookup.GetValue(272); iReturnValue < cArrayLength; iReturnValue += StringLookup.GetValue(280))
                 {
-                    if (SharedHolder68.Invoke(a, unitSymbols[iReturnValue]))
+                    if (string.Equals(a, unitSymbols[iReturnValue]))
                     {
                         bLoadVepStage = StringLookup.GetValue(276) != 0;
                         iReturnValue /= unitSymbols.Length / unitNames.Length;
@@ -372,10 +372,7 @@ namespace App.Pairs
                 }
             }
             if (!bLoadVepStage) // no conversion available
-                throw SharedHolder65.Invoke(
-                    ResourceStrings.GetString(635), 
-                    SharedHolder77.Invoke(ResourceStrings.GetString(27), a, ResourceStrings.GetString(650))
-                );
+                throw new System.ArgumentOutOfRangeException(ResourceStrings.GetString(635), string.Concat(ResourceStrings.GetString(27), a, ResourceStrings.GetString(650)));
 
             // Reached only after a match, because the check above throws otherwise.
             return (CurrentUnit)iReturnValue;
@@ -383,16 +380,13 @@ namespace App.Pairs
 
         public static CurrentUnit ParseUnit(int a)
         {   
-            System.Array aArray = SharedHolder87.Invoke(SharedHolder62.Invoke((CurrentUnit)StringLookup.GetValue(284)));
+            System.Array aArray = System.Enum.GetValues(((CurrentUnit)StringLookup.GetValue(284)).GetType());
             // Values outside the checked range throw instead of being cast.
-            if (a >= StringLookup.GetValue(288) && a < SharedHolder18.Call(aArray))
+            if (a >= StringLookup.GetValue(288) && a < aArray.Length)
             {
                 return (CurrentUnit)a;
             }
-            throw SharedHolder65.Invoke(
-                ResourceStrings.GetString(635), 
-                SharedHolder77.Invoke(ResourceStrings.GetString(105), SharedHolder27.Invoke(ref a), ResourceStrings.GetString(709))
-            );
+            throw new System.ArgumentOutOfRangeException(ResourceStrings.GetString(635), string.Concat(ResourceStrings.GetString(105), a.ToString(), ResourceStrings.GetString(709)));
         }
 
         public static int GetUnitValue(CurrentUnit a)
@@ -406,10 +400,7 @@ namespace App.Pairs
             }
             else
             {
-                throw SharedHolder65.Invoke(
-                    ResourceStrings.GetString(635), 
-                    SharedHolder77.Invoke(ResourceStrings.GetString(211), SharedHolder17.Call(a), ResourceStrings.GetString(709))
-                );
+                throw new System.ArgumentOutOfRangeException(ResourceStrings.GetString(635), string.Concat(ResourceStrings.GetString(211), a.ToString(), ResourceStrings.GetString(709)));
             }
             return i;
         }
@@ -429,16 +420,10 @@ namespace App.Pairs
                 }
                 else
                 {
-                    throw SharedHolder65.Invoke(
-                        ResourceStrings.GetString(635), 
-                        SharedHolder77.Invoke(ResourceStrings.GetString(211), SharedHolder17.Call(a), ResourceStrings.GetString(709))
-                    );
+                    throw new System.ArgumentOutOfRangeException(ResourceStrings.GetString(635), string.Concat(ResourceStrings.GetString(211), a.ToString(), ResourceStrings.GetString(709)));
                 }
             }
-            throw SharedHolder65.Invoke(
-                ResourceStrings.GetString(635), 
-                SharedHolder77.Invoke(SharedHolder27.Invoke(ref b), ResourceStrings.GetString(305), SharedHolder17.Call(a))
-            );
+            throw new System.ArgumentOutOfRangeException(ResourceStrings.GetString(635), string.Concat(b.ToString(), ResourceStrings.GetString(305), a.ToString()));
         }
 
         public static int[] CloneUnitValues()
@@ -446,7 +431,7 @@ namespace App.Pairs
             // Returns a new array, so callers can change it without altering the shared settings
             // unless they pass it back through SetUnitValues.
             int[] b = new int[unitDigits.Length];
-            SharedHolder43.Invoke(unitDigits, b, unitDigits.Length);
+            System.Array.Copy(unitDigits, b, unitDigits.Length);
             return b;
         }
 
@@ -467,19 +452,13 @@ namespace App.Pairs
                         {
                             unitDigits[index] = cVepStages[index];
                         }
-                        else throw SharedHolder65.Invoke(
-                            ResourceStrings.GetString(635), 
-                            SharedHolder06.Invoke(ResourceStrings.GetString(386), SharedHolder27.Invoke(ref cVepStages[index]), ResourceStrings.GetString(417), SharedHolder27.Invoke(ref index))
-                        );
+                        else throw new System.ArgumentOutOfRangeException(ResourceStrings.GetString(635), string.Concat(ResourceStrings.GetString(386), cVepStages[index].ToString(), ResourceStrings.GetString(417), index.ToString()));
                     }
                 }
                 return;
             }
             int length = cVepStages.Length;
-            throw SharedHolder65.Invoke(
-                ResourceStrings.GetString(635), 
-                SharedHolder77.Invoke(ResourceStrings.GetString(484), SharedHolder27.Invoke(ref length), ResourceStrings.GetString(541))
-            );
+            throw new System.ArgumentOutOfRangeException(ResourceStrings.GetString(635), string.Concat(ResourceStrings.GetString(484), length.ToString(), ResourceStrings.GetString(541)));
         }
     
     }

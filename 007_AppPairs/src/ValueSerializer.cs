@@ -29,7 +29,7 @@ namespace App.Pairs
 				}
 				else if (type == typeof(bool))
 				{
-					text = SharedHolder05.Invoke(value.ToString());
+					text = value.ToString().ToLowerInvariant();
 				}
 				else if (type == typeof(string))
 				{
@@ -139,16 +139,16 @@ namespace App.Pairs
 					// This throw is inside the try, so the catch below intercepts it and builds a
 					// second message from the same resource keys. Callers always receive the
 					// exception built in the catch.
-					message = SharedHolder77.Invoke(ResourceStrings.GetString(8008), SharedHolder17.Invoke(type), ResourceStrings.GetString(8071));
-					throw SharedHolder46.Invoke(message);
+					message = string.Concat(ResourceStrings.GetString(8008), type.ToString(), ResourceStrings.GetString(8071));
+					throw new ArgumentException(message);
 				}
 			}
 			catch (Exception ex)
 			{
 				// Every failure, including a shape's own ToName failing, is rethrown as one
 				// exception type whose message names T.
-				message = SharedHolder06.Invoke(ResourceStrings.GetString(8008), SharedHolder17.Invoke(type), ResourceStrings.GetString(8071), SharedHolder19.Invoke(ex));
-				throw SharedHolder46.Invoke(message);
+				message = string.Concat(ResourceStrings.GetString(8008), type.ToString(), ResourceStrings.GetString(8071), ex.Message);
+				throw new ArgumentException(message);
 			}
 			return text;
 		}
@@ -169,12 +169,12 @@ namespace App.Pairs
 					double num = (double)((object)value);
 					// The number is passed by ref to the formatter. The format comes from the
 					// digit count, not from the current value.
-					text = SharedHolder07.Invoke(ref num, DigitsConverter.ToFormat(digits));
+					text = num.ToString(DigitsConverter.ToFormat(digits));
 				}
 				else if (type == typeof(float))
 				{
 					float num2 = (float)((object)value);
-					text = SharedHolder44.Invoke(ref num2, DigitsConverter.ToFormat(digits));
+					text = num2.ToString(DigitsConverter.ToFormat(digits));
 				}
 				else if (type == typeof(Point2D))
 				{
@@ -277,14 +277,14 @@ namespace App.Pairs
 					text = string.Empty;
 					// As in Serialize, this throw is caught by the catch below and rethrown with
 					// the combined message.
-					message = SharedHolder77.Invoke(ResourceStrings.GetString(8074), SharedHolder17.Invoke(type), ResourceStrings.GetString(8071));
-					throw SharedHolder46.Invoke(message);
+					message = string.Concat(ResourceStrings.GetString(8074), type.ToString(), ResourceStrings.GetString(8071));
+					throw new ArgumentException(message);
 				}
 			}
 			catch (Exception ex)
 			{
-				message = SharedHolder06.Invoke(ResourceStrings.GetString(8074), SharedHolder17.Invoke(type), ResourceStrings.GetString(8071), SharedHolder19.Invoke(ex));
-				throw SharedHolder46.Invoke(message);
+				message = string.Concat(ResourceStrings.GetString(8074), type.ToString(), ResourceStrings.GetString(8071), ex.Message);
+				throw new ArgumentException(message);
 			}
 			return text;
 		}
@@ -301,35 +301,35 @@ namespace App.Pairs
 				Type type = typeof(T);
 				if (type == typeof(int))
 				{
-					result = (T)((object)SharedHolder15.Invoke(text));
+					result = (T)((object)int.Parse(text));
 				}
 				else if (type == typeof(uint))
 				{
-					result = (T)((object)SharedHolder39.Invoke(text));
+					result = (T)((object)uint.Parse(text));
 				}
 				else if (type == typeof(long))
 				{
-					result = (T)((object)SharedHolder56.Invoke(text));
+					result = (T)((object)long.Parse(text));
 				}
 				else if (type == typeof(ulong))
 				{
-					result = (T)((object)SharedHolder74.Invoke(text));
+					result = (T)((object)ulong.Parse(text));
 				}
 				else if (type == typeof(double))
 				{
-					result = (T)((object)SharedHolder67.Invoke(text));
+					result = (T)((object)double.Parse(text));
 				}
 				else if (type == typeof(float))
 				{
-					result = (T)((object)SharedHolder90.Invoke(text));
+					result = (T)((object)float.Parse(text));
 				}
 				else if (type == typeof(char))
 				{
-					result = (T)((object)SharedHolder78.Invoke(text));
+					result = (T)((object)char.Parse(text));
 				}
 				else if (type == typeof(bool))
 				{
-					result = (T)((object)SharedHolder28.Invoke(text));
+					result = (T)((object)bool.Parse(text));
 				}
 				else if (type == typeof(string))
 				{
@@ -341,7 +341,7 @@ namespace App.Pairs
 					// The text is split into a pair once, before the shape type is checked.
 					// Malformed text fails here for every shape type, and for an unsupported T the
 					// split can throw before the type check is reached.
-					PairHolder pair = new PairHolder(SharedHolder86.Invoke(text));
+					PairHolder pair = new PairHolder(text.Trim());
 					if (type == typeof(Point2D))
 					{
 						Point2D x = new Point2D(pair.First, pair.Second);
@@ -469,7 +469,7 @@ namespace App.Pairs
 						result = defaultValue;
 						// The message for an unsupported type carries the input text, not the type
 						// name. It is then wrapped again by the catch below.
-						throw SharedHolder46.Invoke(SharedHolder37.Invoke(ResourceStrings.GetString(8145), text));
+						throw new ArgumentException(string.Concat(ResourceStrings.GetString(8145), text));
 					}
 				}
 			}
@@ -477,7 +477,7 @@ namespace App.Pairs
 			{
 				// Every failure is wrapped with the original exception as the inner exception, so
 				// the underlying parse error stays reachable through it.
-				throw SharedHolder64.Invoke(SharedHolder37.Invoke(ResourceStrings.GetString(8182), text), ex);
+				throw new FormatException(string.Concat(ResourceStrings.GetString(8182), text), ex);
 			}
 			return result;
 		}

@@ -47,7 +47,7 @@ namespace App.Controls {
  // buttonGrid
  // 
  this.buttonGrid.Anchor = (System.Windows.Forms.AnchorStyles)Constants.GetInt32(216);
- this.buttonGrid.BackColor = GridColor.Get();
+ this.buttonGrid.BackColor = System.Drawing.SystemColors.ControlDark;
  this.buttonGrid.ColumnCount = Constants.GetInt32(220);
  this.buttonGrid.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle((System.Windows.Forms.SizeType)Constants.GetInt32(224), Constants.GetSingle(228)));
  this.buttonGrid.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle((System.Windows.Forms.SizeType)Constants.GetInt32(232), Constants.GetSingle(236)));
@@ -110,7 +110,7 @@ namespace App.Controls {
  // actionButton
  // 
  this.actionButton.Anchor = (System.Windows.Forms.AnchorStyles)Constants.GetInt32(660);
- this.actionButton.BackColor = KeyColor.Get();
+ this.actionButton.BackColor = System.Drawing.SystemColors.Control;
  this.actionButton.BackgroundImage = (System.Drawing.Image)resources.GetObject(KeyCodeTable.GetString(64));
  this.actionButton.BackgroundImageLayout = (System.Windows.Forms.ImageLayout)Constants.GetInt32(664);
  this.buttonGrid.SetColumnSpan(this.actionButton, Constants.GetInt32(668));
@@ -127,7 +127,7 @@ namespace App.Controls {
  // keyButton30
  // 
  this.keyButton30.Anchor = (System.Windows.Forms.AnchorStyles)Constants.GetInt32(716);
- this.keyButton30.BackColor = KeyColor.Get();
+ this.keyButton30.BackColor = System.Drawing.SystemColors.Control;
  this.keyButton30.BackgroundImage = (System.Drawing.Image)resources.GetObject(KeyCodeTable.GetString(137));
  this.keyButton30.BackgroundImageLayout = (System.Windows.Forms.ImageLayout)Constants.GetInt32(720);
  this.keyButton30.Font = new System.Drawing.Font(KeyCodeTable.GetString(4), Constants.GetSingle(724), (System.Drawing.FontStyle)Constants.GetInt32(728), (System.Drawing.GraphicsUnit)Constants.GetInt32(732), (byte)Constants.GetInt32(736));
@@ -144,7 +144,7 @@ namespace App.Controls {
  // keyButton12
  // 
  this.keyButton12.Anchor = (System.Windows.Forms.AnchorStyles)Constants.GetInt32(772);
- this.keyButton12.BackColor = KeyColor.Get();
+ this.keyButton12.BackColor = System.Drawing.SystemColors.Control;
  this.keyButton12.BackgroundImage = (System.Drawing.Image)resources.GetObject(KeyCodeTable.GetString(202));
  this.keyButton12.BackgroundImageLayout = (System.Windows.Forms.ImageLayout)Constants.GetInt32(776);
  this.keyButton12.Font = new System.Drawing.Font(KeyCodeTable.GetString(4), Constants.GetSingle(780), (System.Drawing.FontStyle)Constants.GetInt32(784), (System.Drawing.GraphicsUnit)Constants.GetInt32(788), (byte)Constants.GetInt32(792));
@@ -160,7 +160,7 @@ namespace App.Controls {
  // keyButton22
  // 
  this.keyButton22.Anchor = (System.Windows.Forms.AnchorStyles)Constants.GetInt32(824);
- this.keyButton22.BackColor = KeyColor.Get();
+ this.keyButton22.BackColor = System.Drawing.SystemColors.Control;
  this.keyButton22.Font = new System.Drawing.Font(KeyCodeTable.GetString(4), Constants.GetSingle(828), (System.Drawing.FontStyle)Constants.GetInt32(832), (System.Drawing.GraphicsUnit)Constants.GetInt32(836), (byte)Constants.GetInt32(840));
  this.keyButton22.Location = new System.Drawing.Point(Constants.GetInt32(844), Constants.GetInt32(848));
  this.keyButton22.Name = KeyCodeTable.GetString(271);
@@ -174,7 +174,7 @@ namespace App.Controls {
  // keyButton21
  // 
  this.keyButton21.Anchor = (System.Windows.Forms.AnchorStyles)Constants.GetInt32(872);
- this.keyButton21.BackColor = KeyColor.Get();
+ this.keyButton21.BackColor = System.Drawing.SystemColors.Control;
  this.keyButton21.Font = new System.Drawing.Font(KeyCodeTable.GetString(4), Constants.GetSingle(876), (System.Drawing.FontStyle)Constants.GetInt32(880), (System.Drawing.GraphicsUnit)Constants.GetInt32(884), (byte)Constants.GetInt32(888));
  this.keyButton21.Location = new System.Drawing.Point(Constants.GetInt32(892), Constants.GetInt32(896));
  this.keyButton21.Name = KeyCodeTable.GetString(288);
@@ -188,7 +188,7 @@ namespace App.Controls {
  // keyButton20
  // 
  this.keyButton20.Anchor = (System.Windows.Forms.AnchorStyles)Constants.GetInt32(920);
- this.keyButton20.BackColor = KeyColor.Get();
+ this.keyButton20.BackColor = System.Drawing.SystemColors.Control;
  this.keyButton20.Font = new System.Drawing.Font(KeyCodeTable.GetString(4), Constants.GetSingle(924), (System.Drawing.FontStyle)Constants.GetInt32(928), (System.Drawing.GraphicsUnit)Constants.GetInt32(932), (byte)Constants.GetInt32(936));
  this.keyButton20.Location = new System.Drawing.Point(Constants.GetInt32(940), Constants.GetInt32(944));
  this.keyButton20.Name = KeyCodeTable.GetString(305);
@@ -202,7 +202,7 @@ namespace App.Controls {
  // keyButton19
  // 
  this.keyButton19.Anchor = (System.Windows.Forms.AnchorStyles)Constants.GetInt32(968);
- this.keyButton19.BackColor = KeyColor.Get();
+ this.keyButton19.BackColor = System.Drawing.SystemColors.Control;
  this.keyButton19.Font = new System.Drawing.Font(KeyCodeTable.GetString(4), Constants.GetSingle(972), (System.Drawing.FontStyle)Constants.GetInt32(976), (System.Drawing.GraphicsUnit)Constants.GetInt32(980), (byte)Constants.GetInt32(984));
  this.keyButton19.Location = new System.Drawing.Point(Constants.GetInt32(988), Constants.GetInt32(992));
  this.keyButton19.Name = KeyCodeTable.GetString(322);
@@ -216,7 +216,7 @@ namespace App.Controls {
  // keyButton18
  // 
  this.keyButton18.Anchor = (System.Windows.Forms.AnchorStyles)Constants.GetInt32(1016);
- this.keyButton18.BackColor = KeyColor.Get();
+ this.keyButton18.BackColor = System.Drawing.SystemColors.Control;
  this.keyButton18.Font = new System.Drawing.Font(KeyCodeTable.GetString(4), Constants.GetSingle(1020), (System.Drawing.FontStyle)Constants.GetInt32(1024), (System.Drawing.GraphicsUnit)Constants.GetInt32(1028), (byte)Constants.GetInt32(1032));
  this.keyButton18.Location = new System.Drawing.Point(Constants.GetInt32(1036), Constants.GetInt32(1040));
  this.keyButton18.Name = KeyCodeTable.GetString(339);
@@ -230,7 +230,7 @@ namespace App.Controls {
  // keyButton17
  // 
  this.keyButton17.Anchor = (System.Windows.Forms.AnchorStyles)Constants.GetInt32(1064);
- this.keyButton17.BackColor = KeyColor.Get();
+ this.keyButton17.BackColor = System.Drawing.SystemColors.Control;
  this.keyButton17.Font = new System.Drawing.Font(KeyCodeTable.GetString(4), Constants.GetSingle(1068), (System.Drawing.FontStyle)Constants.GetInt32(1072), (System.Drawing.GraphicsUnit)Constants.GetInt32(1076), (byte)Constants.GetInt32(1080));
  this.keyButton17.Location = new System.Drawing.Point(Constants.GetInt32(1084), Constants.GetInt32(1088));
  this.keyButton17.Name = KeyCodeTable.GetString(356);
@@ -244,7 +244,7 @@ namespace App.Controls {
  // keyButton16
  // 
  this.keyButton16.Anchor = (System.Windows.Forms.AnchorStyles)Constants.GetInt32(1112);
- this.keyButton16.BackColor = KeyColor.Get();
+ this.keyButton16.BackColor = System.Drawing.SystemColors.Control;
  this.keyButton16.Font = new System.Drawing.Font(KeyCodeTable.GetString(4), Constants.GetSingle(1116), (System.Drawing.FontStyle)Constants.GetInt32(1120), (System.Drawing.GraphicsUnit)Constants.GetInt32(1124), (byte)Constants.GetInt32(1128));
  this.keyButton16.Location = new System.Drawing.Point(Constants.GetInt32(1132), Constants.GetInt32(1136));
  this.keyButton16.Name = KeyCodeTable.GetString(373);
@@ -258,7 +258,7 @@ namespace App.Controls {
  // keyButton15
  // 
  this.keyButton15.Anchor = (System.Windows.Forms.AnchorStyles)Constants.GetInt32(1160);
- this.keyButton15.BackColor = KeyColor.Get();
+ this.keyButton15.BackColor = System.Drawing.SystemColors.Control;
  this.keyButton15.Font = new System.Drawing.Font(KeyCodeTable.GetString(4), Constants.GetSingle(1164), (System.Drawing.FontStyle)Constants.GetInt32(1168), (System.Drawing.GraphicsUnit)Constants.GetInt32(1172), (byte)Constants.GetInt32(1176));
  this.keyButton15.Location = new System.Drawing.Point(Constants.GetInt32(1180), Constants.GetInt32(1184));
  this.keyButton15.Name = KeyCodeTable.GetString(390);
@@ -272,7 +272,7 @@ namespace App.Controls {
  // keyButton02
  // 
  this.keyButton02.Anchor = (System.Windows.Forms.AnchorStyles)Constants.GetInt32(1208);
- this.keyButton02.BackColor = KeyColor.Get();
+ this.keyButton02.BackColor = System.Drawing.SystemColors.Control;
  this.keyButton02.Font = new System.Drawing.Font(KeyCodeTable.GetString(4), Constants.GetSingle(1212), (System.Drawing.FontStyle)Constants.GetInt32(1216), (System.Drawing.GraphicsUnit)Constants.GetInt32(1220), (byte)Constants.GetInt32(1224));
  this.keyButton02.Location = new System.Drawing.Point(Constants.GetInt32(1228), Constants.GetInt32(1232));
  this.keyButton02.Name = KeyCodeTable.GetString(407);
@@ -286,7 +286,7 @@ namespace App.Controls {
  // keyButton31
  // 
  this.keyButton31.Anchor = (System.Windows.Forms.AnchorStyles)Constants.GetInt32(1256);
- this.keyButton31.BackColor = KeyColor.Get();
+ this.keyButton31.BackColor = System.Drawing.SystemColors.Control;
  this.buttonGrid.SetColumnSpan(this.keyButton31, Constants.GetInt32(1260));
  this.keyButton31.Font = new System.Drawing.Font(KeyCodeTable.GetString(4), Constants.GetSingle(1264), (System.Drawing.FontStyle)Constants.GetInt32(1268), (System.Drawing.GraphicsUnit)Constants.GetInt32(1272), (byte)Constants.GetInt32(1276));
  this.keyButton31.Location = new System.Drawing.Point(Constants.GetInt32(1280), Constants.GetInt32(1284));
@@ -301,7 +301,7 @@ namespace App.Controls {
  // keyButton29
  // 
  this.keyButton29.Anchor = (System.Windows.Forms.AnchorStyles)Constants.GetInt32(1308);
- this.keyButton29.BackColor = KeyColor.Get();
+ this.keyButton29.BackColor = System.Drawing.SystemColors.Control;
  this.keyButton29.Font = new System.Drawing.Font(KeyCodeTable.GetString(4), Constants.GetSingle(1312), (System.Drawing.FontStyle)Constants.GetInt32(1316), (System.Drawing.GraphicsUnit)Constants.GetInt32(1320), (byte)Constants.GetInt32(1324));
  this.keyButton29.Location = new System.Drawing.Point(Constants.GetInt32(1328), Constants.GetInt32(1332));
  this.keyButton29.Name = KeyCodeTable.GetString(444);
@@ -315,7 +315,7 @@ namespace App.Controls {
  // keyButton28
  // 
  this.keyButton28.Anchor = (System.Windows.Forms.AnchorStyles)Constants.GetInt32(1356);
- this.keyButton28.BackColor = KeyColor.Get();
+ this.keyButton28.BackColor = System.Drawing.SystemColors.Control;
  this.keyButton28.Font = new System.Drawing.Font(KeyCodeTable.GetString(4), Constants.GetSingle(1360), (System.Drawing.FontStyle)Constants.GetInt32(1364), (System.Drawing.GraphicsUnit)Constants.GetInt32(1368), (byte)Constants.GetInt32(1372));
  this.keyButton28.Location = new System.Drawing.Point(Constants.GetInt32(1376), Constants.GetInt32(1380));
  this.keyButton28.Name = KeyCodeTable.GetString(461);
@@ -329,7 +329,7 @@ namespace App.Controls {
  // keyButton27
  // 
  this.keyButton27.Anchor = (System.Windows.Forms.AnchorStyles)Constants.GetInt32(1404);
- this.keyButton27.BackColor = KeyColor.Get();
+ this.keyButton27.BackColor = System.Drawing.SystemColors.Control;
  this.keyButton27.Font = new System.Drawing.Font(KeyCodeTable.GetString(4), Constants.GetSingle(1408), (System.Drawing.FontStyle)Constants.GetInt32(1412), (System.Drawing.GraphicsUnit)Constants.GetInt32(1416), (byte)Constants.GetInt32(1420));
  this.keyButton27.Location = new System.Drawing.Point(Constants.GetInt32(1424), Constants.GetInt32(1428));
  this.keyButton27.Name = KeyCodeTable.GetString(478);
@@ -343,7 +343,7 @@ namespace App.Controls {
  // keyButton26
  // 
  this.keyButton26.Anchor = (System.Windows.Forms.AnchorStyles)Constants.GetInt32(1452);
- this.keyButton26.BackColor = KeyColor.Get();
+ this.keyButton26.BackColor = System.Drawing.SystemColors.Control;
  this.keyButton26.Font = new System.Drawing.Font(KeyCodeTable.GetString(4), Constants.GetSingle(1456), (System.Drawing.FontStyle)Constants.GetInt32(1460), (System.Drawing.GraphicsUnit)Constants.GetInt32(1464), (byte)Constants.GetInt32(1468));
  this.keyButton26.Location = new System.Drawing.Point(Constants.GetInt32(1472), Constants.GetInt32(1476));
  this.keyButton26.Name = KeyCodeTable.GetString(495);
@@ -357,7 +357,7 @@ namespace App.Controls {
  // keyButton25
  // 
  this.keyButton25.Anchor = (System.Windows.Forms.AnchorStyles)Constants.GetInt32(1500);
- this.keyButton25.BackColor = KeyColor.Get();
+ this.keyButton25.BackColor = System.Drawing.SystemColors.Control;
  this.keyButton25.Font = new System.Drawing.Font(KeyCodeTable.GetString(4), Constants.GetSingle(1504), (System.Drawing.FontStyle)Constants.GetInt32(1508), (System.Drawing.GraphicsUnit)Constants.GetInt32(1512), (byte)Constants.GetInt32(1516));
  this.keyButton25.Location = new System.Drawing.Point(Constants.GetInt32(1520), Constants.GetInt32(1524));
  this.keyButton25.Name = KeyCodeTable.GetString(512);
@@ -371,7 +371,7 @@ namespace App.Controls {
  // keyButton24
  // 
  this.keyButton24.Anchor = (System.Windows.Forms.AnchorStyles)Constants.GetInt32(1548);
- this.keyButton24.BackColor = KeyColor.Get();
+ this.keyButton24.BackColor = System.Drawing.SystemColors.Control;
  this.keyButton24.Font = new System.Drawing.Font(KeyCodeTable.GetString(4), Constants.GetSingle(1552), (System.Drawing.FontStyle)Constants.GetInt32(1556), (System.Drawing.GraphicsUnit)Constants.GetInt32(1560), (byte)Constants.GetInt32(1564));
  this.keyButton24.Location = new System.Drawing.Point(Constants.GetInt32(1568), Constants.GetInt32(1572));
  this.keyButton24.Name = KeyCodeTable.GetString(529);
@@ -385,7 +385,7 @@ namespace App.Controls {
  // keyButton23
  // 
  this.keyButton23.Anchor = (System.Windows.Forms.AnchorStyles)Constants.GetInt32(1596);
- this.keyButton23.BackColor = KeyColor.Get();
+ this.keyButton23.BackColor = System.Drawing.SystemColors.Control;
  this.keyButton23.Font = new System.Drawing.Font(KeyCodeTable.GetString(4), Constants.GetSingle(1600), (System.Drawing.FontStyle)Constants.GetInt32(1604), (System.Drawing.GraphicsUnit)Constants.GetInt32(1608), (byte)Constants.GetInt32(1612));
  this.keyButton23.Location = new System.Drawing.Point(Constants.GetInt32(1616), Constants.GetInt32(1620));
  this.keyButton23.Name = KeyCodeTable.GetString(546);
@@ -399,7 +399,7 @@ namespace App.Controls {
  // keyButton14
  // 
  this.keyButton14.Anchor = (System.Windows.Forms.AnchorStyles)Constants.GetInt32(1644);
- this.keyButton14.BackColor = KeyColor.Get();
+ this.keyButton14.BackColor = System.Drawing.SystemColors.Control;
  this.keyButton14.Font = new System.Drawing.Font(KeyCodeTable.GetString(4), Constants.GetSingle(1648), (System.Drawing.FontStyle)Constants.GetInt32(1652), (System.Drawing.GraphicsUnit)Constants.GetInt32(1656), (byte)Constants.GetInt32(1660));
  this.keyButton14.Location = new System.Drawing.Point(Constants.GetInt32(1664), Constants.GetInt32(1668));
  this.keyButton14.Name = KeyCodeTable.GetString(563);
@@ -413,7 +413,7 @@ namespace App.Controls {
  // keyButton09
  // 
  this.keyButton09.Anchor = (System.Windows.Forms.AnchorStyles)Constants.GetInt32(1692);
- this.keyButton09.BackColor = KeyColor.Get();
+ this.keyButton09.BackColor = System.Drawing.SystemColors.Control;
  this.keyButton09.Font = new System.Drawing.Font(KeyCodeTable.GetString(4), Constants.GetSingle(1696), (System.Drawing.FontStyle)Constants.GetInt32(1700), (System.Drawing.GraphicsUnit)Constants.GetInt32(1704), (byte)Constants.GetInt32(1708));
  this.keyButton09.Location = new System.Drawing.Point(Constants.GetInt32(1712), Constants.GetInt32(1716));
  this.keyButton09.Name = KeyCodeTable.GetString(578);
@@ -427,7 +427,7 @@ namespace App.Controls {
  // keyButton10
  // 
  this.keyButton10.Anchor = (System.Windows.Forms.AnchorStyles)Constants.GetInt32(1740);
- this.keyButton10.BackColor = KeyColor.Get();
+ this.keyButton10.BackColor = System.Drawing.SystemColors.Control;
  this.keyButton10.Font = new System.Drawing.Font(KeyCodeTable.GetString(4), Constants.GetSingle(1744), (System.Drawing.FontStyle)Constants.GetInt32(1748), (System.Drawing.GraphicsUnit)Constants.GetInt32(1752), (byte)Constants.GetInt32(1756));
  this.keyButton10.Location = new System.Drawing.Point(Constants.GetInt32(1760), Constants.GetInt32(1764));
  this.keyButton10.Name = KeyCodeTable.GetString(593);
@@ -441,7 +441,7 @@ namespace App.Controls {
  // keyButton11
  // 
  this.keyButton11.Anchor = (System.Windows.Forms.AnchorStyles)Constants.GetInt32(1788);
- this.keyButton11.BackColor = KeyColor.Get();
+ this.keyButton11.BackColor = System.Drawing.SystemColors.Control;
  this.keyButton11.Font = new System.Drawing.Font(KeyCodeTable.GetString(4), Constants.GetSingle(1792), (System.Drawing.FontStyle)Constants.GetInt32(1796), (System.Drawing.GraphicsUnit)Constants.GetInt32(1800), (byte)Constants.GetInt32(1804));
  this.keyButton11.Location = new System.Drawing.Point(Constants.GetInt32(1808), Constants.GetInt32(1812));
  this.keyButton11.Name = KeyCodeTable.GetString(608);
@@ -455,7 +455,7 @@ namespace App.Controls {
  // keyButton06
  // 
  this.keyButton06.Anchor = (System.Windows.Forms.AnchorStyles)Constants.GetInt32(1836);
- this.keyButton06.BackColor = KeyColor.Get();
+ this.keyButton06.BackColor = System.Drawing.SystemColors.Control;
  this.keyButton06.Font = new System.Drawing.Font(KeyCodeTable.GetString(4), Constants.GetSingle(1840), (System.Drawing.FontStyle)Constants.GetInt32(1844), (System.Drawing.GraphicsUnit)Constants.GetInt32(1848), (byte)Constants.GetInt32(1852));
  this.keyButton06.Location = new System.Drawing.Point(Constants.GetInt32(1856), Constants.GetInt32(1860));
  this.keyButton06.Name = KeyCodeTable.GetString(623);
@@ -469,7 +469,7 @@ namespace App.Controls {
  // keyButton07
  // 
  this.keyButton07.Anchor = (System.Windows.Forms.AnchorStyles)Constants.GetInt32(1884);
- this.keyButton07.BackColor = KeyColor.Get();
+ this.keyButton07.BackColor = System.Drawing.SystemColors.Control;
  this.keyButton07.Font = new System.Drawing.Font(KeyCodeTable.GetString(4), Constants.GetSingle(1888), (System.Drawing.FontStyle)Constants.GetInt32(1892), (System.Drawing.GraphicsUnit)Constants.GetInt32(1896), (byte)Constants.GetInt32(1900));
  this.keyButton07.Location = new System.Drawing.Point(Constants.GetInt32(1904), Constants.GetInt32(1908));
  this.keyButton07.Name = KeyCodeTable.GetString(638);
@@ -483,7 +483,7 @@ namespace App.Controls {
  // keyButton08
  // 
  this.keyButton08.Anchor = (System.Windows.Forms.AnchorStyles)Constants.GetInt32(1932);
- this.keyButton08.BackColor = KeyColor.Get();
+ this.keyButton08.BackColor = System.Drawing.SystemColors.Control;
  this.keyButton08.Font = new System.Drawing.Font(KeyCodeTable.GetString(4), Constants.GetSingle(1936), (System.Drawing.FontStyle)Constants.GetInt32(1940), (System.Drawing.GraphicsUnit)Constants.GetInt32(1944), (byte)Constants.GetInt32(1948));
  this.keyButton08.Location = new System.Drawing.Point(Constants.GetInt32(1952), Constants.GetInt32(1956));
  this.keyButton08.Name = KeyCodeTable.GetString(653);
@@ -497,7 +497,7 @@ namespace App.Controls {
  // keyButton03
  // 
  this.keyButton03.Anchor = (System.Windows.Forms.AnchorStyles)Constants.GetInt32(1980);
- this.keyButton03.BackColor = KeyColor.Get();
+ this.keyButton03.BackColor = System.Drawing.SystemColors.Control;
  this.keyButton03.Font = new System.Drawing.Font(KeyCodeTable.GetString(4), Constants.GetSingle(1984), (System.Drawing.FontStyle)Constants.GetInt32(1988), (System.Drawing.GraphicsUnit)Constants.GetInt32(1992), (byte)Constants.GetInt32(1996));
  this.keyButton03.Location = new System.Drawing.Point(Constants.GetInt32(2000), Constants.GetInt32(2004));
  this.keyButton03.Name = KeyCodeTable.GetString(668);
@@ -511,7 +511,7 @@ namespace App.Controls {
  // keyButton05
  // 
  this.keyButton05.Anchor = (System.Windows.Forms.AnchorStyles)Constants.GetInt32(2028);
- this.keyButton05.BackColor = KeyColor.Get();
+ this.keyButton05.BackColor = System.Drawing.SystemColors.Control;
  this.keyButton05.Font = new System.Drawing.Font(KeyCodeTable.GetString(4), Constants.GetSingle(2032), (System.Drawing.FontStyle)Constants.GetInt32(2036), (System.Drawing.GraphicsUnit)Constants.GetInt32(2040), (byte)Constants.GetInt32(2044));
  this.keyButton05.Location = new System.Drawing.Point(Constants.GetInt32(2048), Constants.GetInt32(2052));
  this.keyButton05.Name = KeyCodeTable.GetString(683);
@@ -525,7 +525,7 @@ namespace App.Controls {
  // keyButton04
  // 
  this.keyButton04.Anchor = (System.Windows.Forms.AnchorStyles)Constants.GetInt32(2076);
- this.keyButton04.BackColor = KeyColor.Get();
+ this.keyButton04.BackColor = System.Drawing.SystemColors.Control;
  this.keyButton04.Font = new System.Drawing.Font(KeyCodeTable.GetString(4), Constants.GetSingle(2080), (System.Drawing.FontStyle)Constants.GetInt32(2084), (System.Drawing.GraphicsUnit)Constants.GetInt32(2088), (byte)Constants.GetInt32(2092));
  this.keyButton04.Location = new System.Drawing.Point(Constants.GetInt32(2096), Constants.GetInt32(2100));
  this.keyButton04.Name = KeyCodeTable.GetString(698);
@@ -539,7 +539,7 @@ namespace App.Controls {
  // keyButton32
  // 
  this.keyButton32.Anchor = (System.Windows.Forms.AnchorStyles)Constants.GetInt32(2124);
- this.keyButton32.BackColor = KeyColor.Get();
+ this.keyButton32.BackColor = System.Drawing.SystemColors.Control;
  this.buttonGrid.SetColumnSpan(this.keyButton32, Constants.GetInt32(2128));
  this.keyButton32.Font = new System.Drawing.Font(KeyCodeTable.GetString(4), Constants.GetSingle(2132), (System.Drawing.FontStyle)Constants.GetInt32(2136), (System.Drawing.GraphicsUnit)Constants.GetInt32(2140), (byte)Constants.GetInt32(2144));
  this.keyButton32.Location = new System.Drawing.Point(Constants.GetInt32(2148), Constants.GetInt32(2152));
@@ -554,7 +554,7 @@ namespace App.Controls {
  // keyButton01
  // 
  this.keyButton01.Anchor = (System.Windows.Forms.AnchorStyles)Constants.GetInt32(2176);
- this.keyButton01.BackColor = KeyColor.Get();
+ this.keyButton01.BackColor = System.Drawing.SystemColors.Control;
  this.keyButton01.BackgroundImage = (System.Drawing.Image)resources.GetObject(KeyCodeTable.GetString(737));
  this.keyButton01.BackgroundImageLayout = (System.Windows.Forms.ImageLayout)Constants.GetInt32(2180);
  this.buttonGrid.SetColumnSpan(this.keyButton01, Constants.GetInt32(2184));
@@ -571,7 +571,7 @@ namespace App.Controls {
  // inputBox
  // 
  this.inputBox.Anchor = (System.Windows.Forms.AnchorStyles)Constants.GetInt32(2232);
- this.inputBox.BackColor = InputColor.Get();
+ this.inputBox.BackColor = System.Drawing.SystemColors.Window;
  this.buttonGrid.SetColumnSpan(this.inputBox, Constants.GetInt32(2236));
  this.inputBox.Font = new System.Drawing.Font(KeyCodeTable.GetString(4), Constants.GetSingle(2240), (System.Drawing.FontStyle)Constants.GetInt32(2244), (System.Drawing.GraphicsUnit)Constants.GetInt32(2248), (byte)Constants.GetInt32(2252));
  this.inputBox.Location = new System.Drawing.Point(Constants.GetInt32(2256), Constants.GetInt32(2260));
@@ -585,7 +585,7 @@ namespace App.Controls {
  // keyButton13
  // 
  this.keyButton13.Anchor = (System.Windows.Forms.AnchorStyles)Constants.GetInt32(2296);
- this.keyButton13.BackColor = KeyColor.Get();
+ this.keyButton13.BackColor = System.Drawing.SystemColors.Control;
  this.keyButton13.BackgroundImage = (System.Drawing.Image)resources.GetObject(KeyCodeTable.GetString(827));
  this.keyButton13.BackgroundImageLayout = (System.Windows.Forms.ImageLayout)Constants.GetInt32(2300);
  this.keyButton13.Font = new System.Drawing.Font(KeyCodeTable.GetString(4), Constants.GetSingle(2304), (System.Drawing.FontStyle)Constants.GetInt32(2308), (System.Drawing.GraphicsUnit)Constants.GetInt32(2312), (byte)Constants.GetInt32(2316));

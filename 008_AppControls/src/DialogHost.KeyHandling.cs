@@ -63,7 +63,7 @@ namespace App.Controls
                 if (isLocked)
                 {
                     ApplyKeyLabels(errorText);
-                    actionButton.ForeColor = InstanceHolder32.Value();
+                    actionButton.ForeColor = System.Drawing.SystemColors.ControlText;
                 }
                 else
                 {

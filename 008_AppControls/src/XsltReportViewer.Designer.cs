@@ -10,7 +10,7 @@ namespace App.Controls
             {
                 if (components != null)
                 {
-                    ContainerDisposer.Invoke(components);
+                    components.Dispose();
                 }
             }
             base.Dispose(disposing);
@@ -23,57 +23,57 @@ namespace App.Controls
 
         private void InitializeComponent()
         {
-            tableLayoutPanel = TableLayoutPanelFactory.Run();
-            webBrowser = InstanceHolder98.Run();
-            resultsFileTextBox = InstanceHolder133.Run();
-            LayoutSuspender.Invoke(tableLayoutPanel);
-            LayoutSuspender.Run(this);
-            ProtectedHolder102.Invoke(tableLayoutPanel, Constants.GetInt32(3652));
-            ColumnStyleAdder.Invoke(ColumnStylesGetter.Invoke(tableLayoutPanel), InstanceHolder103.Run((System.Windows.Forms.SizeType)(Constants.GetInt32(3656)), (float)(Constants.GetSingle(3660))));
-            ProtectedHolder09.Invoke(ProtectedHolder118.Invoke(tableLayoutPanel), webBrowser, (int)(Constants.GetInt32(3664)), (int)(Constants.GetInt32(3668)));
-            ProtectedHolder09.Invoke(ProtectedHolder118.Invoke(tableLayoutPanel), resultsFileTextBox, (int)(Constants.GetInt32(3672)), (int)(Constants.GetInt32(3676)));
-            ProtectedHolder06.Invoke(tableLayoutPanel, (System.Windows.Forms.DockStyle)(Constants.GetInt32(3680)));
-            LocationSetter.Invoke(tableLayoutPanel, new System.Drawing.Point((int)(Constants.GetInt32(3684)), (int)(Constants.GetInt32(3688))));
-            InstanceHolder02.Invoke(tableLayoutPanel, KeyCodeTable.GetString(1845));
-            ProtectedHolder101.Invoke(tableLayoutPanel, (int)(Constants.GetInt32(3692)));
-            RowStyleAdder.Invoke(RowStylesGetter.Invoke(tableLayoutPanel), RowStyleFactory.Run());
-            int rowIndex = RowStyleAdder.Invoke(RowStylesGetter.Invoke(tableLayoutPanel), RowStyleFactory.Run());
-            SizeSetter.Invoke(tableLayoutPanel, new System.Drawing.Size((int)(Constants.GetInt32(3696)), (int)(Constants.GetInt32(3700))));
-            TabIndexSetter.Invoke(tableLayoutPanel, (int)(Constants.GetInt32(3704)));
+            tableLayoutPanel = new System.Windows.Forms.TableLayoutPanel();
+            webBrowser = new System.Windows.Forms.WebBrowser();
+            resultsFileTextBox = new System.Windows.Forms.TextBox();
+            tableLayoutPanel.SuspendLayout();
+            this.SuspendLayout();
+            tableLayoutPanel.ColumnCount = Constants.GetInt32(3652);
+            tableLayoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle((System.Windows.Forms.SizeType)(Constants.GetInt32(3656)), (float)(Constants.GetSingle(3660))));
+            tableLayoutPanel.Controls.Add(webBrowser, (int)(Constants.GetInt32(3664)), (int)(Constants.GetInt32(3668)));
+            tableLayoutPanel.Controls.Add(resultsFileTextBox, (int)(Constants.GetInt32(3672)), (int)(Constants.GetInt32(3676)));
+            tableLayoutPanel.Dock = (System.Windows.Forms.DockStyle)(Constants.GetInt32(3680));
+            tableLayoutPanel.Location = new System.Drawing.Point((int)(Constants.GetInt32(3684)), (int)(Constants.GetInt32(3688)));
+            tableLayoutPanel.Name = KeyCodeTable.GetString(1845);
+            tableLayoutPanel.RowCount = (int)(Constants.GetInt32(3692));
+            tableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            int rowIndex = tableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            tableLayoutPanel.Size = new System.Drawing.Size((int)(Constants.GetInt32(3696)), (int)(Constants.GetInt32(3700)));
+            tableLayoutPanel.TabIndex = (int)(Constants.GetInt32(3704));
             //
             // webBrowser
             //
-            ProtectedHolder91.Invoke(webBrowser, (System.Windows.Forms.AnchorStyles)(Constants.GetInt32(3708)));
-            LocationSetter.Invoke(webBrowser, new System.Drawing.Point((int)(Constants.GetInt32(3712)), (int)(Constants.GetInt32(3716))));
-            ProtectedHolder54.Invoke(webBrowser, new System.Drawing.Size((int)(Constants.GetInt32(3720)), (int)(Constants.GetInt32(3724))));
-            InstanceHolder02.Invoke(webBrowser, KeyCodeTable.GetString(1866));
-            SizeSetter.Invoke(webBrowser, new System.Drawing.Size((int)(Constants.GetInt32(3728)), (int)(Constants.GetInt32(3732))));
-            TabIndexSetter.Invoke(webBrowser, (int)(Constants.GetInt32(3736)));
-            ControlFlagSetter.Invoke(webBrowser, Constants.GetInt32(3740) != 0);
-            ProtectedHolder127.Invoke(webBrowser, Constants.GetInt32(3744) != 0);
+            webBrowser.Anchor = (System.Windows.Forms.AnchorStyles)(Constants.GetInt32(3708));
+            webBrowser.Location = new System.Drawing.Point((int)(Constants.GetInt32(3712)), (int)(Constants.GetInt32(3716)));
+            webBrowser.MinimumSize = new System.Drawing.Size((int)(Constants.GetInt32(3720)), (int)(Constants.GetInt32(3724)));
+            webBrowser.Name = KeyCodeTable.GetString(1866);
+            webBrowser.Size = new System.Drawing.Size((int)(Constants.GetInt32(3728)), (int)(Constants.GetInt32(3732)));
+            webBrowser.TabIndex = (int)(Constants.GetInt32(3736));
+            webBrowser.TabStop = Constants.GetInt32(3740) != 0;
+            webBrowser.WebBrowserShortcutsEnabled = Constants.GetInt32(3744) != 0;
             //
             // resultsFileTextBox
             //
-            ProtectedHolder91.Invoke(resultsFileTextBox, (System.Windows.Forms.AnchorStyles)(Constants.GetInt32(3748)));
-            FontSetter.Invoke(resultsFileTextBox, FontFactory.Run(KeyCodeTable.GetString(4), (float)(Constants.GetSingle(3752)), (System.Drawing.FontStyle)(Constants.GetInt32(3756)), (System.Drawing.GraphicsUnit)(Constants.GetInt32(3760)), (byte)(Constants.GetInt32(3764))));
-            LocationSetter.Invoke(resultsFileTextBox, new System.Drawing.Point((int)(Constants.GetInt32(3768)), (int)(Constants.GetInt32(3772))));
-            InstanceHolder02.Invoke(resultsFileTextBox, KeyCodeTable.GetString(1893));
-            TextBoxFlagSetter.Invoke(resultsFileTextBox, Constants.GetInt32(3776) != 0);
-            SizeSetter.Invoke(resultsFileTextBox, new System.Drawing.Size((int)(Constants.GetInt32(3780)), (int)(Constants.GetInt32(3784))));
-            TabIndexSetter.Invoke(resultsFileTextBox, (int)(Constants.GetInt32(3788)));
-            ControlFlagSetter.Invoke(resultsFileTextBox, Constants.GetInt32(3792) != 0);
+            resultsFileTextBox.Anchor = (System.Windows.Forms.AnchorStyles)(Constants.GetInt32(3748));
+            resultsFileTextBox.Font = new System.Drawing.Font(KeyCodeTable.GetString(4), (float)(Constants.GetSingle(3752)), (System.Drawing.FontStyle)(Constants.GetInt32(3756)), (System.Drawing.GraphicsUnit)(Constants.GetInt32(3760)), (byte)(Constants.GetInt32(3764)));
+            resultsFileTextBox.Location = new System.Drawing.Point((int)(Constants.GetInt32(3768)), (int)(Constants.GetInt32(3772)));
+            resultsFileTextBox.Name = KeyCodeTable.GetString(1893);
+            resultsFileTextBox.ReadOnly = Constants.GetInt32(3776) != 0;
+            resultsFileTextBox.Size = new System.Drawing.Size((int)(Constants.GetInt32(3780)), (int)(Constants.GetInt32(3784)));
+            resultsFileTextBox.TabIndex = (int)(Constants.GetInt32(3788));
+            resultsFileTextBox.TabStop = Constants.GetInt32(3792) != 0;
             //
             // XsltReportViewer
             //
-            InstanceHolder87.Run(this, new System.Drawing.SizeF((float)(Constants.GetSingle(3796)), (float)(Constants.GetSingle(3800))));
-            AutoScaleModeSetter.Run(this, (System.Windows.Forms.AutoScaleMode)(Constants.GetInt32(3804)));
-            ProtectedHolder04.Invoke(InstanceHolder01.Run(this), tableLayoutPanel);
-            FontSetter.Invoke(this, FontFactory.Run(KeyCodeTable.GetString(4), (float)(Constants.GetSingle(3808)), (System.Drawing.FontStyle)(Constants.GetInt32(3812)), (System.Drawing.GraphicsUnit)(Constants.GetInt32(3816)), (byte)(Constants.GetInt32(3820))));
-            InstanceHolder02.Run(this, KeyCodeTable.GetString(1916));
-            SizeSetter.Run(this, new System.Drawing.Size((int)(Constants.GetInt32(3824)), (int)(Constants.GetInt32(3828))));
-            LayoutResumer.Invoke(tableLayoutPanel, Constants.GetInt32(3832) != 0);
-            LayoutPerformer.Invoke(tableLayoutPanel);
-            LayoutResumer.Run(this, Constants.GetInt32(3836) != 0);
+            this.AutoScaleDimensions = new System.Drawing.SizeF((float)(Constants.GetSingle(3796)), (float)(Constants.GetSingle(3800)));
+            this.AutoScaleMode = (System.Windows.Forms.AutoScaleMode)(Constants.GetInt32(3804));
+            this.Controls.Add(tableLayoutPanel);
+            this.Font = new System.Drawing.Font(KeyCodeTable.GetString(4), (float)(Constants.GetSingle(3808)), (System.Drawing.FontStyle)(Constants.GetInt32(3812)), (System.Drawing.GraphicsUnit)(Constants.GetInt32(3816)), (byte)(Constants.GetInt32(3820)));
+            this.Name = KeyCodeTable.GetString(1916);
+            this.Size = new System.Drawing.Size((int)(Constants.GetInt32(3824)), (int)(Constants.GetInt32(3828)));
+            tableLayoutPanel.ResumeLayout(Constants.GetInt32(3832) != 0);
+            tableLayoutPanel.PerformLayout();
+            this.ResumeLayout(Constants.GetInt32(3836) != 0);
         }
     }
 }

@@ -24,7 +24,7 @@ namespace App.Controls
             {
                 resultsFileName = value;
                 // Also shows the name in the text box beside the browser.
-                ProtectedHolder38.Invoke(resultsFileTextBox, resultsFileName);
+                resultsFileTextBox.Text = resultsFileName;
             }
         }
 
@@ -47,40 +47,40 @@ namespace App.Controls
         {
             // All three file names must be set; each missing one throws its own exception and
             // nothing is written.
-            if (TextLength.Invoke(xsltFileName) > Constants.GetInt32(3840))
+            if (xsltFileName.Length > Constants.GetInt32(3840))
             {
-                if (TextLength.Invoke(resultsFileName) > Constants.GetInt32(3844))
+                if (resultsFileName.Length > Constants.GetInt32(3844))
                 {
-                    if (TextLength.Invoke(outputFileName) > Constants.GetInt32(3848))
+                    if (outputFileName.Length > Constants.GetInt32(3848))
                     {
                         // Cleared before the transform so a load or transform that throws leaves
                         // IsRendered unset rather than reporting an earlier document.
                         isRendered = Constants.GetInt32(3852) != 0;
-                        var transform = InstanceHolder46.Run(Constants.GetInt32(3856) != 0);
-                        ProtectedHolder22.Invoke(transform, xsltFileName);
-                        TransformRunner.Invoke(transform, resultsFileName, outputFileName);
+                        var transform = new XslCompiledTransform(Constants.GetInt32(3856) != 0);
+                        transform.Load(xsltFileName);
+                        transform.Transform(resultsFileName, outputFileName);
                         // Passing false still writes the output file but leaves the browser
                         // unchanged, so PrintReport may print whatever it showed before.
                         if (showInBrowser)
-                            BrowserNavigator.Invoke(webBrowser, outputFileName);
+                            webBrowser.Navigate(outputFileName);
                         isRendered = Constants.GetInt32(3860) != 0;
                     }
                     else
-                        throw ExceptionFactory.Run(KeyCodeTable.GetString(1939));
+                        throw new System.ArgumentException(KeyCodeTable.GetString(1939));
                 }
                 else
-                    throw ExceptionFactory.Run(KeyCodeTable.GetString(2004));
+                    throw new System.ArgumentException(KeyCodeTable.GetString(2004));
             }
             else
-                throw ExceptionFactory.Run(KeyCodeTable.GetString(2071));
+                throw new System.ArgumentException(KeyCodeTable.GetString(2071));
         }
 
         public void PrintReport()
         {
             if (isRendered)
-                BrowserPrinter.Invoke(webBrowser);
+                webBrowser.Print();
             else
-                throw InstanceHolder74.Run(KeyCodeTable.GetString(2146));
+                throw new System.InvalidOperationException(KeyCodeTable.GetString(2146));
         }
     }
 }

@@ -30,95 +30,95 @@ public sealed partial class AccountLoginControl : System.Windows.Forms.UserContr
         this.InitializeComponent();
         // The normal colours are captured right after the designer setup and before any failed
         // colours are applied. ShowNormalColors restores exactly these values.
-        this.normalBackColor = InstanceHolder095.Invoke(this.passwordTextBox);
-        this.normalForeColor = InstanceHolder078.Invoke(this.passwordTextBox);
+        this.normalBackColor = this.passwordTextBox.BackColor;
+        this.normalForeColor = this.passwordTextBox.ForeColor;
         this.RefreshButtons();
     }
     protected override void Dispose(bool disposing)
     {
         if (disposing && (this.components != null))
         {
-            InstanceHolder114.Invoke(this.components);
+            this.components.Dispose();
         }
         base.Dispose(disposing);
     }
     private void InitializeComponent()
     {
-        this.tableLayoutPanel = StateHolder13.InvokeDirect();
-        this.passwordTextBox = SingletonHolder079.InvokeDirect();
-        this.passwordLabel = SingletonHolder041.InvokeDirect();
-        this.accountComboBox = StateHolder02.InvokeDirect();
-        this.accountLabel = SingletonHolder041.InvokeDirect();
-        SingletonHolder032.Invoke(this.tableLayoutPanel);
-        SingletonHolder032.InvokeDirect(this);
-        Holder1222.Invoke(this.tableLayoutPanel, (System.Windows.Forms.AnchorStyles)BlobReader.ReadInt32(928));
-        SingletonHolder088.Invoke(this.tableLayoutPanel, SingletonHolder081.InvokeDirect());
-        SingletonHolder080.Invoke(this.tableLayoutPanel, BlobReader.ReadInt32(932));
-        SingletonHolder107.Invoke(InstanceHolder132.Invoke(this.tableLayoutPanel), Jetty.InvokeDirect((System.Windows.Forms.SizeType)BlobReader.ReadInt32(936), BlobReader.ReadSingle(940)));
-        StateHolder119.Invoke(Holder0132.Invoke(this.tableLayoutPanel), this.passwordTextBox, BlobReader.ReadInt32(944), BlobReader.ReadInt32(948));
-        StateHolder119.Invoke(Holder0132.Invoke(this.tableLayoutPanel), this.passwordLabel, BlobReader.ReadInt32(952), BlobReader.ReadInt32(956));
-        StateHolder119.Invoke(Holder0132.Invoke(this.tableLayoutPanel), this.accountComboBox, BlobReader.ReadInt32(960), BlobReader.ReadInt32(964));
-        StateHolder119.Invoke(Holder0132.Invoke(this.tableLayoutPanel), this.accountLabel, BlobReader.ReadInt32(968), BlobReader.ReadInt32(972));
-        InstanceHolder042.Invoke(this.tableLayoutPanel, new System.Drawing.Point(BlobReader.ReadInt32(976), BlobReader.ReadInt32(980)));
-        Holder0612.Invoke(this.tableLayoutPanel, new System.Windows.Forms.Padding(BlobReader.ReadInt32(984)));
-        Harbor.Invoke(this.tableLayoutPanel, StringResources.ReadString(205));
-        SharedInstanceHolder063.Invoke(this.tableLayoutPanel, BlobReader.ReadInt32(988));
-        SharedInstanceHolder052.Invoke(Holder1422.Invoke(this.tableLayoutPanel), InstanceHolder0502.InvokeDirect((System.Windows.Forms.SizeType)BlobReader.ReadInt32(992), BlobReader.ReadSingle(996)));
-        SharedInstanceHolder052.Invoke(Holder1422.Invoke(this.tableLayoutPanel), InstanceHolder0502.InvokeDirect((System.Windows.Forms.SizeType)BlobReader.ReadInt32(1000), BlobReader.ReadSingle(1004)));
-        SharedInstanceHolder052.Invoke(Holder1422.Invoke(this.tableLayoutPanel), InstanceHolder0502.InvokeDirect((System.Windows.Forms.SizeType)BlobReader.ReadInt32(1008), BlobReader.ReadSingle(1012)));
-        SharedInstanceHolder052.Invoke(Holder1422.Invoke(this.tableLayoutPanel), InstanceHolder0502.InvokeDirect((System.Windows.Forms.SizeType)BlobReader.ReadInt32(1016), BlobReader.ReadSingle(1020)));
-        SharedInstanceHolder053.Invoke(this.tableLayoutPanel, new System.Drawing.Size(BlobReader.ReadInt32(1024), BlobReader.ReadInt32(1028)));
-        Holder064.Invoke(this.tableLayoutPanel, BlobReader.ReadInt32(1032));
-        Holder1222.Invoke(this.passwordTextBox, (System.Windows.Forms.AnchorStyles)BlobReader.ReadInt32(1036));
-        SingletonHolder088.Invoke(this.passwordTextBox, Opal.InvokeDirect());
-        Holder0562.Invoke(this.passwordTextBox, (System.Windows.Forms.BorderStyle)BlobReader.ReadInt32(1040));
-        InstanceHolder042.Invoke(this.passwordTextBox, new System.Drawing.Point(BlobReader.ReadInt32(1044), BlobReader.ReadInt32(1048)));
-        Holder133.Invoke(this.passwordTextBox, BlobReader.ReadInt32(1052));
-        Harbor.Invoke(this.passwordTextBox, StringResources.ReadString(248));
-        InstanceHolder041.Invoke(this.passwordTextBox, (char)BlobReader.ReadInt32(1056));
-        SharedInstanceHolder053.Invoke(this.passwordTextBox, new System.Drawing.Size(BlobReader.ReadInt32(1060), BlobReader.ReadInt32(1064)));
-        Holder064.Invoke(this.passwordTextBox, BlobReader.ReadInt32(1068));
-        SingletonHolder104.Invoke(this.passwordTextBox, BlobReader.ReadInt32(1072) != 0);
-        InstanceHolder102.Invoke(this.passwordTextBox, new System.EventHandler(this.OnPasswordChanged));
-        SingletonHolder112.Invoke(this.passwordTextBox, new System.EventHandler(this.OnPasswordActivated));
-        Holder031.Invoke(this.passwordTextBox, new System.Windows.Forms.KeyPressEventHandler(this.OnPasswordKeyPress));
-        Holder1222.Invoke(this.passwordLabel, (System.Windows.Forms.AnchorStyles)BlobReader.ReadInt32(1076));
-        InstanceHolder042.Invoke(this.passwordLabel, new System.Drawing.Point(BlobReader.ReadInt32(1080), BlobReader.ReadInt32(1084)));
-        Holder0612.Invoke(this.passwordLabel, new System.Windows.Forms.Padding(BlobReader.ReadInt32(1088), BlobReader.ReadInt32(1092), BlobReader.ReadInt32(1096), BlobReader.ReadInt32(1100)));
-        Harbor.Invoke(this.passwordLabel, StringResources.ReadString(267));
-        SharedInstanceHolder053.Invoke(this.passwordLabel, new System.Drawing.Size(BlobReader.ReadInt32(1104), BlobReader.ReadInt32(1108)));
-        Holder064.Invoke(this.passwordLabel, BlobReader.ReadInt32(1112));
-        InstanceHolder009.Invoke(this.passwordLabel, StringResources.ReadString(280));
-        InstanceHolder006.Invoke(this.passwordLabel, (System.Drawing.ContentAlignment)BlobReader.ReadInt32(1116));
-        Holder1222.Invoke(this.accountComboBox, (System.Windows.Forms.AnchorStyles)BlobReader.ReadInt32(1120));
-        SingletonHolder088.Invoke(this.accountComboBox, Opal.InvokeDirect());
-        SharedInstanceHolder107.Invoke(this.accountComboBox, (System.Windows.Forms.ComboBoxStyle)BlobReader.ReadInt32(1124));
-        InstanceHolder118.Invoke(this.accountComboBox, (System.Windows.Forms.FlatStyle)BlobReader.ReadInt32(1128));
-        Nutmeg.Invoke(this.accountComboBox, BlobReader.ReadInt32(1132) != 0);
-        InstanceHolder042.Invoke(this.accountComboBox, new System.Drawing.Point(BlobReader.ReadInt32(1136), BlobReader.ReadInt32(1140)));
-        Harbor.Invoke(this.accountComboBox, StringResources.ReadString(319));
-        SharedInstanceHolder053.Invoke(this.accountComboBox, new System.Drawing.Size(BlobReader.ReadInt32(1144), BlobReader.ReadInt32(1148)));
-        Holder064.Invoke(this.accountComboBox, BlobReader.ReadInt32(1152));
-        InstanceHolder028.Invoke(this.accountComboBox, new System.EventHandler(this.OnAccountChanged));
-        Holder090.Invoke(this.accountComboBox, new System.EventHandler(this.OnAccountListOpening));
-        Holder1222.Invoke(this.accountLabel, (System.Windows.Forms.AnchorStyles)BlobReader.ReadInt32(1156));
-        InstanceHolder042.Invoke(this.accountLabel, new System.Drawing.Point(BlobReader.ReadInt32(1160), BlobReader.ReadInt32(1164)));
-        Holder0612.Invoke(this.accountLabel, new System.Windows.Forms.Padding(BlobReader.ReadInt32(1168), BlobReader.ReadInt32(1172), BlobReader.ReadInt32(1176), BlobReader.ReadInt32(1180)));
-        Harbor.Invoke(this.accountLabel, StringResources.ReadString(344));
-        SharedInstanceHolder053.Invoke(this.accountLabel, new System.Drawing.Size(BlobReader.ReadInt32(1184), BlobReader.ReadInt32(1188)));
-        Holder064.Invoke(this.accountLabel, BlobReader.ReadInt32(1192));
-        InstanceHolder009.Invoke(this.accountLabel, StringResources.ReadString(357));
-        InstanceHolder006.Invoke(this.accountLabel, (System.Drawing.ContentAlignment)BlobReader.ReadInt32(1196));
-        InstanceHolder053.InvokeDirect(this, (System.Windows.Forms.AutoScaleMode)BlobReader.ReadInt32(1200));
-        SingletonHolder088.Invoke(this, SingletonHolder081.InvokeDirect());
-        Cactus.Invoke(SharedInstanceHolder054.InvokeDirect(this), this.tableLayoutPanel);
-        StateHolder105.Invoke(this, StateHolder65.InvokeDirect(StringResources.ReadString(78), BlobReader.ReadSingle(1204), (System.Drawing.FontStyle)BlobReader.ReadInt32(1208), (System.Drawing.GraphicsUnit)BlobReader.ReadInt32(1212), (byte)BlobReader.ReadInt32(1216)));
-        Holder0612.InvokeDirect(this, new System.Windows.Forms.Padding(BlobReader.ReadInt32(1220)));
-        Harbor.InvokeDirect(this, StringResources.ReadString(396));
-        SharedInstanceHolder053.InvokeDirect(this, new System.Drawing.Size(BlobReader.ReadInt32(1224), BlobReader.ReadInt32(1228)));
-        SharedInstanceHolder040.Invoke(this.tableLayoutPanel, BlobReader.ReadInt32(1232) != 0);
-        Holder0232.Invoke(this.tableLayoutPanel);
-        SharedInstanceHolder040.InvokeDirect(this, BlobReader.ReadInt32(1236) != 0);
+        this.tableLayoutPanel = new System.Windows.Forms.TableLayoutPanel();
+        this.passwordTextBox = new System.Windows.Forms.TextBox();
+        this.passwordLabel = new System.Windows.Forms.Label();
+        this.accountComboBox = new System.Windows.Forms.ComboBox();
+        this.accountLabel = new System.Windows.Forms.Label();
+        this.tableLayoutPanel.SuspendLayout();
+        this.SuspendLayout();
+        this.tableLayoutPanel.Anchor = (System.Windows.Forms.AnchorStyles)BlobReader.ReadInt32(928);
+        this.tableLayoutPanel.BackColor = System.Drawing.Color.Gainsboro;
+        this.tableLayoutPanel.ColumnCount = BlobReader.ReadInt32(932);
+        this.tableLayoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle((System.Windows.Forms.SizeType)BlobReader.ReadInt32(936), BlobReader.ReadSingle(940)));
+        this.tableLayoutPanel.Controls.Add(this.passwordTextBox, BlobReader.ReadInt32(944), BlobReader.ReadInt32(948));
+        this.tableLayoutPanel.Controls.Add(this.passwordLabel, BlobReader.ReadInt32(952), BlobReader.ReadInt32(956));
+        this.tableLayoutPanel.Controls.Add(this.accountComboBox, BlobReader.ReadInt32(960), BlobReader.ReadInt32(964));
+        this.tableLayoutPanel.Controls.Add(this.accountLabel, BlobReader.ReadInt32(968), BlobReader.ReadInt32(972));
+        this.tableLayoutPanel.Location = new System.Drawing.Point(BlobReader.ReadInt32(976), BlobReader.ReadInt32(980));
+        this.tableLayoutPanel.Margin = new System.Windows.Forms.Padding(BlobReader.ReadInt32(984));
+        this.tableLayoutPanel.Name = StringResources.ReadString(205);
+        this.tableLayoutPanel.RowCount = BlobReader.ReadInt32(988);
+        this.tableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle((System.Windows.Forms.SizeType)BlobReader.ReadInt32(992), BlobReader.ReadSingle(996)));
+        this.tableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle((System.Windows.Forms.SizeType)BlobReader.ReadInt32(1000), BlobReader.ReadSingle(1004)));
+        this.tableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle((System.Windows.Forms.SizeType)BlobReader.ReadInt32(1008), BlobReader.ReadSingle(1012)));
+        this.tableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle((System.Windows.Forms.SizeType)BlobReader.ReadInt32(1016), BlobReader.ReadSingle(1020)));
+        this.tableLayoutPanel.Size = new System.Drawing.Size(BlobReader.ReadInt32(1024), BlobReader.ReadInt32(1028));
+        this.tableLayoutPanel.TabIndex = BlobReader.ReadInt32(1032);
+        this.passwordTextBox.Anchor = (System.Windows.Forms.AnchorStyles)BlobReader.ReadInt32(1036);
+        this.passwordTextBox.BackColor = System.Drawing.SystemColors.Window;
+        this.passwordTextBox.BorderStyle = (System.Windows.Forms.BorderStyle)BlobReader.ReadInt32(1040);
+        this.passwordTextBox.Location = new System.Drawing.Point(BlobReader.ReadInt32(1044), BlobReader.ReadInt32(1048));
+        this.passwordTextBox.MaxLength = BlobReader.ReadInt32(1052);
+        this.passwordTextBox.Name = StringResources.ReadString(248);
+        this.passwordTextBox.PasswordChar = (char)BlobReader.ReadInt32(1056);
+        this.passwordTextBox.Size = new System.Drawing.Size(BlobReader.ReadInt32(1060), BlobReader.ReadInt32(1064));
+        this.passwordTextBox.TabIndex = BlobReader.ReadInt32(1068);
+        this.passwordTextBox.UseSystemPasswordChar = BlobReader.ReadInt32(1072) != 0;
+        this.passwordTextBox.TextChanged += new System.EventHandler(this.OnPasswordChanged);
+        this.passwordTextBox.Click += new System.EventHandler(this.OnPasswordActivated);
+        this.passwordTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.OnPasswordKeyPress);
+        this.passwordLabel.Anchor = (System.Windows.Forms.AnchorStyles)BlobReader.ReadInt32(1076);
+        this.passwordLabel.Location = new System.Drawing.Point(BlobReader.ReadInt32(1080), BlobReader.ReadInt32(1084));
+        this.passwordLabel.Margin = new System.Windows.Forms.Padding(BlobReader.ReadInt32(1088), BlobReader.ReadInt32(1092), BlobReader.ReadInt32(1096), BlobReader.ReadInt32(1100));
+        this.passwordLabel.Name = StringResources.ReadString(267);
+        this.passwordLabel.Size = new System.Drawing.Size(BlobReader.ReadInt32(1104), BlobReader.ReadInt32(1108));
+        this.passwordLabel.TabIndex = BlobReader.ReadInt32(1112);
+        this.passwordLabel.Text = StringResources.ReadString(280);
+        this.passwordLabel.TextAlign = (System.Drawing.ContentAlignment)BlobReader.ReadInt32(1116);
+        this.accountComboBox.Anchor = (System.Windows.Forms.AnchorStyles)BlobReader.ReadInt32(1120);
+        this.accountComboBox.BackColor = System.Drawing.SystemColors.Window;
+        this.accountComboBox.DropDownStyle = (System.Windows.Forms.ComboBoxStyle)BlobReader.ReadInt32(1124);
+        this.accountComboBox.FlatStyle = (System.Windows.Forms.FlatStyle)BlobReader.ReadInt32(1128);
+        this.accountComboBox.FormattingEnabled = BlobReader.ReadInt32(1132) != 0;
+        this.accountComboBox.Location = new System.Drawing.Point(BlobReader.ReadInt32(1136), BlobReader.ReadInt32(1140));
+        this.accountComboBox.Name = StringResources.ReadString(319);
+        this.accountComboBox.Size = new System.Drawing.Size(BlobReader.ReadInt32(1144), BlobReader.ReadInt32(1148));
+        this.accountComboBox.TabIndex = BlobReader.ReadInt32(1152);
+        this.accountComboBox.SelectedIndexChanged += new System.EventHandler(this.OnAccountChanged);
+        this.accountComboBox.Click += new System.EventHandler(this.OnAccountListOpening);
+        this.accountLabel.Anchor = (System.Windows.Forms.AnchorStyles)BlobReader.ReadInt32(1156);
+        this.accountLabel.Location = new System.Drawing.Point(BlobReader.ReadInt32(1160), BlobReader.ReadInt32(1164));
+        this.accountLabel.Margin = new System.Windows.Forms.Padding(BlobReader.ReadInt32(1168), BlobReader.ReadInt32(1172), BlobReader.ReadInt32(1176), BlobReader.ReadInt32(1180));
+        this.accountLabel.Name = StringResources.ReadString(344);
+        this.accountLabel.Size = new System.Drawing.Size(BlobReader.ReadInt32(1184), BlobReader.ReadInt32(1188));
+        this.accountLabel.TabIndex = BlobReader.ReadInt32(1192);
+        this.accountLabel.Text = StringResources.ReadString(357);
+        this.accountLabel.TextAlign = (System.Drawing.ContentAlignment)BlobReader.ReadInt32(1196);
+        this.AutoScaleMode = (System.Windows.Forms.AutoScaleMode)BlobReader.ReadInt32(1200);
+        this.BackColor = System.Drawing.Color.Gainsboro;
+        this.Controls.Add(this.tableLayoutPanel);
+        this.Font = new System.Drawing.Font(StringResources.ReadString(78), BlobReader.ReadSingle(1204), (System.Drawing.FontStyle)BlobReader.ReadInt32(1208), (System.Drawing.GraphicsUnit)BlobReader.ReadInt32(1212), (byte)BlobReader.ReadInt32(1216));
+        this.Margin = new System.Windows.Forms.Padding(BlobReader.ReadInt32(1220));
+        this.Name = StringResources.ReadString(396);
+        this.Size = new System.Drawing.Size(BlobReader.ReadInt32(1224), BlobReader.ReadInt32(1228));
+        this.tableLayoutPanel.ResumeLayout(BlobReader.ReadInt32(1232) != 0);
+        this.tableLayoutPanel.PerformLayout();
+        this.ResumeLayout(BlobReader.ReadInt32(1236) != 0);
     }
     /// <summary>
     /// The callback returns the password to use. This delegate is the type of InputTestedEvent.
@@ -127,7 +127,7 @@ public sealed partial class AccountLoginControl : System.Windows.Forms.UserContr
     [System.ComponentModel.Description("Get the account name chosen.")]
     public string SelectedAccount
     {
-        get { return Cascade.Invoke(this.accountComboBox); }
+        get { return this.accountComboBox.Text; }
     }
     [System.ComponentModel.Description("Get the password entered.")]
     public string Password
@@ -163,14 +163,14 @@ public sealed partial class AccountLoginControl : System.Windows.Forms.UserContr
         get { return this.accountPlaceholder; }
         set { this.accountPlaceholder = value; }
     }
-    private System.Drawing.Color failedBackColor = SingletonHolder090.InvokeDirect();
+    private System.Drawing.Color failedBackColor = System.Drawing.Color.DimGray;
     [System.ComponentModel.Description("Get or set the background colour for the password box to show login failed.")]
     public System.Drawing.Color FailedBackColor
     {
         get { return this.failedBackColor; }
         set { this.failedBackColor = value; }
     }
-    private System.Drawing.Color failedForeColor = InstanceHolder131.InvokeDirect();
+    private System.Drawing.Color failedForeColor = System.Drawing.Color.White;
     [System.ComponentModel.Description("Get or set the foreground colour for the password box to show login failed.")]
     public System.Drawing.Color FailedForeColor
     {
@@ -179,9 +179,9 @@ public sealed partial class AccountLoginControl : System.Windows.Forms.UserContr
     }
     public void ResetForm()
     {
-        InstanceHolder130.Invoke(this.accountComboBox, BlobReader.ReadInt32(1240));
-        InstanceHolder009.Invoke(this.accountComboBox, this.accountPlaceholder);
-        InstanceHolder009.Invoke(this.passwordTextBox, "");
+        this.accountComboBox.SelectedIndex = BlobReader.ReadInt32(1240);
+        this.accountComboBox.Text = this.accountPlaceholder;
+        this.passwordTextBox.Text = "";
         // The field is cleared together with the box, so Password never returns a stale value
         // after a reset.
         this.password = "";
@@ -193,7 +193,7 @@ public sealed partial class AccountLoginControl : System.Windows.Forms.UserContr
     /// </summary>
     public void ClearPassword()
     {
-        InstanceHolder009.Invoke(this.passwordTextBox, "");
+        this.passwordTextBox.Text = "";
         this.password = "";
         this.ShowNormalColors();
     }
@@ -214,18 +214,18 @@ public sealed partial class AccountLoginControl : System.Windows.Forms.UserContr
         // The provider must return a non-null array. Null makes accounts.Length throw, while an
         // empty array leaves only the placeholder text.
         string[] accounts = this.accountProvider.GetAccounts();
-        InstanceHolder073.Invoke(SharedInstanceHolder050.Invoke(this.accountComboBox));
+        this.accountComboBox.Items.Clear();
         for (int index = BlobReader.ReadInt32(1280); (index < accounts.Length); index += BlobReader.ReadInt32(1284))
         {
-            Aspen.Invoke(SharedInstanceHolder050.Invoke(this.accountComboBox), accounts[index]);
+            this.accountComboBox.Items.Add(accounts[index]);
         }
         // The placeholder is set after the items are added, so the box shows it instead of any
         // account.
-        InstanceHolder009.Invoke(this.accountComboBox, this.accountPlaceholder);
+        this.accountComboBox.Text = this.accountPlaceholder;
     }
     private void OnAccountListOpening(object sender, System.EventArgs e)
     {
-        SharedInstanceHolder047.Invoke(this.accountComboBox, BlobReader.ReadInt32(1288) != 0);
+        this.accountComboBox.DroppedDown = BlobReader.ReadInt32(1288) != 0;
     }
     /// <summary>
     /// Choosing another account clears a shown failure, since that failure applied to the previous
@@ -242,35 +242,35 @@ public sealed partial class AccountLoginControl : System.Windows.Forms.UserContr
     /// </summary>
     private void OnPasswordChanged(object sender, System.EventArgs e)
     {
-        this.password = Cascade.Invoke(this.passwordTextBox);
+        this.password = this.passwordTextBox.Text;
         this.ShowNormalColors();
         this.RefreshButtons();
         base.OnTextChanged(e);
     }
     private void OnPasswordKeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
     {
-        System.Windows.Forms.Keys key = (System.Windows.Forms.Keys)InstanceHolder1032.Invoke(e);
+        System.Windows.Forms.Keys key = (System.Windows.Forms.Keys)e.KeyChar;
         if ((int)key == BlobReader.ReadInt32(1292))
         {
             // A login is requested, and the key press changed, only when LoginPressedEvent has a
             // subscriber. With no subscriber the key press goes on unchanged.
             if (this.loginPressed != null)
             {
-                SharedInstanceHolder077.Invoke(this.loginPressed, this);
-                SingletonHolder098.Invoke(e, BlobReader.ReadInt32(1296) != 0);
+                this.loginPressed(this);
+                e.Handled = BlobReader.ReadInt32(1296) != 0;
             }
         }
         base.OnKeyPress(e);
     }
     private void ShowFailedColors()
     {
-        SingletonHolder088.Invoke(this.passwordTextBox, this.failedBackColor);
-        SharedInstanceHolder088.Invoke(this.passwordTextBox, this.failedForeColor);
+        this.passwordTextBox.BackColor = this.failedBackColor;
+        this.passwordTextBox.ForeColor = this.failedForeColor;
     }
     private void ShowNormalColors()
     {
-        SingletonHolder088.Invoke(this.passwordTextBox, this.normalBackColor);
-        SharedInstanceHolder088.Invoke(this.passwordTextBox, this.normalForeColor);
+        this.passwordTextBox.BackColor = this.normalBackColor;
+        this.passwordTextBox.ForeColor = this.normalForeColor;
     }
     private AccountLoginControl.PasswordProvider inputTested;
     public event AccountLoginControl.PasswordProvider InputTestedEvent
@@ -293,11 +293,11 @@ public sealed partial class AccountLoginControl : System.Windows.Forms.UserContr
             // With several subscribers to InputTestedEvent, only the return value of the last one
             // is kept as the password. It is then written back into the text box so the field and
             // the box agree.
-            this.password = Sextant.Invoke(this.inputTested, this);
-            InstanceHolder009.Invoke(this.passwordTextBox, this.password);
+            this.password = this.inputTested(this);
+            this.passwordTextBox.Text = this.password;
             if (this.loginPressed != null)
             {
-                SharedInstanceHolder077.Invoke(this.loginPressed, this);
+                this.loginPressed(this);
                 handled = (byte)BlobReader.ReadInt32(1304) != 0;
             }
         }

@@ -29,7 +29,7 @@ namespace App.Controls
         protected override void Dispose(bool disposing) {
             if (disposing) {
                 if(components != null)  {
-                    InstanceHolder114.Call(components);
+                    components.Dispose();
 				}
             }
             base.Dispose(disposing);
@@ -42,15 +42,15 @@ namespace App.Controls
         private void InitializeComponent()
         {
 
-			SingletonHolder032.Invoke(this);
+			this.SuspendLayout();
 
-			InstanceHolder053.Invoke(this, (AutoScaleMode)BlobReader.ReadInt32(11388));
+			this.AutoScaleMode = (AutoScaleMode)BlobReader.ReadInt32(11388);
 
-			SharedInstanceHolder139.Call(this, (System.Windows.Forms.ImageLayout)BlobReader.ReadInt32(11392));
+			this.BackgroundImageLayout = (System.Windows.Forms.ImageLayout)BlobReader.ReadInt32(11392);
 			DoubleBuffered = BlobReader.ReadInt32(11396) != 0;
-			Harbor.Invoke(this, StringResources.ReadString(2139));
-			SharedInstanceHolder053.Invoke(this, new System.Drawing.Size(BlobReader.ReadInt32(11400), BlobReader.ReadInt32(11404)));
-			SharedInstanceHolder040.Invoke(this, BlobReader.ReadInt32(11408) != 0);
+			this.Name = StringResources.ReadString(2139);
+			this.Size = new System.Drawing.Size(BlobReader.ReadInt32(11400), BlobReader.ReadInt32(11404));
+			this.ResumeLayout(BlobReader.ReadInt32(11408) != 0);
         }
 #region Properties
 		[Description("Gets or sets the status to show; use enum ActivityState.")]

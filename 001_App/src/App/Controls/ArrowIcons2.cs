@@ -37,10 +37,10 @@ public sealed class ArrowIcons2
 	static ArrowIcons2()
 	{
 		Image[] obj = new Image[BlobReader.ReadInt32(24372)];
-		obj[BlobReader.ReadInt32(24376)] = Wharf.Call();
-		obj[BlobReader.ReadInt32(24380)] = SharedHolder063.Call();
-		obj[BlobReader.ReadInt32(24384)] = SharedHolder075.Call();
-		obj[BlobReader.ReadInt32(24388)] = SharedInstanceHolder020.Call();
+		obj[BlobReader.ReadInt32(24376)] = Properties.Resources.Placeholder;
+		obj[BlobReader.ReadInt32(24380)] = Properties.Resources.Placeholder;
+		obj[BlobReader.ReadInt32(24384)] = Properties.Resources.Placeholder;
+		obj[BlobReader.ReadInt32(24388)] = Properties.Resources.Placeholder;
 		images = obj;
 	}
 }

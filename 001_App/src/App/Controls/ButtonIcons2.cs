@@ -17,10 +17,10 @@ namespace App.Controls
 			// The array length and every slot index are read at run time, so the length must
 			// exceed the largest index written below or type initialization fails.
 			Image[] array = new Image[BlobReader.ReadInt32(14288)];
-			array[BlobReader.ReadInt32(14292)] = Wharf.Invoke();
-			array[BlobReader.ReadInt32(14296)] = Lichen.Invoke();
-			array[BlobReader.ReadInt32(14300)] = SharedInstanceHolder059.Invoke();
-			array[BlobReader.ReadInt32(14304)] = SharedInstanceHolder011.Invoke();
+			array[BlobReader.ReadInt32(14292)] = Properties.Resources.Placeholder;
+			array[BlobReader.ReadInt32(14296)] = Properties.Resources.Placeholder;
+			array[BlobReader.ReadInt32(14300)] = Properties.Resources.Placeholder;
+			array[BlobReader.ReadInt32(14304)] = Properties.Resources.Placeholder;
 			ButtonIcons2.images = array;
 		}
 

@@ -76,18 +76,18 @@ namespace App.Controls
       opPadArr[BlobReader.ReadInt32(18612)] = StringResources.ReadString(2436);
       operatorKeyTexts = opPadArr;
       InitializeComponent();
-      InstanceHolder009.c20a4ea397dbca3700b6aaa0e46d7d341(displayTextBox, SingletonHolder102.cc597f04714932fd2a1eaca27aad7fc0f(ref intValue));
-      numberFormat = InstanceHolder094.c20a4ea397dbca3700b6aaa0e46d7d341(InstanceHolder144.c20a4ea397dbca3700b6aaa0e46d7d341(SharedHolder107.cc597f04714932fd2a1eaca27aad7fc0f()));
+      displayTextBox.Text = intValue.ToString();
+      numberFormat = System.Threading.Thread.CurrentThread.CurrentCulture.NumberFormat;
       // The separator is taken as one character at a fixed index of the current culture's decimal
       // separator string.
-      decimalSeparator = Holder049.c20a4ea397dbca3700b6aaa0e46d7d341(SharedInstanceHolder123.c20a4ea397dbca3700b6aaa0e46d7d341(numberFormat))[BlobReader.ReadInt32(18616)];
+      decimalSeparator = numberFormat.NumberDecimalSeparator.ToCharArray()[BlobReader.ReadInt32(18616)];
       InitKeyButtons();
       ApplyKeypadLayout();
       UpdateValueLabels();
       clearOnNextKey = BlobReader.ReadInt32(18620) != 0;
       // The text box's initial back colour is kept at the end of construction, after the layout
       // and display updates.
-      defaultTextBackColor = InstanceHolder095.c20a4ea397dbca3700b6aaa0e46d7d341(displayTextBox);
+      defaultTextBackColor = displayTextBox.BackColor;
     }
     protected override void Dispose(bool disposing)
     {
@@ -95,398 +95,301 @@ namespace App.Controls
       {
         if (components != null)
         {
-          InstanceHolder114.c20a4ea397dbca3700b6aaa0e46d7d341(components);
+          components.Dispose();
         }
       }
       base.Dispose(disposing);
     }
     private void InitializeComponent()
     {
-      tablePanel = StateHolder13.cc597f04714932fd2a1eaca27aad7fc0f();
-      keyButton0 = SharedHolder019.cc597f04714932fd2a1eaca27aad7fc0f();
-      keyButton1 = SharedHolder019.cc597f04714932fd2a1eaca27aad7fc0f();
-      keyButton2 = SharedHolder019.cc597f04714932fd2a1eaca27aad7fc0f();
-      keyButton3 = SharedHolder019.cc597f04714932fd2a1eaca27aad7fc0f();
-      keyButton4 = SharedHolder019.cc597f04714932fd2a1eaca27aad7fc0f();
-      keyButton5 = SharedHolder019.cc597f04714932fd2a1eaca27aad7fc0f();
-      keyButton6 = SharedHolder019.cc597f04714932fd2a1eaca27aad7fc0f();
-      keyButton7 = SharedHolder019.cc597f04714932fd2a1eaca27aad7fc0f();
-      keyButton8 = SharedHolder019.cc597f04714932fd2a1eaca27aad7fc0f();
-      keyButton9 = SharedHolder019.cc597f04714932fd2a1eaca27aad7fc0f();
-      displayTextBox = SingletonHolder079.cc597f04714932fd2a1eaca27aad7fc0f();
-      clearButton = SharedHolder019.cc597f04714932fd2a1eaca27aad7fc0f();
-      cancelButton = SharedHolder019.cc597f04714932fd2a1eaca27aad7fc0f();
-      enterButton = SharedHolder019.cc597f04714932fd2a1eaca27aad7fc0f();
-      decimalButton = SharedHolder019.cc597f04714932fd2a1eaca27aad7fc0f();
-      signButton = SharedHolder019.cc597f04714932fd2a1eaca27aad7fc0f();
-      leftValueLabel = SingletonHolder041.cc597f04714932fd2a1eaca27aad7fc0f();
-      rightValueLabel = SingletonHolder041.cc597f04714932fd2a1eaca27aad7fc0f();
-      SingletonHolder032.c20a4ea397dbca3700b6aaa0e46d7d341(tablePanel);
-      SingletonHolder032.cc597f04714932fd2a1eaca27aad7fc0f(this);
-      Holder1222.c20a4ea397dbca3700b6aaa0e46d7d341(tablePanel, (AnchorStyles)BlobReader.ReadInt32(16924));
-      SharedInstanceHolder139.c20a4ea397dbca3700b6aaa0e46d7d341(tablePanel, (ImageLayout)BlobReader.ReadInt32(16928));
-      SingletonHolder080.c20a4ea397dbca3700b6aaa0e46d7d341(tablePanel, BlobReader.ReadInt32(16932));
-      SingletonHolder107.c20a4ea397dbca3700b6aaa0e46d7d341(InstanceHolder132.c20a4ea397dbca3700b6aaa0e46d7d341(tablePanel), Jetty.cc597f04714932fd2a1eaca27aad7fc0f((SizeType)BlobReader.ReadInt32(16936), BlobReader.ReadSingle(16940)));
-      SingletonHolder107.c20a4ea397dbca3700b6aaa0e46d7d341(InstanceHolder132.c20a4ea397dbca3700b6aaa0e46d7d341(tablePanel), Jetty.cc597f04714932fd2a1eaca27aad7fc0f((SizeType)BlobReader.ReadInt32(16944), BlobReader.ReadSingle(16948)));
-      SingletonHolder107.c20a4ea397dbca3700b6aaa0e46d7d341(InstanceHolder132.c20a4ea397dbca3700b6aaa0e46d7d341(tablePanel), Jetty.cc597f04714932fd2a1eaca27aad7fc0f((SizeType)BlobReader.ReadInt32(16952), BlobReader.ReadSingle(16956)));
-      StateHolder119.c20a4ea397dbca3700b6aaa0e46d7d341(Holder0132.c20a4ea397dbca3700b6aaa0e46d7d341(tablePanel), keyButton0, BlobReader.ReadInt32(16960), BlobReader.ReadInt32(16964));
-      StateHolder119.c20a4ea397dbca3700b6aaa0e46d7d341(Holder0132.c20a4ea397dbca3700b6aaa0e46d7d341(tablePanel), keyButton1, BlobReader.ReadInt32(16968), BlobReader.ReadInt32(16972));
-      StateHolder119.c20a4ea397dbca3700b6aaa0e46d7d341(Holder0132.c20a4ea397dbca3700b6aaa0e46d7d341(tablePanel), keyButton2, BlobReader.ReadInt32(16976), BlobReader.ReadInt32(16980));
-      StateHolder119.c20a4ea397dbca3700b6aaa0e46d7d341(Holder0132.c20a4ea397dbca3700b6aaa0e46d7d341(tablePanel), keyButton3, BlobReader.ReadInt32(16984), BlobReader.ReadInt32(16988));
-      StateHolder119.c20a4ea397dbca3700b6aaa0e46d7d341(Holder0132.c20a4ea397dbca3700b6aaa0e46d7d341(tablePanel), keyButton4, BlobReader.ReadInt32(16992), BlobReader.ReadInt32(16996));
-      StateHolder119.c20a4ea397dbca3700b6aaa0e46d7d341(Holder0132.c20a4ea397dbca3700b6aaa0e46d7d341(tablePanel), keyButton5, BlobReader.ReadInt32(17000), BlobReader.ReadInt32(17004));
-      StateHolder119.c20a4ea397dbca3700b6aaa0e46d7d341(Holder0132.c20a4ea397dbca3700b6aaa0e46d7d341(tablePanel), keyButton6, BlobReader.ReadInt32(17008), BlobReader.ReadInt32(17012));
-      StateHolder119.c20a4ea397dbca3700b6aaa0e46d7d341(Holder0132.c20a4ea397dbca3700b6aaa0e46d7d341(tablePanel), keyButton7, BlobReader.ReadInt32(17016), BlobReader.ReadInt32(17020));
-      StateHolder119.c20a4ea397dbca3700b6aaa0e46d7d341(Holder0132.c20a4ea397dbca3700b6aaa0e46d7d341(tablePanel), keyButton8, BlobReader.ReadInt32(17024), BlobReader.ReadInt32(17028));
-      StateHolder119.c20a4ea397dbca3700b6aaa0e46d7d341(Holder0132.c20a4ea397dbca3700b6aaa0e46d7d341(tablePanel), keyButton9, BlobReader.ReadInt32(17032), BlobReader.ReadInt32(17036));
-      StateHolder119.c20a4ea397dbca3700b6aaa0e46d7d341(Holder0132.c20a4ea397dbca3700b6aaa0e46d7d341(tablePanel), displayTextBox, BlobReader.ReadInt32(17040), BlobReader.ReadInt32(17044));
-      StateHolder119.c20a4ea397dbca3700b6aaa0e46d7d341(Holder0132.c20a4ea397dbca3700b6aaa0e46d7d341(tablePanel), clearButton, BlobReader.ReadInt32(17048), BlobReader.ReadInt32(17052));
-      StateHolder119.c20a4ea397dbca3700b6aaa0e46d7d341(Holder0132.c20a4ea397dbca3700b6aaa0e46d7d341(tablePanel), cancelButton, BlobReader.ReadInt32(17056), BlobReader.ReadInt32(17060));
-      StateHolder119.c20a4ea397dbca3700b6aaa0e46d7d341(Holder0132.c20a4ea397dbca3700b6aaa0e46d7d341(tablePanel), enterButton, BlobReader.ReadInt32(17064), BlobReader.ReadInt32(17068));
-      StateHolder119.c20a4ea397dbca3700b6aaa0e46d7d341(Holder0132.c20a4ea397dbca3700b6aaa0e46d7d341(tablePanel), decimalButton, BlobReader.ReadInt32(17072), BlobReader.ReadInt32(17076));
-      StateHolder119.c20a4ea397dbca3700b6aaa0e46d7d341(Holder0132.c20a4ea397dbca3700b6aaa0e46d7d341(tablePanel), signButton, BlobReader.ReadInt32(17080), BlobReader.ReadInt32(17084));
-      StateHolder119.c20a4ea397dbca3700b6aaa0e46d7d341(Holder0132.c20a4ea397dbca3700b6aaa0e46d7d341(tablePanel), leftValueLabel, BlobReader.ReadInt32(17088), BlobReader.ReadInt32(17092));
-      StateHolder119.c20a4ea397dbca3700b6aaa0e46d7d341(Holder0132.c20a4ea397dbca3700b6aaa0e46d7d341(tablePanel), rightValueLabel, BlobReader.ReadInt32(17096), BlobReader.ReadInt32(17100));
-      InstanceHolder042.c20a4ea397dbca3700b6aaa0e46d7d341(tablePanel, new Point(BlobReader.ReadInt32(17104), BlobReader.ReadInt32(17108)));
-      Harbor.c20a4ea397dbca3700b6aaa0e46d7d341(tablePanel, StringResources.ReadString(1463));
-      InstanceHolder040.c20a4ea397dbca3700b6aaa0e46d7d341(tablePanel, new Padding(BlobReader.ReadInt32(17112)));
-      SharedInstanceHolder063.c20a4ea397dbca3700b6aaa0e46d7d341(tablePanel, BlobReader.ReadInt32(17116));
-      SharedInstanceHolder052.c20a4ea397dbca3700b6aaa0e46d7d341(Holder1422.c20a4ea397dbca3700b6aaa0e46d7d341(tablePanel), InstanceHolder071.cc597f04714932fd2a1eaca27aad7fc0f());
-      SharedInstanceHolder052.c20a4ea397dbca3700b6aaa0e46d7d341(Holder1422.c20a4ea397dbca3700b6aaa0e46d7d341(tablePanel), InstanceHolder071.cc597f04714932fd2a1eaca27aad7fc0f());
-      SharedInstanceHolder052.c20a4ea397dbca3700b6aaa0e46d7d341(Holder1422.c20a4ea397dbca3700b6aaa0e46d7d341(tablePanel), InstanceHolder071.cc597f04714932fd2a1eaca27aad7fc0f());
-      SharedInstanceHolder052.c20a4ea397dbca3700b6aaa0e46d7d341(Holder1422.c20a4ea397dbca3700b6aaa0e46d7d341(tablePanel), InstanceHolder0502.cc597f04714932fd2a1eaca27aad7fc0f((SizeType)BlobReader.ReadInt32(17120), BlobReader.ReadSingle(17124)));
-      SharedInstanceHolder052.c20a4ea397dbca3700b6aaa0e46d7d341(Holder1422.c20a4ea397dbca3700b6aaa0e46d7d341(tablePanel), InstanceHolder0502.cc597f04714932fd2a1eaca27aad7fc0f((SizeType)BlobReader.ReadInt32(17128), BlobReader.ReadSingle(17132)));
-      SharedInstanceHolder052.c20a4ea397dbca3700b6aaa0e46d7d341(Holder1422.c20a4ea397dbca3700b6aaa0e46d7d341(tablePanel), InstanceHolder0502.cc597f04714932fd2a1eaca27aad7fc0f((SizeType)BlobReader.ReadInt32(17136), BlobReader.ReadSingle(17140)));
-      SharedInstanceHolder052.c20a4ea397dbca3700b6aaa0e46d7d341(Holder1422.c20a4ea397dbca3700b6aaa0e46d7d341(tablePanel), InstanceHolder0502.cc597f04714932fd2a1eaca27aad7fc0f((SizeType)BlobReader.ReadInt32(17144), BlobReader.ReadSingle(17148)));
-      SharedInstanceHolder052.c20a4ea397dbca3700b6aaa0e46d7d341(Holder1422.c20a4ea397dbca3700b6aaa0e46d7d341(tablePanel), InstanceHolder0502.cc597f04714932fd2a1eaca27aad7fc0f((SizeType)BlobReader.ReadInt32(17152), BlobReader.ReadSingle(17156)));
-      SharedInstanceHolder052.c20a4ea397dbca3700b6aaa0e46d7d341(Holder1422.c20a4ea397dbca3700b6aaa0e46d7d341(tablePanel), InstanceHolder0502.cc597f04714932fd2a1eaca27aad7fc0f((SizeType)BlobReader.ReadInt32(17160), BlobReader.ReadSingle(17164)));
-      SharedInstanceHolder053.c20a4ea397dbca3700b6aaa0e46d7d341(tablePanel, new Size(BlobReader.ReadInt32(17168), BlobReader.ReadInt32(17172)));
-      Holder064.c20a4ea397dbca3700b6aaa0e46d7d341(tablePanel, BlobReader.ReadInt32(17176));
-      Holder1222.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton0, (AnchorStyles)BlobReader.ReadInt32(17180));
-      SingletonHolder088.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton0, InstanceHolder131.cc597f04714932fd2a1eaca27aad7fc0f());
-      StateHolder105.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton0, StateHolder65.cc597f04714932fd2a1eaca27aad7fc0f(
-                StringResources.ReadString(1482),
-                BlobReader.ReadSingle(17184),
-                (FontStyle)BlobReader.ReadInt32(17188),
-                (GraphicsUnit)BlobReader.ReadInt32(17192),
-                (byte)BlobReader.ReadInt32(17196)));
-      InstanceHolder042.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton0, new Point(BlobReader.ReadInt32(17200), BlobReader.ReadInt32(17204)));
-      Harbor.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton0, StringResources.ReadString(2343));
-      SharedInstanceHolder053.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton0, new Size(BlobReader.ReadInt32(17208), BlobReader.ReadInt32(17212)));
-      Holder064.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton0, BlobReader.ReadInt32(17216));
-      StateHolder64.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton0, BlobReader.ReadInt32(17220) != 0);
-      Holder016.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton0, StringResources.ReadString(2352));
-      InstanceHolder009.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton0, StringResources.ReadString(2352));
-      StateHolder98.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton0, BlobReader.ReadInt32(17224) != 0);
-      Holder090.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton0, new EventHandler(KeyButton_Click));
-      Holder1222.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton1, (AnchorStyles)BlobReader.ReadInt32(17228));
-      SingletonHolder088.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton1, InstanceHolder131.cc597f04714932fd2a1eaca27aad7fc0f());
-      StateHolder105.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton1, StateHolder65.cc597f04714932fd2a1eaca27aad7fc0f(
-                StringResources.ReadString(1482),
-                BlobReader.ReadSingle(17232),
-                (FontStyle)BlobReader.ReadInt32(17236),
-                (GraphicsUnit)BlobReader.ReadInt32(17240),
-                (byte)BlobReader.ReadInt32(17244)));
-      InstanceHolder042.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton1, new Point(BlobReader.ReadInt32(17248), BlobReader.ReadInt32(17252)));
-      Harbor.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton1, StringResources.ReadString(2355));
-      SharedInstanceHolder053.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton1, new Size(BlobReader.ReadInt32(17256), BlobReader.ReadInt32(17260)));
-      Holder064.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton1, BlobReader.ReadInt32(17264));
-      StateHolder64.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton1, BlobReader.ReadInt32(17268) != 0);
-      Holder016.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton1, StringResources.ReadString(2364));
-      InstanceHolder009.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton1, StringResources.ReadString(2364));
-      StateHolder98.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton1, BlobReader.ReadInt32(17272) != 0);
-      Holder090.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton1, new EventHandler(KeyButton_Click));
-      Holder1222.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton2, (AnchorStyles)BlobReader.ReadInt32(17276));
-      SingletonHolder088.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton2, InstanceHolder131.cc597f04714932fd2a1eaca27aad7fc0f());
-      StateHolder105.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton2, StateHolder65.cc597f04714932fd2a1eaca27aad7fc0f(
-                StringResources.ReadString(1482),
-                BlobReader.ReadSingle(17280),
-                (FontStyle)BlobReader.ReadInt32(17284),
-                (GraphicsUnit)BlobReader.ReadInt32(17288),
-                (byte)BlobReader.ReadInt32(17292)));
-      InstanceHolder042.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton2, new Point(BlobReader.ReadInt32(17296), BlobReader.ReadInt32(17300)));
-      Harbor.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton2, StringResources.ReadString(2367));
-      SharedInstanceHolder053.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton2, new Size(BlobReader.ReadInt32(17304), BlobReader.ReadInt32(17308)));
-      Holder064.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton2, BlobReader.ReadInt32(17312));
-      StateHolder64.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton2, BlobReader.ReadInt32(17316) != 0);
-      Holder016.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton2, StringResources.ReadString(2376));
-      InstanceHolder009.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton2, StringResources.ReadString(2376));
-      StateHolder98.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton2, BlobReader.ReadInt32(17320) != 0);
-      Holder090.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton2, new EventHandler(KeyButton_Click));
-      Holder1222.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton3, (AnchorStyles)BlobReader.ReadInt32(17324));
-      SingletonHolder088.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton3, InstanceHolder131.cc597f04714932fd2a1eaca27aad7fc0f());
-      StateHolder105.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton3, StateHolder65.cc597f04714932fd2a1eaca27aad7fc0f(
-                StringResources.ReadString(1482),
-                BlobReader.ReadSingle(17328),
-                (FontStyle)BlobReader.ReadInt32(17332),
-                (GraphicsUnit)BlobReader.ReadInt32(17336),
-                (byte)BlobReader.ReadInt32(17340)));
-      InstanceHolder042.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton3, new Point(BlobReader.ReadInt32(17344), BlobReader.ReadInt32(17348)));
-      Harbor.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton3, StringResources.ReadString(2379));
-      SharedInstanceHolder053.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton3, new Size(BlobReader.ReadInt32(17352), BlobReader.ReadInt32(17356)));
-      Holder064.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton3, BlobReader.ReadInt32(17360));
-      StateHolder64.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton3, BlobReader.ReadInt32(17364) != 0);
-      Holder016.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton3, StringResources.ReadString(2388));
-      InstanceHolder009.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton3, StringResources.ReadString(2388));
-      StateHolder98.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton3, BlobReader.ReadInt32(17368) != 0);
-      Holder090.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton3, new EventHandler(KeyButton_Click));
-      Holder1222.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton4, (AnchorStyles)BlobReader.ReadInt32(17372));
-      SingletonHolder088.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton4, InstanceHolder131.cc597f04714932fd2a1eaca27aad7fc0f());
-      StateHolder105.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton4, StateHolder65.cc597f04714932fd2a1eaca27aad7fc0f(
-                StringResources.ReadString(1482),
-                BlobReader.ReadSingle(17376),
-                (FontStyle)BlobReader.ReadInt32(17380),
-                (GraphicsUnit)BlobReader.ReadInt32(17384),
-                (byte)BlobReader.ReadInt32(17388)));
-      InstanceHolder042.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton4, new Point(BlobReader.ReadInt32(17392), BlobReader.ReadInt32(17396)));
-      Harbor.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton4, StringResources.ReadString(2391));
-      SharedInstanceHolder053.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton4, new Size(BlobReader.ReadInt32(17400), BlobReader.ReadInt32(17404)));
-      Holder064.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton4, BlobReader.ReadInt32(17408));
-      StateHolder64.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton4, BlobReader.ReadInt32(17412) != 0);
-      Holder016.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton4, StringResources.ReadString(2400));
-      InstanceHolder009.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton4, StringResources.ReadString(2400));
-      StateHolder98.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton4, BlobReader.ReadInt32(17416) != 0);
-      Holder090.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton4, new EventHandler(KeyButton_Click));
-      Holder1222.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton5, (AnchorStyles)BlobReader.ReadInt32(17420));
-      SingletonHolder088.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton5, InstanceHolder131.cc597f04714932fd2a1eaca27aad7fc0f());
-      StateHolder105.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton5, StateHolder65.cc597f04714932fd2a1eaca27aad7fc0f(
-                StringResources.ReadString(1482),
-                BlobReader.ReadSingle(17424),
-                (FontStyle)BlobReader.ReadInt32(17428),
-                (GraphicsUnit)BlobReader.ReadInt32(17432),
-                (byte)BlobReader.ReadInt32(17436)));
-      InstanceHolder042.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton5, new Point(BlobReader.ReadInt32(17440), BlobReader.ReadInt32(17444)));
-      Harbor.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton5, StringResources.ReadString(2403));
-      SharedInstanceHolder053.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton5, new Size(BlobReader.ReadInt32(17448), BlobReader.ReadInt32(17452)));
-      Holder064.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton5, BlobReader.ReadInt32(17456));
-      StateHolder64.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton5, BlobReader.ReadInt32(17460) != 0);
-      Holder016.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton5, StringResources.ReadString(2412));
-      InstanceHolder009.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton5, StringResources.ReadString(2412));
-      StateHolder98.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton5, BlobReader.ReadInt32(17464) != 0);
-      Holder090.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton5, new EventHandler(KeyButton_Click));
-      Holder1222.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton6, (AnchorStyles)BlobReader.ReadInt32(17468));
-      SingletonHolder088.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton6, InstanceHolder131.cc597f04714932fd2a1eaca27aad7fc0f());
-      StateHolder105.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton6, StateHolder65.cc597f04714932fd2a1eaca27aad7fc0f(
-                StringResources.ReadString(1482),
-                BlobReader.ReadSingle(17472),
-                (FontStyle)BlobReader.ReadInt32(17476),
-                (GraphicsUnit)BlobReader.ReadInt32(17480),
-                (byte)BlobReader.ReadInt32(17484)));
-      InstanceHolder042.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton6, new Point(BlobReader.ReadInt32(17488), BlobReader.ReadInt32(17492)));
-      Harbor.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton6, StringResources.ReadString(2415));
-      SharedInstanceHolder053.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton6, new Size(BlobReader.ReadInt32(17496), BlobReader.ReadInt32(17500)));
-      Holder064.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton6, BlobReader.ReadInt32(17504));
-      StateHolder64.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton6, BlobReader.ReadInt32(17508) != 0);
-      Holder016.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton6, StringResources.ReadString(2424));
-      InstanceHolder009.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton6, StringResources.ReadString(2424));
-      StateHolder98.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton6, BlobReader.ReadInt32(17512) != 0);
-      Holder090.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton6, new EventHandler(KeyButton_Click));
-      Holder1222.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton7, (AnchorStyles)BlobReader.ReadInt32(17516));
-      SingletonHolder088.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton7, InstanceHolder131.cc597f04714932fd2a1eaca27aad7fc0f());
-      StateHolder105.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton7, StateHolder65.cc597f04714932fd2a1eaca27aad7fc0f(
-                StringResources.ReadString(1482),
-                BlobReader.ReadSingle(17520),
-                (FontStyle)BlobReader.ReadInt32(17524),
-                (GraphicsUnit)BlobReader.ReadInt32(17528),
-                (byte)BlobReader.ReadInt32(17532)));
-      InstanceHolder042.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton7, new Point(BlobReader.ReadInt32(17536), BlobReader.ReadInt32(17540)));
-      Harbor.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton7, StringResources.ReadString(2427));
-      SharedInstanceHolder053.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton7, new Size(BlobReader.ReadInt32(17544), BlobReader.ReadInt32(17548)));
-      Holder064.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton7, BlobReader.ReadInt32(17552));
-      StateHolder64.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton7, BlobReader.ReadInt32(17556) != 0);
-      Holder016.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton7, StringResources.ReadString(2436));
-      InstanceHolder009.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton7, StringResources.ReadString(2436));
-      StateHolder98.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton7, BlobReader.ReadInt32(17560) != 0);
-      Holder090.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton7, new EventHandler(KeyButton_Click));
-      Holder1222.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton8, (AnchorStyles)BlobReader.ReadInt32(17564));
-      SingletonHolder088.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton8, InstanceHolder131.cc597f04714932fd2a1eaca27aad7fc0f());
-      StateHolder105.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton8, StateHolder65.cc597f04714932fd2a1eaca27aad7fc0f(
-                StringResources.ReadString(1482),
-                BlobReader.ReadSingle(17568),
-                (FontStyle)BlobReader.ReadInt32(17572),
-                (GraphicsUnit)BlobReader.ReadInt32(17576),
-                (byte)BlobReader.ReadInt32(17580)));
-      InstanceHolder042.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton8, new Point(BlobReader.ReadInt32(17584), BlobReader.ReadInt32(17588)));
-      Harbor.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton8, StringResources.ReadString(2439));
-      SharedInstanceHolder053.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton8, new Size(BlobReader.ReadInt32(17592), BlobReader.ReadInt32(17596)));
-      Holder064.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton8, BlobReader.ReadInt32(17600));
-      StateHolder64.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton8, BlobReader.ReadInt32(17604) != 0);
-      Holder016.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton8, StringResources.ReadString(2448));
-      InstanceHolder009.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton8, StringResources.ReadString(2448));
-      StateHolder98.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton8, BlobReader.ReadInt32(17608) != 0);
-      Holder090.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton8, new EventHandler(KeyButton_Click));
-      Holder1222.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton9, (AnchorStyles)BlobReader.ReadInt32(17612));
-      SingletonHolder088.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton9, InstanceHolder131.cc597f04714932fd2a1eaca27aad7fc0f());
-      StateHolder105.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton9, StateHolder65.cc597f04714932fd2a1eaca27aad7fc0f(
-                StringResources.ReadString(1482),
-                BlobReader.ReadSingle(17616),
-                (FontStyle)BlobReader.ReadInt32(17620),
-                (GraphicsUnit)BlobReader.ReadInt32(17624),
-                (byte)BlobReader.ReadInt32(17628)));
-      InstanceHolder042.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton9, new Point(BlobReader.ReadInt32(17632), BlobReader.ReadInt32(17636)));
-      Harbor.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton9, StringResources.ReadString(2451));
-      SharedInstanceHolder053.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton9, new Size(BlobReader.ReadInt32(17640), BlobReader.ReadInt32(17644)));
-      Holder064.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton9, BlobReader.ReadInt32(17648));
-      StateHolder64.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton9, BlobReader.ReadInt32(17652) != 0);
-      Holder016.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton9, StringResources.ReadString(2460));
-      InstanceHolder009.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton9, StringResources.ReadString(2460));
-      StateHolder98.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton9, BlobReader.ReadInt32(17656) != 0);
-      Holder090.c20a4ea397dbca3700b6aaa0e46d7d341(keyButton9, new EventHandler(KeyButton_Click));
-      Holder1222.c20a4ea397dbca3700b6aaa0e46d7d341(displayTextBox, (AnchorStyles)BlobReader.ReadInt32(17660));
-      SingletonHolder088.c20a4ea397dbca3700b6aaa0e46d7d341(displayTextBox, Opal.cc597f04714932fd2a1eaca27aad7fc0f());
-      InstanceHolder067.c20a4ea397dbca3700b6aaa0e46d7d341(tablePanel, displayTextBox, BlobReader.ReadInt32(17664));
-      StateHolder105.c20a4ea397dbca3700b6aaa0e46d7d341(displayTextBox, StateHolder65.cc597f04714932fd2a1eaca27aad7fc0f(
-                StringResources.ReadString(1482),
-                BlobReader.ReadSingle(17668),
-                (FontStyle)BlobReader.ReadInt32(17672),
-                (GraphicsUnit)BlobReader.ReadInt32(17676),
-                (byte)BlobReader.ReadInt32(17680)));
-      InstanceHolder042.c20a4ea397dbca3700b6aaa0e46d7d341(displayTextBox, new Point(BlobReader.ReadInt32(17684), BlobReader.ReadInt32(17688)));
-      Holder0612.c20a4ea397dbca3700b6aaa0e46d7d341(displayTextBox, new Padding(BlobReader.ReadInt32(17692), BlobReader.ReadInt32(17696), BlobReader.ReadInt32(17700), BlobReader.ReadInt32(17704)));
-      Harbor.c20a4ea397dbca3700b6aaa0e46d7d341(displayTextBox, StringResources.ReadString(150));
-      SharedInstanceHolder045.c20a4ea397dbca3700b6aaa0e46d7d341(displayTextBox, BlobReader.ReadInt32(17708) != 0);
-      SharedInstanceHolder053.c20a4ea397dbca3700b6aaa0e46d7d341(displayTextBox, new Size(BlobReader.ReadInt32(17712), BlobReader.ReadInt32(17716)));
-      Holder064.c20a4ea397dbca3700b6aaa0e46d7d341(displayTextBox, BlobReader.ReadInt32(17720));
-      StateHolder64.c20a4ea397dbca3700b6aaa0e46d7d341(displayTextBox, BlobReader.ReadInt32(17724) != 0);
-      Holder0152.c20a4ea397dbca3700b6aaa0e46d7d341(displayTextBox, (HorizontalAlignment)BlobReader.ReadInt32(17728));
-      Holder1162.c20a4ea397dbca3700b6aaa0e46d7d341(displayTextBox, new MouseEventHandler(DisplayTextBox_MouseUp));
-      Holder1222.c20a4ea397dbca3700b6aaa0e46d7d341(clearButton, (AnchorStyles)BlobReader.ReadInt32(17732));
-      SingletonHolder088.c20a4ea397dbca3700b6aaa0e46d7d341(clearButton, InstanceHolder131.cc597f04714932fd2a1eaca27aad7fc0f());
-      InstanceHolder136.c20a4ea397dbca3700b6aaa0e46d7d341(clearButton, Holder063.cc597f04714932fd2a1eaca27aad7fc0f());
-      SharedInstanceHolder139.c20a4ea397dbca3700b6aaa0e46d7d341(clearButton, (ImageLayout)BlobReader.ReadInt32(17736));
-      StateHolder105.c20a4ea397dbca3700b6aaa0e46d7d341(clearButton, StateHolder65.cc597f04714932fd2a1eaca27aad7fc0f(
-                StringResources.ReadString(1482),
-                BlobReader.ReadSingle(17740),
-                (FontStyle)BlobReader.ReadInt32(17744),
-                (GraphicsUnit)BlobReader.ReadInt32(17748),
-                (byte)BlobReader.ReadInt32(17752)));
-      InstanceHolder042.c20a4ea397dbca3700b6aaa0e46d7d341(clearButton, new Point(BlobReader.ReadInt32(17756), BlobReader.ReadInt32(17760)));
-      Harbor.c20a4ea397dbca3700b6aaa0e46d7d341(clearButton, StringResources.ReadString(2007));
-      SharedInstanceHolder053.c20a4ea397dbca3700b6aaa0e46d7d341(clearButton, new Size(BlobReader.ReadInt32(17764), BlobReader.ReadInt32(17768)));
-      Holder064.c20a4ea397dbca3700b6aaa0e46d7d341(clearButton, BlobReader.ReadInt32(17772));
-      StateHolder64.c20a4ea397dbca3700b6aaa0e46d7d341(clearButton, BlobReader.ReadInt32(17776) != 0);
-      Holder016.c20a4ea397dbca3700b6aaa0e46d7d341(clearButton, StringResources.ReadString(2463));
-      StateHolder98.c20a4ea397dbca3700b6aaa0e46d7d341(clearButton, BlobReader.ReadInt32(17780) != 0);
-      Holder090.c20a4ea397dbca3700b6aaa0e46d7d341(clearButton, new EventHandler(KeyButton_Click));
-      Holder1222.c20a4ea397dbca3700b6aaa0e46d7d341(cancelButton, (AnchorStyles)BlobReader.ReadInt32(17784));
-      SingletonHolder088.c20a4ea397dbca3700b6aaa0e46d7d341(cancelButton, InstanceHolder131.cc597f04714932fd2a1eaca27aad7fc0f());
-      InstanceHolder136.c20a4ea397dbca3700b6aaa0e46d7d341(cancelButton, StateHolder62.cc597f04714932fd2a1eaca27aad7fc0f());
-      SharedInstanceHolder139.c20a4ea397dbca3700b6aaa0e46d7d341(cancelButton, (ImageLayout)BlobReader.ReadInt32(17788));
-      StateHolder105.c20a4ea397dbca3700b6aaa0e46d7d341(cancelButton, StateHolder65.cc597f04714932fd2a1eaca27aad7fc0f(
-                StringResources.ReadString(1482),
-                BlobReader.ReadSingle(17792),
-                (FontStyle)BlobReader.ReadInt32(17796),
-                (GraphicsUnit)BlobReader.ReadInt32(17800),
-                (byte)BlobReader.ReadInt32(17804)));
-      InstanceHolder042.c20a4ea397dbca3700b6aaa0e46d7d341(cancelButton, new Point(BlobReader.ReadInt32(17808), BlobReader.ReadInt32(17812)));
-      Harbor.c20a4ea397dbca3700b6aaa0e46d7d341(cancelButton, StringResources.ReadString(2468));
-      SharedInstanceHolder053.c20a4ea397dbca3700b6aaa0e46d7d341(cancelButton, new Size(BlobReader.ReadInt32(17816), BlobReader.ReadInt32(17820)));
-      Holder064.c20a4ea397dbca3700b6aaa0e46d7d341(cancelButton, BlobReader.ReadInt32(17824));
-      StateHolder64.c20a4ea397dbca3700b6aaa0e46d7d341(cancelButton, BlobReader.ReadInt32(17828) != 0);
-      Holder016.c20a4ea397dbca3700b6aaa0e46d7d341(cancelButton, StringResources.ReadString(2479));
-      StateHolder98.c20a4ea397dbca3700b6aaa0e46d7d341(cancelButton, BlobReader.ReadInt32(17832) != 0);
-      Holder090.c20a4ea397dbca3700b6aaa0e46d7d341(cancelButton, new EventHandler(KeyButton_Click));
-      Holder1222.c20a4ea397dbca3700b6aaa0e46d7d341(enterButton, (AnchorStyles)BlobReader.ReadInt32(17836));
-      SingletonHolder088.c20a4ea397dbca3700b6aaa0e46d7d341(enterButton, InstanceHolder131.cc597f04714932fd2a1eaca27aad7fc0f());
-      InstanceHolder136.c20a4ea397dbca3700b6aaa0e46d7d341(enterButton, Holder093.cc597f04714932fd2a1eaca27aad7fc0f());
-      SharedInstanceHolder139.c20a4ea397dbca3700b6aaa0e46d7d341(enterButton, (ImageLayout)BlobReader.ReadInt32(17840));
-      StateHolder105.c20a4ea397dbca3700b6aaa0e46d7d341(enterButton, StateHolder65.cc597f04714932fd2a1eaca27aad7fc0f(
-                StringResources.ReadString(1482),
-                BlobReader.ReadSingle(17844),
-                (FontStyle)BlobReader.ReadInt32(17848),
-                (GraphicsUnit)BlobReader.ReadInt32(17852),
-                (byte)BlobReader.ReadInt32(17856)));
-      InstanceHolder042.c20a4ea397dbca3700b6aaa0e46d7d341(enterButton, new Point(BlobReader.ReadInt32(17860), BlobReader.ReadInt32(17864)));
-      Harbor.c20a4ea397dbca3700b6aaa0e46d7d341(enterButton, StringResources.ReadString(1990));
-      SharedInstanceHolder053.c20a4ea397dbca3700b6aaa0e46d7d341(enterButton, new Size(BlobReader.ReadInt32(17868), BlobReader.ReadInt32(17872)));
-      Holder064.c20a4ea397dbca3700b6aaa0e46d7d341(enterButton, BlobReader.ReadInt32(17876));
-      StateHolder64.c20a4ea397dbca3700b6aaa0e46d7d341(enterButton, BlobReader.ReadInt32(17880) != 0);
-      Holder016.c20a4ea397dbca3700b6aaa0e46d7d341(enterButton, StringResources.ReadString(2484));
-      StateHolder98.c20a4ea397dbca3700b6aaa0e46d7d341(enterButton, BlobReader.ReadInt32(17884) != 0);
-      Holder090.c20a4ea397dbca3700b6aaa0e46d7d341(enterButton, new EventHandler(KeyButton_Click));
-      Holder1222.c20a4ea397dbca3700b6aaa0e46d7d341(decimalButton, (AnchorStyles)BlobReader.ReadInt32(17888));
-      SingletonHolder088.c20a4ea397dbca3700b6aaa0e46d7d341(decimalButton, InstanceHolder131.cc597f04714932fd2a1eaca27aad7fc0f());
-      StateHolder105.c20a4ea397dbca3700b6aaa0e46d7d341(decimalButton, StateHolder65.cc597f04714932fd2a1eaca27aad7fc0f(
-                StringResources.ReadString(1482),
-                BlobReader.ReadSingle(17892),
-                (FontStyle)BlobReader.ReadInt32(17896),
-                (GraphicsUnit)BlobReader.ReadInt32(17900),
-                (byte)BlobReader.ReadInt32(17904)));
-      InstanceHolder042.c20a4ea397dbca3700b6aaa0e46d7d341(decimalButton, new Point(BlobReader.ReadInt32(17908), BlobReader.ReadInt32(17912)));
-      Harbor.c20a4ea397dbca3700b6aaa0e46d7d341(decimalButton, StringResources.ReadString(5249));
-      SharedInstanceHolder053.c20a4ea397dbca3700b6aaa0e46d7d341(decimalButton, new Size(BlobReader.ReadInt32(17916), BlobReader.ReadInt32(17920)));
-      Holder064.c20a4ea397dbca3700b6aaa0e46d7d341(decimalButton, BlobReader.ReadInt32(17924));
-      StateHolder64.c20a4ea397dbca3700b6aaa0e46d7d341(decimalButton, BlobReader.ReadInt32(17928) != 0);
-      Holder016.c20a4ea397dbca3700b6aaa0e46d7d341(decimalButton, StringResources.ReadString(5260));
-      InstanceHolder009.c20a4ea397dbca3700b6aaa0e46d7d341(decimalButton, StringResources.ReadString(4020));
-      StateHolder98.c20a4ea397dbca3700b6aaa0e46d7d341(decimalButton, BlobReader.ReadInt32(17932) != 0);
-      InstanceHolder048.c20a4ea397dbca3700b6aaa0e46d7d341(decimalButton, BlobReader.ReadInt32(17936) != 0);
-      Holder090.c20a4ea397dbca3700b6aaa0e46d7d341(decimalButton, new EventHandler(KeyButton_Click));
-      Holder1222.c20a4ea397dbca3700b6aaa0e46d7d341(signButton, (AnchorStyles)BlobReader.ReadInt32(17940));
-      SingletonHolder088.c20a4ea397dbca3700b6aaa0e46d7d341(signButton, InstanceHolder131.cc597f04714932fd2a1eaca27aad7fc0f());
-      StateHolder105.c20a4ea397dbca3700b6aaa0e46d7d341(signButton, StateHolder65.cc597f04714932fd2a1eaca27aad7fc0f(
-                StringResources.ReadString(1482),
-                BlobReader.ReadSingle(17944),
-                (FontStyle)BlobReader.ReadInt32(17948),
-                (GraphicsUnit)BlobReader.ReadInt32(17952),
-                (byte)BlobReader.ReadInt32(17956)));
-      InstanceHolder042.c20a4ea397dbca3700b6aaa0e46d7d341(signButton, new Point(BlobReader.ReadInt32(17960), BlobReader.ReadInt32(17964)));
-      Harbor.c20a4ea397dbca3700b6aaa0e46d7d341(signButton, StringResources.ReadString(5265));
-      SharedInstanceHolder053.c20a4ea397dbca3700b6aaa0e46d7d341(signButton, new Size(BlobReader.ReadInt32(17968), BlobReader.ReadInt32(17972)));
-      Holder064.c20a4ea397dbca3700b6aaa0e46d7d341(signButton, BlobReader.ReadInt32(17976));
-      StateHolder64.c20a4ea397dbca3700b6aaa0e46d7d341(signButton, BlobReader.ReadInt32(17980) != 0);
-      Holder016.c20a4ea397dbca3700b6aaa0e46d7d341(signButton, StringResources.ReadString(5282));
-      InstanceHolder009.c20a4ea397dbca3700b6aaa0e46d7d341(signButton, StringResources.ReadString(5287));
-      StateHolder98.c20a4ea397dbca3700b6aaa0e46d7d341(signButton, BlobReader.ReadInt32(17984) != 0);
-      Holder090.c20a4ea397dbca3700b6aaa0e46d7d341(signButton, new EventHandler(KeyButton_Click));
-      Holder1222.c20a4ea397dbca3700b6aaa0e46d7d341(leftValueLabel, (AnchorStyles)BlobReader.ReadInt32(17988));
-      SingletonHolder088.c20a4ea397dbca3700b6aaa0e46d7d341(leftValueLabel, InstanceHolder131.cc597f04714932fd2a1eaca27aad7fc0f());
-      InstanceHolder067.c20a4ea397dbca3700b6aaa0e46d7d341(tablePanel, leftValueLabel, BlobReader.ReadInt32(17992));
-      StateHolder105.c20a4ea397dbca3700b6aaa0e46d7d341(leftValueLabel, StateHolder65.cc597f04714932fd2a1eaca27aad7fc0f(
-                StringResources.ReadString(1482),
-                BlobReader.ReadSingle(17996),
-                (FontStyle)BlobReader.ReadInt32(18000),
-                (GraphicsUnit)BlobReader.ReadInt32(18004),
-                (byte)BlobReader.ReadInt32(18008)));
-      InstanceHolder042.c20a4ea397dbca3700b6aaa0e46d7d341(leftValueLabel, new Point(BlobReader.ReadInt32(18012), BlobReader.ReadInt32(18016)));
-      Harbor.c20a4ea397dbca3700b6aaa0e46d7d341(leftValueLabel, StringResources.ReadString(5290));
-      SharedInstanceHolder053.c20a4ea397dbca3700b6aaa0e46d7d341(leftValueLabel, new Size(BlobReader.ReadInt32(18020), BlobReader.ReadInt32(18024)));
-      Holder064.c20a4ea397dbca3700b6aaa0e46d7d341(leftValueLabel, BlobReader.ReadInt32(18028));
-      InstanceHolder006.c20a4ea397dbca3700b6aaa0e46d7d341(leftValueLabel, (ContentAlignment)BlobReader.ReadInt32(18032));
-      Holder1222.c20a4ea397dbca3700b6aaa0e46d7d341(rightValueLabel, (AnchorStyles)BlobReader.ReadInt32(18036));
-      SingletonHolder088.c20a4ea397dbca3700b6aaa0e46d7d341(rightValueLabel, InstanceHolder131.cc597f04714932fd2a1eaca27aad7fc0f());
-      InstanceHolder067.c20a4ea397dbca3700b6aaa0e46d7d341(tablePanel, rightValueLabel, BlobReader.ReadInt32(18040));
-      StateHolder105.c20a4ea397dbca3700b6aaa0e46d7d341(rightValueLabel, StateHolder65.cc597f04714932fd2a1eaca27aad7fc0f(
-                StringResources.ReadString(1482),
-                BlobReader.ReadSingle(18044),
-                (FontStyle)BlobReader.ReadInt32(18048),
-                (GraphicsUnit)BlobReader.ReadInt32(18052),
-                (byte)BlobReader.ReadInt32(18056)));
-      InstanceHolder042.c20a4ea397dbca3700b6aaa0e46d7d341(rightValueLabel, new Point(BlobReader.ReadInt32(18060), BlobReader.ReadInt32(18064)));
-      Harbor.c20a4ea397dbca3700b6aaa0e46d7d341(rightValueLabel, StringResources.ReadString(5315));
-      SharedInstanceHolder053.c20a4ea397dbca3700b6aaa0e46d7d341(rightValueLabel, new Size(BlobReader.ReadInt32(18068), BlobReader.ReadInt32(18072)));
-      Holder064.c20a4ea397dbca3700b6aaa0e46d7d341(rightValueLabel, BlobReader.ReadInt32(18076));
-      InstanceHolder006.c20a4ea397dbca3700b6aaa0e46d7d341(rightValueLabel, (ContentAlignment)BlobReader.ReadInt32(18080));
-      Holder1202.cc597f04714932fd2a1eaca27aad7fc0f(this,
-              new SizeF(BlobReader.ReadSingle(18084), BlobReader.ReadSingle(18088)));
-      InstanceHolder053.cc597f04714932fd2a1eaca27aad7fc0f(this, (AutoScaleMode)BlobReader.ReadInt32(18092));
-      SingletonHolder088.c20a4ea397dbca3700b6aaa0e46d7d341(this, SingletonHolder081.cc597f04714932fd2a1eaca27aad7fc0f());
-      InstanceHolder136.c20a4ea397dbca3700b6aaa0e46d7d341(this, Holder0082.cc597f04714932fd2a1eaca27aad7fc0f());
-      SharedInstanceHolder139.c20a4ea397dbca3700b6aaa0e46d7d341(this, (ImageLayout)BlobReader.ReadInt32(18096));
-      Cactus.c20a4ea397dbca3700b6aaa0e46d7d341(SharedInstanceHolder054.cc597f04714932fd2a1eaca27aad7fc0f(this), tablePanel);
+      tablePanel = new TableLayoutPanel();
+      keyButton0 = new Button();
+      keyButton1 = new Button();
+      keyButton2 = new Button();
+      keyButton3 = new Button();
+      keyButton4 = new Button();
+      keyButton5 = new Button();
+      keyButton6 = new Button();
+      keyButton7 = new Button();
+      keyButton8 = new Button();
+      keyButton9 = new Button();
+      displayTextBox = new TextBox();
+      clearButton = new Button();
+      cancelButton = new Button();
+      enterButton = new Button();
+      decimalButton = new Button();
+      signButton = new Button();
+      leftValueLabel = new Label();
+      rightValueLabel = new Label();
+      tablePanel.SuspendLayout();
+      this.SuspendLayout();
+      tablePanel.Anchor = (AnchorStyles)BlobReader.ReadInt32(16924);
+      tablePanel.BackgroundImageLayout = (ImageLayout)BlobReader.ReadInt32(16928);
+      tablePanel.ColumnCount = BlobReader.ReadInt32(16932);
+      tablePanel.ColumnStyles.Add(new ColumnStyle((SizeType)BlobReader.ReadInt32(16936), BlobReader.ReadSingle(16940)));
+      tablePanel.ColumnStyles.Add(new ColumnStyle((SizeType)BlobReader.ReadInt32(16944), BlobReader.ReadSingle(16948)));
+      tablePanel.ColumnStyles.Add(new ColumnStyle((SizeType)BlobReader.ReadInt32(16952), BlobReader.ReadSingle(16956)));
+      tablePanel.Controls.Add(keyButton0, BlobReader.ReadInt32(16960), BlobReader.ReadInt32(16964));
+      tablePanel.Controls.Add(keyButton1, BlobReader.ReadInt32(16968), BlobReader.ReadInt32(16972));
+      tablePanel.Controls.Add(keyButton2, BlobReader.ReadInt32(16976), BlobReader.ReadInt32(16980));
+      tablePanel.Controls.Add(keyButton3, BlobReader.ReadInt32(16984), BlobReader.ReadInt32(16988));
+      tablePanel.Controls.Add(keyButton4, BlobReader.ReadInt32(16992), BlobReader.ReadInt32(16996));
+      tablePanel.Controls.Add(keyButton5, BlobReader.ReadInt32(17000), BlobReader.ReadInt32(17004));
+      tablePanel.Controls.Add(keyButton6, BlobReader.ReadInt32(17008), BlobReader.ReadInt32(17012));
+      tablePanel.Controls.Add(keyButton7, BlobReader.ReadInt32(17016), BlobReader.ReadInt32(17020));
+      tablePanel.Controls.Add(keyButton8, BlobReader.ReadInt32(17024), BlobReader.ReadInt32(17028));
+      tablePanel.Controls.Add(keyButton9, BlobReader.ReadInt32(17032), BlobReader.ReadInt32(17036));
+      tablePanel.Controls.Add(displayTextBox, BlobReader.ReadInt32(17040), BlobReader.ReadInt32(17044));
+      tablePanel.Controls.Add(clearButton, BlobReader.ReadInt32(17048), BlobReader.ReadInt32(17052));
+      tablePanel.Controls.Add(cancelButton, BlobReader.ReadInt32(17056), BlobReader.ReadInt32(17060));
+      tablePanel.Controls.Add(enterButton, BlobReader.ReadInt32(17064), BlobReader.ReadInt32(17068));
+      tablePanel.Controls.Add(decimalButton, BlobReader.ReadInt32(17072), BlobReader.ReadInt32(17076));
+      tablePanel.Controls.Add(signButton, BlobReader.ReadInt32(17080), BlobReader.ReadInt32(17084));
+      tablePanel.Controls.Add(leftValueLabel, BlobReader.ReadInt32(17088), BlobReader.ReadInt32(17092));
+      tablePanel.Controls.Add(rightValueLabel, BlobReader.ReadInt32(17096), BlobReader.ReadInt32(17100));
+      tablePanel.Location = new Point(BlobReader.ReadInt32(17104), BlobReader.ReadInt32(17108));
+      tablePanel.Name = StringResources.ReadString(1463);
+      tablePanel.Padding = new Padding(BlobReader.ReadInt32(17112));
+      tablePanel.RowCount = BlobReader.ReadInt32(17116);
+      tablePanel.RowStyles.Add(new RowStyle());
+      tablePanel.RowStyles.Add(new RowStyle());
+      tablePanel.RowStyles.Add(new RowStyle());
+      tablePanel.RowStyles.Add(new RowStyle((SizeType)BlobReader.ReadInt32(17120), BlobReader.ReadSingle(17124)));
+      tablePanel.RowStyles.Add(new RowStyle((SizeType)BlobReader.ReadInt32(17128), BlobReader.ReadSingle(17132)));
+      tablePanel.RowStyles.Add(new RowStyle((SizeType)BlobReader.ReadInt32(17136), BlobReader.ReadSingle(17140)));
+      tablePanel.RowStyles.Add(new RowStyle((SizeType)BlobReader.ReadInt32(17144), BlobReader.ReadSingle(17148)));
+      tablePanel.RowStyles.Add(new RowStyle((SizeType)BlobReader.ReadInt32(17152), BlobReader.ReadSingle(17156)));
+      tablePanel.RowStyles.Add(new RowStyle((SizeType)BlobReader.ReadInt32(17160), BlobReader.ReadSingle(17164)));
+      tablePanel.Size = new Size(BlobReader.ReadInt32(17168), BlobReader.ReadInt32(17172));
+      tablePanel.TabIndex = BlobReader.ReadInt32(17176);
+      keyButton0.Anchor = (AnchorStyles)BlobReader.ReadInt32(17180);
+      keyButton0.BackColor = Color.White;
+      keyButton0.Font = new Font(StringResources.ReadString(1482), BlobReader.ReadSingle(17184), (FontStyle)BlobReader.ReadInt32(17188), (GraphicsUnit)BlobReader.ReadInt32(17192), (byte)BlobReader.ReadInt32(17196));
+      keyButton0.Location = new Point(BlobReader.ReadInt32(17200), BlobReader.ReadInt32(17204));
+      keyButton0.Name = StringResources.ReadString(2343);
+      keyButton0.Size = new Size(BlobReader.ReadInt32(17208), BlobReader.ReadInt32(17212));
+      keyButton0.TabIndex = BlobReader.ReadInt32(17216);
+      keyButton0.TabStop = BlobReader.ReadInt32(17220) != 0;
+      keyButton0.Tag = StringResources.ReadString(2352);
+      keyButton0.Text = StringResources.ReadString(2352);
+      keyButton0.UseVisualStyleBackColor = BlobReader.ReadInt32(17224) != 0;
+      keyButton0.Click += new EventHandler(KeyButton_Click);
+      keyButton1.Anchor = (AnchorStyles)BlobReader.ReadInt32(17228);
+      keyButton1.BackColor = Color.White;
+      keyButton1.Font = new Font(StringResources.ReadString(1482), BlobReader.ReadSingle(17232), (FontStyle)BlobReader.ReadInt32(17236), (GraphicsUnit)BlobReader.ReadInt32(17240), (byte)BlobReader.ReadInt32(17244));
+      keyButton1.Location = new Point(BlobReader.ReadInt32(17248), BlobReader.ReadInt32(17252));
+      keyButton1.Name = StringResources.ReadString(2355);
+      keyButton1.Size = new Size(BlobReader.ReadInt32(17256), BlobReader.ReadInt32(17260));
+      keyButton1.TabIndex = BlobReader.ReadInt32(17264);
+      keyButton1.TabStop = BlobReader.ReadInt32(17268) != 0;
+      keyButton1.Tag = StringResources.ReadString(2364);
+      keyButton1.Text = StringResources.ReadString(2364);
+      keyButton1.UseVisualStyleBackColor = BlobReader.ReadInt32(17272) != 0;
+      keyButton1.Click += new EventHandler(KeyButton_Click);
+      keyButton2.Anchor = (AnchorStyles)BlobReader.ReadInt32(17276);
+      keyButton2.BackColor = Color.White;
+      keyButton2.Font = new Font(StringResources.ReadString(1482), BlobReader.ReadSingle(17280), (FontStyle)BlobReader.ReadInt32(17284), (GraphicsUnit)BlobReader.ReadInt32(17288), (byte)BlobReader.ReadInt32(17292));
+      keyButton2.Location = new Point(BlobReader.ReadInt32(17296), BlobReader.ReadInt32(17300));
+      keyButton2.Name = StringResources.ReadString(2367);
+      keyButton2.Size = new Size(BlobReader.ReadInt32(17304), BlobReader.ReadInt32(17308));
+      keyButton2.TabIndex = BlobReader.ReadInt32(17312);
+      keyButton2.TabStop = BlobReader.ReadInt32(17316) != 0;
+      keyButton2.Tag = StringResources.ReadString(2376);
+      keyButton2.Text = StringResources.ReadString(2376);
+      keyButton2.UseVisualStyleBackColor = BlobReader.ReadInt32(17320) != 0;
+      keyButton2.Click += new EventHandler(KeyButton_Click);
+      keyButton3.Anchor = (AnchorStyles)BlobReader.ReadInt32(17324);
+      keyButton3.BackColor = Color.White;
+      keyButton3.Font = new Font(StringResources.ReadString(1482), BlobReader.ReadSingle(17328), (FontStyle)BlobReader.ReadInt32(17332), (GraphicsUnit)BlobReader.ReadInt32(17336), (byte)BlobReader.ReadInt32(17340));
+      keyButton3.Location = new Point(BlobReader.ReadInt32(17344), BlobReader.ReadInt32(17348));
+      keyButton3.Name = StringResources.ReadString(2379);
+      keyButton3.Size = new Size(BlobReader.ReadInt32(17352), BlobReader.ReadInt32(17356));
+      keyButton3.TabIndex = BlobReader.ReadInt32(17360);
+      keyButton3.TabStop = BlobReader.ReadInt32(17364) != 0;
+      keyButton3.Tag = StringResources.ReadString(2388);
+      keyButton3.Text = StringResources.ReadString(2388);
+      keyButton3.UseVisualStyleBackColor = BlobReader.ReadInt32(17368) != 0;
+      keyButton3.Click += new EventHandler(KeyButton_Click);
+      keyButton4.Anchor = (AnchorStyles)BlobReader.ReadInt32(17372);
+      keyButton4.BackColor = Color.White;
+      keyButton4.Font = new Font(StringResources.ReadString(1482), BlobReader.ReadSingle(17376), (FontStyle)BlobReader.ReadInt32(17380), (GraphicsUnit)BlobReader.ReadInt32(17384), (byte)BlobReader.ReadInt32(17388));
+      keyButton4.Location = new Point(BlobReader.ReadInt32(17392), BlobReader.ReadInt32(17396));
+      keyButton4.Name = StringResources.ReadString(2391);
+      keyButton4.Size = new Size(BlobReader.ReadInt32(17400), BlobReader.ReadInt32(17404));
+      keyButton4.TabIndex = BlobReader.ReadInt32(17408);
+      keyButton4.TabStop = BlobReader.ReadInt32(17412) != 0;
+      keyButton4.Tag = StringResources.ReadString(2400);
+      keyButton4.Text = StringResources.ReadString(2400);
+      keyButton4.UseVisualStyleBackColor = BlobReader.ReadInt32(17416) != 0;
+      keyButton4.Click += new EventHandler(KeyButton_Click);
+      keyButton5.Anchor = (AnchorStyles)BlobReader.ReadInt32(17420);
+      keyButton5.BackColor = Color.White;
+      keyButton5.Font = new Font(StringResources.ReadString(1482), BlobReader.ReadSingle(17424), (FontStyle)BlobReader.ReadInt32(17428), (GraphicsUnit)BlobReader.ReadInt32(17432), (byte)BlobReader.ReadInt32(17436));
+      keyButton5.Location = new Point(BlobReader.ReadInt32(17440), BlobReader.ReadInt32(17444));
+      keyButton5.Name = StringResources.ReadString(2403);
+      keyButton5.Size = new Size(BlobReader.ReadInt32(17448), BlobReader.ReadInt32(17452));
+      keyButton5.TabIndex = BlobReader.ReadInt32(17456);
+      keyButton5.TabStop = BlobReader.ReadInt32(17460) != 0;
+      keyButton5.Tag = StringResources.ReadString(2412);
+      keyButton5.Text = StringResources.ReadString(2412);
+      keyButton5.UseVisualStyleBackColor = BlobReader.ReadInt32(17464) != 0;
+      keyButton5.Click += new EventHandler(KeyButton_Click);
+      keyButton6.Anchor = (AnchorStyles)BlobReader.ReadInt32(17468);
+      keyButton6.BackColor = Color.White;
+      keyButton6.Font = new Font(StringResources.ReadString(1482), BlobReader.ReadSingle(17472), (FontStyle)BlobReader.ReadInt32(17476), (GraphicsUnit)BlobReader.ReadInt32(17480), (byte)BlobReader.ReadInt32(17484));
+      keyButton6.Location = new Point(BlobReader.ReadInt32(17488), BlobReader.ReadInt32(17492));
+      keyButton6.Name = StringResources.ReadString(2415);
+      keyButton6.Size = new Size(BlobReader.ReadInt32(17496), BlobReader.ReadInt32(17500));
+      keyButton6.TabIndex = BlobReader.ReadInt32(17504);
+      keyButton6.TabStop = BlobReader.ReadInt32(17508) != 0;
+      keyButton6.Tag = StringResources.ReadString(2424);
+      keyButton6.Text = StringResources.ReadString(2424);
+      keyButton6.UseVisualStyleBackColor = BlobReader.ReadInt32(17512) != 0;
+      keyButton6.Click += new EventHandler(KeyButton_Click);
+      keyButton7.Anchor = (AnchorStyles)BlobReader.ReadInt32(17516);
+      keyButton7.BackColor = Color.White;
+      keyButton7.Font = new Font(StringResources.ReadString(1482), BlobReader.ReadSingle(17520), (FontStyle)BlobReader.ReadInt32(17524), (GraphicsUnit)BlobReader.ReadInt32(17528), (byte)BlobReader.ReadInt32(17532));
+      keyButton7.Location = new Point(BlobReader.ReadInt32(17536), BlobReader.ReadInt32(17540));
+      keyButton7.Name = StringResources.ReadString(2427);
+      keyButton7.Size = new Size(BlobReader.ReadInt32(17544), BlobReader.ReadInt32(17548));
+      keyButton7.TabIndex = BlobReader.ReadInt32(17552);
+      keyButton7.TabStop = BlobReader.ReadInt32(17556) != 0;
+      keyButton7.Tag = StringResources.ReadString(2436);
+      keyButton7.Text = StringResources.ReadString(2436);
+      keyButton7.UseVisualStyleBackColor = BlobReader.ReadInt32(17560) != 0;
+      keyButton7.Click += new EventHandler(KeyButton_Click);
+      keyButton8.Anchor = (AnchorStyles)BlobReader.ReadInt32(17564);
+      keyButton8.BackColor = Color.White;
+      keyButton8.Font = new Font(StringResources.ReadString(1482), BlobReader.ReadSingle(17568), (FontStyle)BlobReader.ReadInt32(17572), (GraphicsUnit)BlobReader.ReadInt32(17576), (byte)BlobReader.ReadInt32(17580));
+      keyButton8.Location = new Point(BlobReader.ReadInt32(17584), BlobReader.ReadInt32(17588));
+      keyButton8.Name = StringResources.ReadString(2439);
+      keyButton8.Size = new Size(BlobReader.ReadInt32(17592), BlobReader.ReadInt32(17596));
+      keyButton8.TabIndex = BlobReader.ReadInt32(17600);
+      keyButton8.TabStop = BlobReader.ReadInt32(17604) != 0;
+      keyButton8.Tag = StringResources.ReadString(2448);
+      keyButton8.Text = StringResources.ReadString(2448);
+      keyButton8.UseVisualStyleBackColor = BlobReader.ReadInt32(17608) != 0;
+      keyButton8.Click += new EventHandler(KeyButton_Click);
+      keyButton9.Anchor = (AnchorStyles)BlobReader.ReadInt32(17612);
+      keyButton9.BackColor = Color.White;
+      keyButton9.Font = new Font(StringResources.ReadString(1482), BlobReader.ReadSingle(17616), (FontStyle)BlobReader.ReadInt32(17620), (GraphicsUnit)BlobReader.ReadInt32(17624), (byte)BlobReader.ReadInt32(17628));
+      keyButton9.Location = new Point(BlobReader.ReadInt32(17632), BlobReader.ReadInt32(17636));
+      keyButton9.Name = StringResources.ReadString(2451);
+      keyButton9.Size = new Size(BlobReader.ReadInt32(17640), BlobReader.ReadInt32(17644));
+      keyButton9.TabIndex = BlobReader.ReadInt32(17648);
+      keyButton9.TabStop = BlobReader.ReadInt32(17652) != 0;
+      keyButton9.Tag = StringResources.ReadString(2460);
+      keyButton9.Text = StringResources.ReadString(2460);
+      keyButton9.UseVisualStyleBackColor = BlobReader.ReadInt32(17656) != 0;
+      keyButton9.Click += new EventHandler(KeyButton_Click);
+      displayTextBox.Anchor = (AnchorStyles)BlobReader.ReadInt32(17660);
+      displayTextBox.BackColor = SystemColors.Window;
+      tablePanel.SetColumnSpan(displayTextBox, BlobReader.ReadInt32(17664));
+      displayTextBox.Font = new Font(StringResources.ReadString(1482), BlobReader.ReadSingle(17668), (FontStyle)BlobReader.ReadInt32(17672), (GraphicsUnit)BlobReader.ReadInt32(17676), (byte)BlobReader.ReadInt32(17680));
+      displayTextBox.Location = new Point(BlobReader.ReadInt32(17684), BlobReader.ReadInt32(17688));
+      displayTextBox.Margin = new Padding(BlobReader.ReadInt32(17692), BlobReader.ReadInt32(17696), BlobReader.ReadInt32(17700), BlobReader.ReadInt32(17704));
+      displayTextBox.Name = StringResources.ReadString(150);
+      displayTextBox.ReadOnly = BlobReader.ReadInt32(17708) != 0;
+      displayTextBox.Size = new Size(BlobReader.ReadInt32(17712), BlobReader.ReadInt32(17716));
+      displayTextBox.TabIndex = BlobReader.ReadInt32(17720);
+      displayTextBox.TabStop = BlobReader.ReadInt32(17724) != 0;
+      displayTextBox.TextAlign = (HorizontalAlignment)BlobReader.ReadInt32(17728);
+      displayTextBox.MouseUp += new MouseEventHandler(DisplayTextBox_MouseUp);
+      clearButton.Anchor = (AnchorStyles)BlobReader.ReadInt32(17732);
+      clearButton.BackColor = Color.White;
+      clearButton.BackgroundImage = Properties.Resources.Placeholder;
+      clearButton.BackgroundImageLayout = (ImageLayout)BlobReader.ReadInt32(17736);
+      clearButton.Font = new Font(StringResources.ReadString(1482), BlobReader.ReadSingle(17740), (FontStyle)BlobReader.ReadInt32(17744), (GraphicsUnit)BlobReader.ReadInt32(17748), (byte)BlobReader.ReadInt32(17752));
+      clearButton.Location = new Point(BlobReader.ReadInt32(17756), BlobReader.ReadInt32(17760));
+      clearButton.Name = StringResources.ReadString(2007);
+      clearButton.Size = new Size(BlobReader.ReadInt32(17764), BlobReader.ReadInt32(17768));
+      clearButton.TabIndex = BlobReader.ReadInt32(17772);
+      clearButton.TabStop = BlobReader.ReadInt32(17776) != 0;
+      clearButton.Tag = StringResources.ReadString(2463);
+      clearButton.UseVisualStyleBackColor = BlobReader.ReadInt32(17780) != 0;
+      clearButton.Click += new EventHandler(KeyButton_Click);
+      cancelButton.Anchor = (AnchorStyles)BlobReader.ReadInt32(17784);
+      cancelButton.BackColor = Color.White;
+      cancelButton.BackgroundImage = Properties.Resources.Placeholder;
+      cancelButton.BackgroundImageLayout = (ImageLayout)BlobReader.ReadInt32(17788);
+      cancelButton.Font = new Font(StringResources.ReadString(1482), BlobReader.ReadSingle(17792), (FontStyle)BlobReader.ReadInt32(17796), (GraphicsUnit)BlobReader.ReadInt32(17800), (byte)BlobReader.ReadInt32(17804));
+      cancelButton.Location = new Point(BlobReader.ReadInt32(17808), BlobReader.ReadInt32(17812));
+      cancelButton.Name = StringResources.ReadString(2468);
+      cancelButton.Size = new Size(BlobReader.ReadInt32(17816), BlobReader.ReadInt32(17820));
+      cancelButton.TabIndex = BlobReader.ReadInt32(17824);
+      cancelButton.TabStop = BlobReader.ReadInt32(17828) != 0;
+      cancelButton.Tag = StringResources.ReadString(2479);
+      cancelButton.UseVisualStyleBackColor = BlobReader.ReadInt32(17832) != 0;
+      cancelButton.Click += new EventHandler(KeyButton_Click);
+      enterButton.Anchor = (AnchorStyles)BlobReader.ReadInt32(17836);
+      enterButton.BackColor = Color.White;
+      enterButton.BackgroundImage = Properties.Resources.Placeholder;
+      enterButton.BackgroundImageLayout = (ImageLayout)BlobReader.ReadInt32(17840);
+      enterButton.Font = new Font(StringResources.ReadString(1482), BlobReader.ReadSingle(17844), (FontStyle)BlobReader.ReadInt32(17848), (GraphicsUnit)BlobReader.ReadInt32(17852), (byte)BlobReader.ReadInt32(17856));
+      enterButton.Location = new Point(BlobReader.ReadInt32(17860), BlobReader.ReadInt32(17864));
+      enterButton.Name = StringResources.ReadString(1990);
+      enterButton.Size = new Size(BlobReader.ReadInt32(17868), BlobReader.ReadInt32(17872));
+      enterButton.TabIndex = BlobReader.ReadInt32(17876);
+      enterButton.TabStop = BlobReader.ReadInt32(17880) != 0;
+      enterButton.Tag = StringResources.ReadString(2484);
+      enterButton.UseVisualStyleBackColor = BlobReader.ReadInt32(17884) != 0;
+      enterButton.Click += new EventHandler(KeyButton_Click);
+      decimalButton.Anchor = (AnchorStyles)BlobReader.ReadInt32(17888);
+      decimalButton.BackColor = Color.White;
+      decimalButton.Font = new Font(StringResources.ReadString(1482), BlobReader.ReadSingle(17892), (FontStyle)BlobReader.ReadInt32(17896), (GraphicsUnit)BlobReader.ReadInt32(17900), (byte)BlobReader.ReadInt32(17904));
+      decimalButton.Location = new Point(BlobReader.ReadInt32(17908), BlobReader.ReadInt32(17912));
+      decimalButton.Name = StringResources.ReadString(5249);
+      decimalButton.Size = new Size(BlobReader.ReadInt32(17916), BlobReader.ReadInt32(17920));
+      decimalButton.TabIndex = BlobReader.ReadInt32(17924);
+      decimalButton.TabStop = BlobReader.ReadInt32(17928) != 0;
+      decimalButton.Tag = StringResources.ReadString(5260);
+      decimalButton.Text = StringResources.ReadString(4020);
+      decimalButton.UseVisualStyleBackColor = BlobReader.ReadInt32(17932) != 0;
+      decimalButton.Visible = BlobReader.ReadInt32(17936) != 0;
+      decimalButton.Click += new EventHandler(KeyButton_Click);
+      signButton.Anchor = (AnchorStyles)BlobReader.ReadInt32(17940);
+      signButton.BackColor = Color.White;
+      signButton.Font = new Font(StringResources.ReadString(1482), BlobReader.ReadSingle(17944), (FontStyle)BlobReader.ReadInt32(17948), (GraphicsUnit)BlobReader.ReadInt32(17952), (byte)BlobReader.ReadInt32(17956));
+      signButton.Location = new Point(BlobReader.ReadInt32(17960), BlobReader.ReadInt32(17964));
+      signButton.Name = StringResources.ReadString(5265);
+      signButton.Size = new Size(BlobReader.ReadInt32(17968), BlobReader.ReadInt32(17972));
+      signButton.TabIndex = BlobReader.ReadInt32(17976);
+      signButton.TabStop = BlobReader.ReadInt32(17980) != 0;
+      signButton.Tag = StringResources.ReadString(5282);
+      signButton.Text = StringResources.ReadString(5287);
+      signButton.UseVisualStyleBackColor = BlobReader.ReadInt32(17984) != 0;
+      signButton.Click += new EventHandler(KeyButton_Click);
+      leftValueLabel.Anchor = (AnchorStyles)BlobReader.ReadInt32(17988);
+      leftValueLabel.BackColor = Color.White;
+      tablePanel.SetColumnSpan(leftValueLabel, BlobReader.ReadInt32(17992));
+      leftValueLabel.Font = new Font(StringResources.ReadString(1482), BlobReader.ReadSingle(17996), (FontStyle)BlobReader.ReadInt32(18000), (GraphicsUnit)BlobReader.ReadInt32(18004), (byte)BlobReader.ReadInt32(18008));
+      leftValueLabel.Location = new Point(BlobReader.ReadInt32(18012), BlobReader.ReadInt32(18016));
+      leftValueLabel.Name = StringResources.ReadString(5290);
+      leftValueLabel.Size = new Size(BlobReader.ReadInt32(18020), BlobReader.ReadInt32(18024));
+      leftValueLabel.TabIndex = BlobReader.ReadInt32(18028);
+      leftValueLabel.TextAlign = (ContentAlignment)BlobReader.ReadInt32(18032);
+      rightValueLabel.Anchor = (AnchorStyles)BlobReader.ReadInt32(18036);
+      rightValueLabel.BackColor = Color.White;
+      tablePanel.SetColumnSpan(rightValueLabel, BlobReader.ReadInt32(18040));
+      rightValueLabel.Font = new Font(StringResources.ReadString(1482), BlobReader.ReadSingle(18044), (FontStyle)BlobReader.ReadInt32(18048), (GraphicsUnit)BlobReader.ReadInt32(18052), (byte)BlobReader.ReadInt32(18056));
+      rightValueLabel.Location = new Point(BlobReader.ReadInt32(18060), BlobReader.ReadInt32(18064));
+      rightValueLabel.Name = StringResources.ReadString(5315);
+      rightValueLabel.Size = new Size(BlobReader.ReadInt32(18068), BlobReader.ReadInt32(18072));
+      rightValueLabel.TabIndex = BlobReader.ReadInt32(18076);
+      rightValueLabel.TextAlign = (ContentAlignment)BlobReader.ReadInt32(18080);
+      this.AutoScaleDimensions = new SizeF(BlobReader.ReadSingle(18084), BlobReader.ReadSingle(18088));
+      this.AutoScaleMode = (AutoScaleMode)BlobReader.ReadInt32(18092);
+      this.BackColor = Color.Gainsboro;
+      this.BackgroundImage = Properties.Resources.Placeholder;
+      this.BackgroundImageLayout = (ImageLayout)BlobReader.ReadInt32(18096);
+      this.Controls.Add(tablePanel);
       DoubleBuffered = BlobReader.ReadInt32(18100) != 0;
-      StateHolder105.c20a4ea397dbca3700b6aaa0e46d7d341(this, StateHolder65.cc597f04714932fd2a1eaca27aad7fc0f(
-            StringResources.ReadString(1482),
-            BlobReader.ReadSingle(18104),
-            (FontStyle)BlobReader.ReadInt32(18108),
-            (GraphicsUnit)BlobReader.ReadInt32(18112),
-            (byte)BlobReader.ReadInt32(18116)));
-      Harbor.cc597f04714932fd2a1eaca27aad7fc0f(this, StringResources.ReadString(5338));
-      SharedInstanceHolder053.cc597f04714932fd2a1eaca27aad7fc0f(this,
-              new Size(BlobReader.ReadInt32(18120), BlobReader.ReadInt32(18124)));
-      SharedInstanceHolder040.c20a4ea397dbca3700b6aaa0e46d7d341(tablePanel, BlobReader.ReadInt32(18128) != 0);
-      Holder0232.c20a4ea397dbca3700b6aaa0e46d7d341(tablePanel);
-      SharedInstanceHolder040.cc597f04714932fd2a1eaca27aad7fc0f(this, BlobReader.ReadInt32(18132) != 0);
+      this.Font = new Font(StringResources.ReadString(1482), BlobReader.ReadSingle(18104), (FontStyle)BlobReader.ReadInt32(18108), (GraphicsUnit)BlobReader.ReadInt32(18112), (byte)BlobReader.ReadInt32(18116));
+      this.Name = StringResources.ReadString(5338);
+      this.Size = new Size(BlobReader.ReadInt32(18120), BlobReader.ReadInt32(18124));
+      tablePanel.ResumeLayout(BlobReader.ReadInt32(18128) != 0);
+      tablePanel.PerformLayout();
+      this.ResumeLayout(BlobReader.ReadInt32(18132) != 0);
     }
     public event ResultHandler KeypadClosed;
     public string EnteredText
@@ -502,7 +405,7 @@ namespace App.Controls
         if (isPasswordEntry)
         {
           entryText = "";
-          InstanceHolder009.c20a4ea397dbca3700b6aaa0e46d7d341(displayTextBox, entryText);
+          displayTextBox.Text = entryText;
         }
       }
     }
@@ -560,7 +463,7 @@ namespace App.Controls
       {
         // The value is limited between two bounds, the smaller applied first, before reformatting,
         // so out-of-range settings are pinned rather than rejected.
-        decimalPlaces = Holder0822.cc597f04714932fd2a1eaca27aad7fc0f(BlobReader.ReadInt32(18136), SingletonHolder026.cc597f04714932fd2a1eaca27aad7fc0f(value, BlobReader.ReadInt32(18140)));
+        decimalPlaces = Math.Max(BlobReader.ReadInt32(18136), Math.Min(value, BlobReader.ReadInt32(18140)));
         FormatValue();
         UpdateValueLabels();
         UpdateDisplay();
@@ -573,8 +476,7 @@ namespace App.Controls
       {
         maskInput = value;
         // The password character is switched between two fixed characters.
-        InstanceHolder041.c20a4ea397dbca3700b6aaa0e46d7d341(displayTextBox,
-              (char)(maskInput ? BlobReader.ReadInt32(18148) : BlobReader.ReadInt32(18144)));
+        displayTextBox.PasswordChar = (char)(maskInput ? BlobReader.ReadInt32(18148) : BlobReader.ReadInt32(18144));
         UpdateValueLabels();
         UpdateDisplay();
       }
@@ -596,9 +498,9 @@ namespace App.Controls
     }
     public void HandleKeyPress(KeyPressEventArgs e)
     {
-      var key = InstanceHolder1032.c20a4ea397dbca3700b6aaa0e46d7d341(e);
+      var key = e.KeyChar;
       var tmp = BlobReader.ReadInt32(18152);
-      char pressed = InstanceHolder1032.c20a4ea397dbca3700b6aaa0e46d7d341(e);
+      char pressed = e.KeyChar;
       if (pressed <= BlobReader.ReadInt32(18156))
       {
         if (pressed == BlobReader.ReadInt32(18160))
@@ -649,7 +551,7 @@ namespace App.Controls
           case 10:
           case 11:
           case 12:
-            tmp = (int)(SingletonHolder062.cc597f04714932fd2a1eaca27aad7fc0f(key) - SingletonHolder062.cc597f04714932fd2a1eaca27aad7fc0f((char)BlobReader.ReadInt32(18188)));
+            tmp = (int)(Convert.ToInt32(key) - Convert.ToInt32((char)BlobReader.ReadInt32(18188)));
             break;
         }
       }
@@ -662,7 +564,7 @@ namespace App.Controls
       }
       // The key press is always marked with the same Handled flag, whether or not it was used, so
       // the host's text handling never also receives it.
-      SingletonHolder098.c20a4ea397dbca3700b6aaa0e46d7d341(e, BlobReader.ReadInt32(18208) != 0);
+      e.Handled = BlobReader.ReadInt32(18208) != 0;
     }
     private void KeyButton_Click(object sender, EventArgs e)
     {
@@ -670,7 +572,7 @@ namespace App.Controls
       var code = BlobReader.ReadInt32(18212);
       // Each button's Tag holds its numeric key code; a button whose Tag does not parse does
       // nothing.
-      if (Cobalt.cc597f04714932fd2a1eaca27aad7fc0f((string)StateHolder39.c20a4ea397dbca3700b6aaa0e46d7d341(button), ref code))
+      if (int.TryParse((string)button.Tag, out code))
       {
         ProcessKey(code);
         UpdateDisplay();
@@ -706,7 +608,7 @@ namespace App.Controls
             if (isPasswordEntry)
             {
               //This is  Password
-              entryText = Holder072.cc597f04714932fd2a1eaca27aad7fc0f(entryText, SingletonHolder102.cc597f04714932fd2a1eaca27aad7fc0f(ref key));
+              entryText = string.Concat(entryText, key.ToString());
             }
             else
             {
@@ -715,30 +617,30 @@ namespace App.Controls
               // A leading zero that is not followed by the separator is thrown away, so typing a
               // digit after it gives "7" rather than "07". The sign case is checked first so a
               // signed zero keeps its sign.
-              if (StateHolder116.c20a4ea397dbca3700b6aaa0e46d7d341(current, Holder072.cc597f04714932fd2a1eaca27aad7fc0f(Holder102.cc597f04714932fd2a1eaca27aad7fc0f(ref c), StringResources.ReadString(2352))))
+              if (current.StartsWith(string.Concat(c.ToString(), StringResources.ReadString(2352))))
               {
                 string existing = entryText;
                 char prefixChar = (char)BlobReader.ReadInt32(18220);
-                if (!StateHolder116.c20a4ea397dbca3700b6aaa0e46d7d341(existing, SingletonHolder109.cc597f04714932fd2a1eaca27aad7fc0f(Holder102.cc597f04714932fd2a1eaca27aad7fc0f(ref prefixChar), StringResources.ReadString(2352), Holder102.cc597f04714932fd2a1eaca27aad7fc0f(ref decimalSeparator))))
+                if (!existing.StartsWith(string.Concat(prefixChar.ToString(), StringResources.ReadString(2352), decimalSeparator.ToString())))
                 {
                   char replacement = (char)BlobReader.ReadInt32(18224);
-                  entryText = Holder102.cc597f04714932fd2a1eaca27aad7fc0f(ref replacement);
+                  entryText = replacement.ToString();
                 }
               }
-              if (StateHolder116.c20a4ea397dbca3700b6aaa0e46d7d341(entryText, StringResources.ReadString(2352)))
+              if (entryText.StartsWith(StringResources.ReadString(2352)))
               {
-                if (!StateHolder116.c20a4ea397dbca3700b6aaa0e46d7d341(entryText, Holder072.cc597f04714932fd2a1eaca27aad7fc0f(StringResources.ReadString(2352), Holder102.cc597f04714932fd2a1eaca27aad7fc0f(ref decimalSeparator))))
+                if (!entryText.StartsWith(string.Concat(StringResources.ReadString(2352), decimalSeparator.ToString())))
                 {
                   entryText = "";
                 }
               }
-              entryText = Holder072.cc597f04714932fd2a1eaca27aad7fc0f(entryText, SingletonHolder102.cc597f04714932fd2a1eaca27aad7fc0f(ref key));
+              entryText = string.Concat(entryText, key.ToString());
             }
           }
           break;
 
         case 10:
-          Yarrow.c20a4ea397dbca3700b6aaa0e46d7d341(KeypadClosed, (DialogResult)BlobReader.ReadInt32(18228));
+          KeypadClosed((DialogResult)BlobReader.ReadInt32(18228));
           break;
 
         case 11:
@@ -756,14 +658,14 @@ namespace App.Controls
         case 12:
           if (allowDecimal)
           {
-            bool isValid = SharedInstanceHolder095.cc597f04714932fd2a1eaca27aad7fc0f(entryText, ref doubleValue);
+            bool isValid = double.TryParse(entryText, out doubleValue);
           }
           else
           {
-            Cobalt.cc597f04714932fd2a1eaca27aad7fc0f(entryText, ref intValue);
+            int.TryParse(entryText, out intValue);
           }
 
-          Yarrow.c20a4ea397dbca3700b6aaa0e46d7d341(KeypadClosed, (DialogResult)BlobReader.ReadInt32(18232));
+          KeypadClosed((DialogResult)BlobReader.ReadInt32(18232));
           break;
 
         case 13:
@@ -774,14 +676,13 @@ namespace App.Controls
             if (clearOnNextKey)
             {
               entryText = StringResources.ReadString(2352);
-              entryText = SharedInstanceHolder114.cc597f04714932fd2a1eaca27aad7fc0f(entryText, decimalSeparator);
+              entryText = string.Concat(entryText, decimalSeparator);
             }
             // The separator is appended only when the count check on it passes, which keeps a
             // second separator out of the text.
-            if (BlobReader.ReadInt32(18236) == SharedInstanceHolder130.c20a4ea397dbca3700b6aaa0e46d7d341(
-              entryText, decimalSeparator, BlobReader.ReadInt32(18240)))
+            if (BlobReader.ReadInt32(18236) == entryText.IndexOf(decimalSeparator, BlobReader.ReadInt32(18240)))
             {
-              entryText = SharedInstanceHolder114.cc597f04714932fd2a1eaca27aad7fc0f(entryText, decimalSeparator);
+              entryText = string.Concat(entryText, decimalSeparator);
             }
           }
           break;
@@ -792,13 +693,13 @@ namespace App.Controls
             char sign = (char)BlobReader.ReadInt32(18244);
             // If the text already starts with the sign character, that first character is removed;
             // otherwise the sign is put in front. Pressing twice returns the original text.
-            if (StateHolder116.c20a4ea397dbca3700b6aaa0e46d7d341(current, Holder102.cc597f04714932fd2a1eaca27aad7fc0f(ref sign)))
+            if (current.StartsWith(sign.ToString()))
             {
-              entryText = SingletonHolder056.c20a4ea397dbca3700b6aaa0e46d7d341(entryText, BlobReader.ReadInt32(18248));
+              entryText = entryText.Substring(BlobReader.ReadInt32(18248));
             }
             else
             {
-              entryText = Holder072.cc597f04714932fd2a1eaca27aad7fc0f(StringResources.ReadString(5287), entryText);
+              entryText = string.Concat(StringResources.ReadString(5287), entryText);
             }
             break;
           }
@@ -833,10 +734,10 @@ namespace App.Controls
         var buttonItem = largeButtons[index];
         // Only Bitmap images are touched; a button with no image, or an image of another type, is
         // skipped.
-        System.Drawing.Bitmap bmp = InstanceHolder129.c20a4ea397dbca3700b6aaa0e46d7d341(buttonItem) as System.Drawing.Bitmap;
+        System.Drawing.Bitmap bmp = buttonItem.BackgroundImage as System.Drawing.Bitmap;
         if (bmp != null)
         {
-          Holder0322.c20a4ea397dbca3700b6aaa0e46d7d341(bmp, Hinge.c20a4ea397dbca3700b6aaa0e46d7d341(bmp, BlobReader.ReadInt32(18320), BlobReader.ReadInt32(18324)));
+          bmp.MakeTransparent(bmp.GetPixel(BlobReader.ReadInt32(18320), BlobReader.ReadInt32(18324)));
         }
       }
     }
@@ -850,33 +751,33 @@ namespace App.Controls
           // button sends always matches what it shows.
           for (int index = BlobReader.ReadInt32(18332); index < keyButtons.Length; index += BlobReader.ReadInt32(18336))
           {
-            InstanceHolder009.c20a4ea397dbca3700b6aaa0e46d7d341(keyButtons[index], decimalKeyTexts[index]);
-            Holder016.c20a4ea397dbca3700b6aaa0e46d7d341(keyButtons[index], decimalKeyTexts[index]);
+            keyButtons[index].Text = decimalKeyTexts[index];
+            keyButtons[index].Tag = decimalKeyTexts[index];
           }
           break;
 
         case KeypadLayout.Hex:
           for (int index = BlobReader.ReadInt32(18340); index < keyButtons.Length; index += BlobReader.ReadInt32(18344))
           {
-            InstanceHolder009.c20a4ea397dbca3700b6aaa0e46d7d341(keyButtons[index], hexKeyTexts[index]);
-            Holder016.c20a4ea397dbca3700b6aaa0e46d7d341(keyButtons[index], hexKeyTexts[index]);
+            keyButtons[index].Text = hexKeyTexts[index];
+            keyButtons[index].Tag = hexKeyTexts[index];
           }
           break;
 
         case KeypadLayout.Operator:
           for (int index = BlobReader.ReadInt32(18348); index < keyButtons.Length; index += BlobReader.ReadInt32(18352))
           {
-            InstanceHolder009.c20a4ea397dbca3700b6aaa0e46d7d341(keyButtons[index], operatorKeyTexts[index]);
-            Holder016.c20a4ea397dbca3700b6aaa0e46d7d341(keyButtons[index], operatorKeyTexts[index]);
+            keyButtons[index].Text = operatorKeyTexts[index];
+            keyButtons[index].Tag = operatorKeyTexts[index];
           }
           break;
       }
-      InstanceHolder009.c20a4ea397dbca3700b6aaa0e46d7d341(decimalButton, Holder102.cc597f04714932fd2a1eaca27aad7fc0f(ref decimalSeparator));
-      InstanceHolder048.c20a4ea397dbca3700b6aaa0e46d7d341(decimalButton, allowDecimal);
+      decimalButton.Text = decimalSeparator.ToString();
+      decimalButton.Visible = allowDecimal;
       // The sign key is shown or hidden depending on password entry.
-      InstanceHolder048.c20a4ea397dbca3700b6aaa0e46d7d341(signButton, (isPasswordEntry ? 1 : 0) == BlobReader.ReadInt32(18356));
+      signButton.Visible = (isPasswordEntry ? 1 : 0) == BlobReader.ReadInt32(18356);
       // The caret is hidden after every layout change so the touch display shows no text cursor.
-      bool result = HideCaret(Holder034.c20a4ea397dbca3700b6aaa0e46d7d341(displayTextBox));
+      bool result = HideCaret(displayTextBox.Handle);
       FormatValue();
       UpdateValueLabels();
       UpdateDisplay();
@@ -893,18 +794,18 @@ namespace App.Controls
       int allowedNoOfChars = allowDecimal ? BlobReader.ReadInt32(18368) : BlobReader.ReadInt32(18364);
       string text = entryText;
       char signChar = (char)BlobReader.ReadInt32(18372);
-      allowedNoOfChars += (StateHolder116.c20a4ea397dbca3700b6aaa0e46d7d341(text, Holder102.cc597f04714932fd2a1eaca27aad7fc0f(ref signChar)) ? BlobReader.ReadInt32(18380) : BlobReader.ReadInt32(18376));
+      allowedNoOfChars += (text.StartsWith(signChar.ToString()) ? BlobReader.ReadInt32(18380) : BlobReader.ReadInt32(18376));
 
       if (allowDecimal)
       {
-        if (StateHolder16.c20a4ea397dbca3700b6aaa0e46d7d341(entryText, decimalSeparator) != BlobReader.ReadInt32(18384))
+        if (entryText.IndexOf(decimalSeparator) != BlobReader.ReadInt32(18384))
         {
           allowedNoOfChars += BlobReader.ReadInt32(18388);
-          decimalCharAt = Upland.c20a4ea397dbca3700b6aaa0e46d7d341(entryText) - StateHolder16.c20a4ea397dbca3700b6aaa0e46d7d341(entryText, decimalSeparator) - BlobReader.ReadInt32(18392);
+          decimalCharAt = entryText.Length - entryText.IndexOf(decimalSeparator) - BlobReader.ReadInt32(18392);
         }
       }
 
-      bool retVal = (Upland.c20a4ea397dbca3700b6aaa0e46d7d341(entryText) >= allowedNoOfChars
+      bool retVal = (entryText.Length >= allowedNoOfChars
         ? BlobReader.ReadInt32(18404)
         : decimalPlaces >= BlobReader.ReadInt32(18396)
           ? (decimalCharAt < decimalPlaces ? 1 : 0)
@@ -925,60 +826,60 @@ namespace App.Controls
         // taken from the places count. Otherwise it uses the unrestricted format.
         if (decimalPlaces >= BlobReader.ReadInt32(18408))
         {
-          entryText = StateHolder100.cc597f04714932fd2a1eaca27aad7fc0f(ref doubleValue, ScaleFactorTable.cb54bb9ccba6a5016dc8f26fe16c39d13(decimalPlaces));
+          entryText = doubleValue.ToString(ScaleFactorTable.cb54bb9ccba6a5016dc8f26fe16c39d13(decimalPlaces));
         }
         else
         {
-          entryText = Hammock.cc597f04714932fd2a1eaca27aad7fc0f(ref doubleValue);
+          entryText = doubleValue.ToString();
         }
       }
       else
       {
-        entryText = SingletonHolder102.cc597f04714932fd2a1eaca27aad7fc0f(ref intValue);
+        entryText = intValue.ToString();
       }
       clearOnNextKey = true;
     }
     private void UpdateDisplay()
     {
-      InstanceHolder009.c20a4ea397dbca3700b6aaa0e46d7d341(displayTextBox, entryText);
+      displayTextBox.Text = entryText;
       // Validity comes only from the parsed number, and it drives three things at once: the enter
       // button and both display colours.
       isValueValid = c718bd22c4e118244f4ef56e10cd49684(ParseDouble(entryText));
-      Holder013.c20a4ea397dbca3700b6aaa0e46d7d341(enterButton, isValueValid);
-      SingletonHolder088.c20a4ea397dbca3700b6aaa0e46d7d341(displayTextBox, isValueValid ? Opal.cc597f04714932fd2a1eaca27aad7fc0f() : SingletonHolder090.cc597f04714932fd2a1eaca27aad7fc0f());
-      SharedInstanceHolder088.c20a4ea397dbca3700b6aaa0e46d7d341(displayTextBox, isValueValid ? SharedHolder059.cc597f04714932fd2a1eaca27aad7fc0f() : InstanceHolder131.cc597f04714932fd2a1eaca27aad7fc0f());
+      enterButton.Enabled = isValueValid;
+      displayTextBox.BackColor = isValueValid ? SystemColors.Window : Color.DimGray;
+      displayTextBox.ForeColor = isValueValid ? Color.Black : Color.White;
     }
     private void UpdateValueLabels()
     {
       // Both reference labels are shown only when the two values differ by more than a fixed
       // tolerance. Equal values hide both.
       var isValidoperation = ValuesDiffer();
-      InstanceHolder048.c20a4ea397dbca3700b6aaa0e46d7d341(leftValueLabel, isValidoperation);
-      InstanceHolder048.c20a4ea397dbca3700b6aaa0e46d7d341(rightValueLabel, isValidoperation);
+      leftValueLabel.Visible = isValidoperation;
+      rightValueLabel.Visible = isValidoperation;
 
       if (isValidoperation)
       {
         if (decimalPlaces >= BlobReader.ReadInt32(18412))
         {
-          InstanceHolder009.c20a4ea397dbca3700b6aaa0e46d7d341(leftValueLabel, StateHolder100.cc597f04714932fd2a1eaca27aad7fc0f(ref leftValue, ScaleFactorTable.cb54bb9ccba6a5016dc8f26fe16c39d13(decimalPlaces)));
-          InstanceHolder009.c20a4ea397dbca3700b6aaa0e46d7d341(rightValueLabel, StateHolder100.cc597f04714932fd2a1eaca27aad7fc0f(ref rightValue, ScaleFactorTable.cb54bb9ccba6a5016dc8f26fe16c39d13(decimalPlaces)));
+          leftValueLabel.Text = leftValue.ToString(ScaleFactorTable.cb54bb9ccba6a5016dc8f26fe16c39d13(decimalPlaces));
+          rightValueLabel.Text = rightValue.ToString(ScaleFactorTable.cb54bb9ccba6a5016dc8f26fe16c39d13(decimalPlaces));
         }
         else
         {
-          InstanceHolder009.c20a4ea397dbca3700b6aaa0e46d7d341(leftValueLabel, Hammock.cc597f04714932fd2a1eaca27aad7fc0f(ref leftValue));
-          InstanceHolder009.c20a4ea397dbca3700b6aaa0e46d7d341(rightValueLabel, Hammock.cc597f04714932fd2a1eaca27aad7fc0f(ref rightValue));
+          leftValueLabel.Text = leftValue.ToString();
+          rightValueLabel.Text = rightValue.ToString();
         }
         // The prefix goes on the right label only when the flag is set and the right value is not
         // the fixed comparison value; it is added after formatting, in front of the label's text.
         if (rightValue != BlobReader.ReadDouble(18416) && showRightPrefix)
         {
-          InstanceHolder009.c20a4ea397dbca3700b6aaa0e46d7d341(rightValueLabel, Holder072.cc597f04714932fd2a1eaca27aad7fc0f(StringResources.ReadString(5361), Cascade.c20a4ea397dbca3700b6aaa0e46d7d341(rightValueLabel)));
+          rightValueLabel.Text = string.Concat(StringResources.ReadString(5361), rightValueLabel.Text);
         }
       }
     }
     private bool ValuesDiffer()
     {
-      return (Holder009.cc597f04714932fd2a1eaca27aad7fc0f(leftValue - rightValue) > BlobReader.ReadDouble(18424));
+      return (Math.Abs(leftValue - rightValue) > BlobReader.ReadDouble(18424));
     }
     /// <summary>
     /// The parsed entry is acceptable when the two reference values are equal (no limits) or when
@@ -995,7 +896,7 @@ namespace App.Controls
     private double ParseDouble(string text)
     {
       double value = BlobReader.ReadDouble(18464);
-      SharedInstanceHolder095.cc597f04714932fd2a1eaca27aad7fc0f(text, ref value);
+      double.TryParse(text, out value);
       return value;
     }
     /// <summary>
@@ -1004,11 +905,11 @@ namespace App.Controls
     /// </summary>
     private void DisplayTextBox_MouseUp(object sender, MouseEventArgs e)
     {
-      InstanceHolder026.c20a4ea397dbca3700b6aaa0e46d7d341(displayTextBox, BlobReader.ReadInt32(18472));
-      InstanceHolder050.c20a4ea397dbca3700b6aaa0e46d7d341(displayTextBox, BlobReader.ReadInt32(18476));
-      if (Holder0692.c20a4ea397dbca3700b6aaa0e46d7d341(displayTextBox))
+      displayTextBox.SelectionStart = BlobReader.ReadInt32(18472);
+      displayTextBox.SelectionLength = BlobReader.ReadInt32(18476);
+      if (displayTextBox.Focused)
       {
-        var disableCaretResult = HideCaret(Holder034.c20a4ea397dbca3700b6aaa0e46d7d341(displayTextBox));
+        var disableCaretResult = HideCaret(displayTextBox.Handle);
       }
     }
   }

@@ -22,9 +22,9 @@ namespace App.Controls {
                 {
                     // The dialog starts from the box's current value, so cancelling leaves the box
                     // unchanged.
-                    dialog.Number = Sprocket.Call(Cascade.Invoke(box));
+                    dialog.Number = double.Parse(box.Text);
                     dialog.KeypadLayout = (CalculatorControl.KeypadLayout)BlobReader.ReadInt32(24068);
-                    InstanceHolder009.Invoke(dialog, TextResources.GetString(title));
+                    dialog.Text = TextResources.GetString(title);
                     dialog.ScaleSizeBy = (float)rate;
                     // The label box is checked against the alarm range and its own decimal count
                     // (borderWidth), not the limit range.
@@ -41,19 +41,19 @@ namespace App.Controls {
                         dialog.Minimum = alarmRange.Minimum;
                     }
 
-                    DialogResult result = SingletonHolder049.Invoke(dialog, this);
+                    DialogResult result = dialog.ShowDialog(this);
                     // The entry is written back only when the dialog result matches the accept
                     // code; any other outcome leaves the box as it was.
-                    if ((int)Yonder.Invoke(dialog) == BlobReader.ReadInt32(24072))
+                    if ((int)dialog.DialogResult == BlobReader.ReadInt32(24072))
                     {
                         isHighlighted2 = BlobReader.ReadInt32(24076) != 0;
                         double value = dialog.Number;
                         // The entry is rounded to the dialog's decimal places before being put
                         // into the box, so validation sees the stored value, not the typed one.
-                        InstanceHolder009.Invoke(box, StateHolder100.Call(ref value, ScaleFactorTable.Get(dialog.DecimalPlaces)));
+                        box.Text = value.ToString(ScaleFactorTable.Get(dialog.DecimalPlaces));
                         // Validation runs at once, not waiting for focus loss, so an accepted
                         // entry updates the ranges and fires events right away.
-                        OnValidating(box, Holder0342.Call());
+                        OnValidating(box, new CancelEventArgs());
                     }
                 }
                 catch
@@ -65,13 +65,13 @@ namespace App.Controls {
                 if (dialog != null)
                 {
                     // The dialog is released before layout and appearance are reset.
-                    Quartz.Invoke(dialog);
+                    dialog.Dispose();
                 }
 
                 // Layout and appearance are reset even when the dialog failed, so indicators never
                 // stay in an editing state.
                 Layout = (DisplayMode)BlobReader.ReadInt32(24080);
-                bool focused = SingletonHolder116.Invoke(SharedInstanceHolder091.Call(this));
+                bool focused = this.Parent.Focus();
                 UpdateAppearance();
             }
         }
@@ -82,8 +82,8 @@ namespace App.Controls {
         /// </summary>
         private bool IsValueAllowed(GaugeBox box, Range<double> range, int decimals)
         {
-            double value = SharedInstanceHolder097.Call(Cascade.Invoke(box));
-            InstanceHolder009.Invoke(box, StateHolder100.Call(ref value, ScaleFactorTable.Get(decimals)));
+            double value = double.Parse(box.Text);
+            box.Text = value.ToString(ScaleFactorTable.Get(decimals));
             if (!range.Contains(value))
             {
                 // An empty range (minimum equal to maximum) disables the check rather than
@@ -102,7 +102,7 @@ namespace App.Controls {
         {
             if (isHighlighted2)
             {
-                double value = SharedInstanceHolder097.Call(Cascade.Invoke(box));
+                double value = double.Parse(box.Text);
                 if (box == labelBox)
                 {
                     if (alarmRange.Minimum == alarmRange.Maximum)
@@ -164,11 +164,11 @@ namespace App.Controls {
                 if (!IsEditable(box))
                 {
                     // Rejected input cancels validation, which keeps focus in the box.
-                    Holder0602.Invoke(e, BlobReader.ReadInt32(24128) != 0);
+                    e.Cancel = BlobReader.ReadInt32(24128) != 0;
                 }
                 else
                 {
-                    OnValidated(sender, SharedHolder033.Call());
+                    OnValidated(sender, EventArgs.Empty);
                 }
             }
 
@@ -180,12 +180,12 @@ namespace App.Controls {
         /// </summary>
         private void OnKeyDown(object sender, KeyEventArgs e)
         {
-            if ((int)StateHolder121.Invoke(e) != BlobReader.ReadInt32(24132))
+            if ((int)e.KeyCode != BlobReader.ReadInt32(24132))
             {
                 return;
             }
 
-            OnValidating(sender, Holder0342.Call());
+            OnValidating(sender, new CancelEventArgs());
         }
 
         private void OnValidated(object sender, EventArgs e)
@@ -193,7 +193,7 @@ namespace App.Controls {
             GaugeBox box = (GaugeBox)sender;
             if (IsEditable(box))
             {
-                SharedInstanceHolder045.Invoke(box, BlobReader.ReadInt32(24136) != 0);
+                box.ReadOnly = BlobReader.ReadInt32(24136) != 0;
                 if ((int)Layout == BlobReader.ReadInt32(24140))
                 {
                     Layout = (DisplayMode)BlobReader.ReadInt32(24144);
@@ -204,23 +204,23 @@ namespace App.Controls {
                 if (box == startIndicator || box == endIndicator)
                 {
                     // No check that start is at most end; the order is whatever the boxes hold.
-                    currentRange = new Range<double>(SharedInstanceHolder097.Call(Cascade.Invoke(startIndicator)), SharedInstanceHolder097.Call(Cascade.Invoke(endIndicator)));
+                    currentRange = new Range<double>(double.Parse(startIndicator.Text), double.Parse(endIndicator.Text));
                     if (clickHandler != null)
                     {
-                        Holder138.Invoke(clickHandler, this, e);
+                        clickHandler.Invoke(this, e);
                     }
                 }
 
                 if (box == labelBox)
                 {
-                    zoomLevel = SharedInstanceHolder097.Call(Cascade.Invoke(box));
+                    zoomLevel = double.Parse(box.Text);
                     if (changeHandler != null)
                     {
-                        Holder138.Invoke(changeHandler, this, e);
+                        changeHandler.Invoke(this, e);
                     }
                 }
 
-                SingletonHolder116.Invoke(imagePanel);
+                imagePanel.Focus();
             }
 
             UpdateAppearance();
@@ -235,8 +235,8 @@ namespace App.Controls {
             int inRange;
             // The secondary value is rounded to decimalPlaces before the range check, matching how
             // the boxes round their entries.
-            if (Holder0842.Call(secondaryValue, decimalPlaces) >= currentRange.Minimum
-                && Holder0842.Call(secondaryValue, decimalPlaces) <= currentRange.Maximum)
+            if (Math.Round(secondaryValue, decimalPlaces) >= currentRange.Minimum
+                && Math.Round(secondaryValue, decimalPlaces) <= currentRange.Maximum)
             {
                 inRange = BlobReader.ReadInt32(24148);
             }
@@ -259,17 +259,17 @@ namespace App.Controls {
             // Both branches give enableZoom, so the current range has no effect on whether start
             // and end are enabled.
             bool enabled = (currentRange.Minimum == currentRange.Maximum) ? enableZoom : enableZoom;
-            InstanceHolder048.Invoke(end, enabled);
-            InstanceHolder048.Invoke(start, enabled);
-            InstanceHolder048.Invoke(captionBox, (autoScale ? BlobReader.ReadInt32(24160) : BlobReader.ReadInt32(24156)) != 0);
-            InstanceHolder048.Invoke(endLabel, (autoScale ? BlobReader.ReadInt32(24168) : BlobReader.ReadInt32(24164)) != 0);
+            end.Visible = enabled;
+            start.Visible = enabled;
+            captionBox.Visible = (autoScale ? BlobReader.ReadInt32(24160) : BlobReader.ReadInt32(24156)) != 0;
+            endLabel.Visible = (autoScale ? BlobReader.ReadInt32(24168) : BlobReader.ReadInt32(24164)) != 0;
             if ((int)Layout == 0)
             {
-                InstanceHolder048.Call(this, BlobReader.ReadInt32(24172) != 0);
+                this.Visible = BlobReader.ReadInt32(24172) != 0;
             }
             else
             {
-                InstanceHolder048.Call(this, BlobReader.ReadInt32(24176) != 0);
+                this.Visible = BlobReader.ReadInt32(24176) != 0;
                 // In this layout one colour replaces every per-range colour, hiding range results.
                 if ((int)Layout == BlobReader.ReadInt32(24180))
                 {
@@ -284,25 +284,25 @@ namespace App.Controls {
 
             // iconImages is indexed by the displayMode value, so it needs an entry for every
             // DisplayMode (0 to 4).
-            InstanceHolder136.Invoke(imagePanel, iconImages[(int)displayMode]);
+            imagePanel.BackgroundImage = iconImages[(int)displayMode];
             GaugeBox label = labelBox;
             Label unit = unitLabel;
             int visible = ((int)layoutStyle == BlobReader.ReadInt32(24184)) ? BlobReader.ReadInt32(24192) : BlobReader.ReadInt32(24188);
             bool showLabel = visible != 0;
-            InstanceHolder048.Invoke(unit, visible != 0);
-            InstanceHolder048.Invoke(label, showLabel);
+            unit.Visible = visible != 0;
+            label.Visible = showLabel;
             // Two layout styles show no footer image; for the rest layoutStyle indexes
             // thumbnailImages, which must be long enough.
-            InstanceHolder136.Invoke(footerPanel, (((int)layoutStyle == BlobReader.ReadInt32(24196)) || ((int)layoutStyle == BlobReader.ReadInt32(24200))) ? null : thumbnailImages[(int)layoutStyle]);
-            SharedInstanceHolder088.Invoke(startIndicator, startColor);
-            SharedInstanceHolder088.Invoke(endIndicator, endColor);
-            SharedInstanceHolder088.Invoke(labelBox, labelColor);
+            footerPanel.BackgroundImage = (((int)layoutStyle == BlobReader.ReadInt32(24196)) || ((int)layoutStyle == BlobReader.ReadInt32(24200))) ? null : thumbnailImages[(int)layoutStyle];
+            startIndicator.ForeColor = startColor;
+            endIndicator.ForeColor = endColor;
+            labelBox.ForeColor = labelColor;
             // The unit label always takes the same colour as the label box.
-            SharedInstanceHolder088.Invoke(unitLabel, labelColor);
-            SharedInstanceHolder088.Invoke(startLabel, startLabelColor);
-            SharedInstanceHolder088.Invoke(captionBox, captionColor);
+            unitLabel.ForeColor = labelColor;
+            startLabel.ForeColor = startLabelColor;
+            captionBox.ForeColor = captionColor;
             // The end label takes the caption colour, so it follows the bounds range check.
-            SharedInstanceHolder088.Invoke(endLabel, captionColor);
+            endLabel.ForeColor = captionColor;
             UpdateView();
         }
 

@@ -107,20 +107,20 @@ namespace App.Controls {
             // DisplayMode members is kept as it is.
             displayMode = (ChartControl.DisplayMode)BlobReader.ReadInt32(24296);
             layoutStyle = (ChartControl.ItemState)BlobReader.ReadInt32(24300);
-            plotColor = InstanceHolder034.Invoke();
-            axisColor = SharedHolder059.Invoke();
-            seriesColor = SingletonHolder090.Invoke();
-            borderColor = SharedHolder059.Invoke();
-            backColor = SharedInstanceHolder105.Invoke();
-            tickColor = SharedHolder059.Invoke();
-            primaryColor = InstanceHolder126.Invoke();
-            labelColor = SharedHolder020.Invoke();
-            legendColor = SingletonHolder090.Invoke();
-            activeColor = SharedHolder020.Invoke();
-            inactiveColor = SingletonHolder090.Invoke();
-            highlightColor = SharedInstanceHolder066.Invoke();
-            gridColor = SingletonHolder090.Invoke();
-            accentColor = SharedInstanceHolder066.Invoke();
+            plotColor = Color.White;
+            axisColor = Color.Black;
+            seriesColor = Color.DimGray;
+            borderColor = Color.Black;
+            backColor = Color.RoyalBlue;
+            tickColor = Color.Black;
+            primaryColor = Color.WhiteSmoke;
+            labelColor = Color.SteelBlue;
+            legendColor = Color.DimGray;
+            activeColor = Color.SteelBlue;
+            inactiveColor = Color.DimGray;
+            highlightColor = SystemColors.ControlText;
+            gridColor = Color.DimGray;
+            accentColor = SystemColors.ControlText;
             startTime = BlobReader.ReadDouble(24304);
             gain = BlobReader.ReadDouble(24312);
             threshold = BlobReader.ReadDouble(24320);
@@ -135,25 +135,25 @@ namespace App.Controls {
             BuildLayout();
             // The end indicator, the start indicator and the label box get the same text resource,
             // while the start label gets a different one.
-            InstanceHolder009.Apply(endIndicator, StringResources.ReadString(2352));
-            InstanceHolder009.Apply(startIndicator, StringResources.ReadString(2352));
-            InstanceHolder009.Apply(startLabel, StringResources.ReadString(6315));
-            InstanceHolder009.Apply(labelBox, StringResources.ReadString(2352));
+            endIndicator.Text = StringResources.ReadString(2352);
+            startIndicator.Text = StringResources.ReadString(2352);
+            startLabel.Text = StringResources.ReadString(6315);
+            labelBox.Text = StringResources.ReadString(2352);
             headerText = TextResources.Lookup(StringResources.ReadString(610));
             footerText = TextResources.Lookup(StringResources.ReadString(619));
             unitText = TextResources.Lookup(StringResources.ReadString(628));
             captionText = TextResources.Lookup(StringResources.ReadString(641));
             // Indicator states are set after the texts, and each one comes from its own stored
             // flag.
-            SharedInstanceHolder045.Apply(endIndicator, BlobReader.ReadInt32(24348) != 0);
-            SharedInstanceHolder045.Apply(startIndicator, BlobReader.ReadInt32(24352) != 0);
-            SharedInstanceHolder045.Apply(labelBox, BlobReader.ReadInt32(24356) != 0);
+            endIndicator.ReadOnly = BlobReader.ReadInt32(24348) != 0;
+            startIndicator.ReadOnly = BlobReader.ReadInt32(24352) != 0;
+            labelBox.ReadOnly = BlobReader.ReadInt32(24356) != 0;
             iconImages = FrameSetTwo.Frames;
             // The image panel shows the still image of the frame set, while the frames are kept
             // for later use; the footer panel starts with no image.
-            InstanceHolder136.Apply(imagePanel, FrameSetTwo.Image);
+            imagePanel.BackgroundImage = FrameSetTwo.Image;
             thumbnailImages = WaitingIconImages.Frames;
-            InstanceHolder136.Apply(footerPanel, null);
+            footerPanel.BackgroundImage = null;
             // The flag properties are set after the layout and images exist, since their setters
             // may touch child controls.
             PrimaryFlag = BlobReader.ReadInt32(24360) != 0;
@@ -166,7 +166,7 @@ namespace App.Controls {
             // finalizer, where managed objects may already be gone.
             if (disposing) {
                 if (components != null) {
-                    InstanceHolder114.Apply(components);
+                    components.Dispose();
                 }
             }
             // The base dispose always runs, whatever the value of disposing.

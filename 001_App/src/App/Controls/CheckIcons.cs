@@ -37,10 +37,10 @@ public sealed class CheckIcons
 	static CheckIcons()
 	{
 		Image[] obj = new Image[BlobReader.ReadInt32(24396)];
-		obj[BlobReader.ReadInt32(24400)] = Wharf.Call();
-		obj[BlobReader.ReadInt32(24404)] = SingletonHolder047.Call();
-		obj[BlobReader.ReadInt32(24408)] = Holder0162.Call();
-		obj[BlobReader.ReadInt32(24412)] = SharedInstanceHolder022.Call();
+		obj[BlobReader.ReadInt32(24400)] = Properties.Resources.Placeholder;
+		obj[BlobReader.ReadInt32(24404)] = Properties.Resources.Placeholder;
+		obj[BlobReader.ReadInt32(24408)] = Properties.Resources.Placeholder;
+		obj[BlobReader.ReadInt32(24412)] = Properties.Resources.Placeholder;
 		images = obj;
 	}
 }

@@ -67,10 +67,8 @@ namespace App.Controls
                 // Setting Text writes both the stored value and the text box, so Text and
                 // DisplayedText agree until the user types again.
                 enteredText = value;
-                InstanceHolder009.c20a4ea397dbca3700b6aaa0e46d7d341
-                    (textBox, enteredText);
-                Holder134.c20a4ea397dbca3700b6aaa0e46d7d341
-                    (textBox);
+                textBox.Text = enteredText;
+                textBox.SelectAll();
             }
         }
 
@@ -86,16 +84,14 @@ namespace App.Controls
         {
             get
             {
-                return DualHolder102.c20a4ea397dbca3700b6aaa0e46d7d341
-                    (textBox);
+                return textBox.Font;
             }
 
             set
             {
                 base.Font
                     = value;
-                StateHolder105.c20a4ea397dbca3700b6aaa0e46d7d341
-                    (textBox, value);
+                textBox.Font = value;
             }
         }
 
@@ -107,14 +103,12 @@ namespace App.Controls
         {
             get
             {
-                return StateHolder81.c20a4ea397dbca3700b6aaa0e46d7d341
-                    (textBox);
+                return textBox.ReadOnly;
             }
 
             set
             {
-                SharedInstanceHolder045.c20a4ea397dbca3700b6aaa0e46d7d341
-                    (textBox, value);
+                textBox.ReadOnly = value;
                 // The background depends on ReadOnly and InputEnabled, so every setter that
                 // changes one of them has to call UpdateEnterBase.
                 UpdateEnterBase();
@@ -129,14 +123,12 @@ namespace App.Controls
         {
             get
             {
-                return SingletonHolder042.c20a4ea397dbca3700b6aaa0e46d7d341
-                    (textBox);
+                return textBox.Enabled;
             }
 
             set
             {
-                Holder013.c20a4ea397dbca3700b6aaa0e46d7d341
-                    (textBox, value);
+                textBox.Enabled = value;
                 // Same as for ReadOnly: the background artwork follows the enabled state.
                 UpdateEnterBase();
             }
@@ -156,9 +148,8 @@ namespace App.Controls
             set
             {
                 usePasswordChar = value;
-                InstanceHolder041.c20a4ea397dbca3700b6aaa0e46d7d341
-                    (textBox, (char)(usePasswordChar ?
-                BlobReader.ReadInt32(14392) : BlobReader.ReadInt32(14388)));
+                textBox.PasswordChar = (char)(usePasswordChar ?
+                BlobReader.ReadInt32(14392) : BlobReader.ReadInt32(14388));
             }
         }
 
@@ -178,8 +169,7 @@ namespace App.Controls
                 // The uint value is cast to int for the text box; values above int.MaxValue become
                 // negative after the cast.
                 maxLength = value;
-                Holder133.c20a4ea397dbca3700b6aaa0e46d7d341
-                    (textBox, (int)maxLength);
+                textBox.MaxLength = (int)maxLength;
             }
         }
 
@@ -270,8 +260,7 @@ namespace App.Controls
         {
             get
             {
-                return Cascade.c20a4ea397dbca3700b6aaa0e46d7d341
-                    (textBox);
+                return textBox.Text;
             }
         }
 
@@ -285,9 +274,9 @@ namespace App.Controls
             string chars = StringResources.ReadString(4714);
 
             if (!allowPathDelimiters)
-                chars = Holder072.cc597f04714932fd2a1eaca27aad7fc0f(chars, StringResources.ReadString(4729));
+                chars = string.Concat(chars, StringResources.ReadString(4729));
             if (!allowExtraCharacters)
-                chars = Holder072.cc597f04714932fd2a1eaca27aad7fc0f(chars, StringResources.ReadString(4020));
+                chars = string.Concat(chars, StringResources.ReadString(4020));
 
             return chars;
         }
@@ -297,24 +286,21 @@ namespace App.Controls
         /// </summary>
         private void TextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            char c = InstanceHolder1032.c20a4ea397dbca3700b6aaa0e46d7d341(e);
+            char c = e.KeyChar;
 
             if ((int)c == BlobReader.ReadInt32(14396))
             {
                 // Text returns enteredText, which only changes when Enter is pressed or Text is
                 // set; DisplayedText shows what is in the box right now, even before it is
                 // confirmed.
-                enteredText = Cascade.c20a4ea397dbca3700b6aaa0e46d7d341
-                    (textBox);
+                enteredText = textBox.Text;
                 if (null != EnterPressed)
                 {
-                    StateHolder46.c20a4ea397dbca3700b6aaa0e46d7d341
-                        (EnterPressed, (DialogResult)BlobReader.ReadInt32(14400));
+                    EnterPressed((DialogResult)BlobReader.ReadInt32(14400));
                 }
                 // Enter is marked handled here and the method returns early, so the filename
                 // filter and the base KeyPress handler never see it.
-                SingletonHolder098.c20a4ea397dbca3700b6aaa0e46d7d341
-                    (e, BlobReader.ReadInt32(14404) != 0);
+                e.Handled = BlobReader.ReadInt32(14404) != 0;
                 return;
             }
 
@@ -323,12 +309,10 @@ namespace App.Controls
             {
                 // KeyPress only blocks characters typed one at a time; text that arrives another
                 // way is still checked in TextChanged against the same forbidden list.
-                char target = InstanceHolder1032.c20a4ea397dbca3700b6aaa0e46d7d341
-                    (e);
-                SingletonHolder098.c20a4ea397dbca3700b6aaa0e46d7d341
-                    (e, System.Linq.Enumerable.Contains<char>
+                char target = e.KeyChar;
+                e.Handled = System.Linq.Enumerable.Contains<char>
                     ((System.Collections.Generic.IEnumerable<char>)GetForbiddenCharacters(),
-                     target));
+                     target);
             }
 
             base.OnKeyPress
@@ -344,8 +328,7 @@ namespace App.Controls
             // The text is captured on KeyDown, before the key changes it, so TextChanged can
             // return to this value when a forbidden character gets in by another path than
             // KeyPress.
-            previousText = Cascade.c20a4ea397dbca3700b6aaa0e46d7d341
-                (textBox);
+            previousText = textBox.Text;
         }
 
         /// <summary>
@@ -363,13 +346,11 @@ namespace App.Controls
                     // Edits made while the filter restores previousText raise TextChanged again;
                     // isFiltering blocks that nested pass so the restore is not filtered a second
                     // time.
-                    string text = Cascade.c20a4ea397dbca3700b6aaa0e46d7d341
-                        (textBox);
+                    string text = textBox.Text;
                     isFiltering = BlobReader.ReadInt32(14408) != 0;
                     bool isValid = (byte)BlobReader.ReadInt32(14412) != 0;
                     char ch;
-                    char[] forbiddenChars = Holder049.c20a4ea397dbca3700b6aaa0e46d7d341
-                        (GetForbiddenCharacters());
+                    char[] forbiddenChars = GetForbiddenCharacters().ToCharArray();
                     for (int i = BlobReader.ReadInt32(14416);
                              i < forbiddenChars.Length;
                              i += BlobReader.ReadInt32(14424))
@@ -384,8 +365,7 @@ namespace App.Controls
                     }
                     // 変な文字が入っていた場合…戻す
                     if (!isValid)
-                        InstanceHolder009.c20a4ea397dbca3700b6aaa0e46d7d341
-                            (textBox, previousText);
+                        textBox.Text = previousText;
                     isFiltering = BlobReader.ReadInt32(14428) != 0;
                 }
             }
@@ -395,9 +375,7 @@ namespace App.Controls
             // this control.
             if (EntryCompleted != null)
             {
-                StateHolder17.c20a4ea397dbca3700b6aaa0e46d7d341
-                    (EntryCompleted, textBox,
-                     e);
+                EntryCompleted(textBox, e);
             }
         }
 
@@ -407,53 +385,41 @@ namespace App.Controls
         /// </summary>
         private void UpdateEnterBase()
         {
-            if (StateHolder81.c20a4ea397dbca3700b6aaa0e46d7d341
-                (textBox))
+            if (textBox.ReadOnly)
             {
                 if (!useLongImage)
                 {
-                    InstanceHolder136.c20a4ea397dbca3700b6aaa0e46d7d341
-                        (enterBase,
-                         InputEnabled ?
-                         ImageSheets.ImageC1 : ImageSheets.ImageC2);
+                    enterBase.BackgroundImage = InputEnabled ?
+                         ImageSheets.ImageC1 : ImageSheets.ImageC2;
                 }
                 else
                 {
-                    InstanceHolder136.c20a4ea397dbca3700b6aaa0e46d7d341
-                        (enterBase,
-                         InputEnabled ?
-                         ImageSheets.ImageD1 : ImageSheets.ImageD2);
+                    enterBase.BackgroundImage = InputEnabled ?
+                         ImageSheets.ImageD1 : ImageSheets.ImageD2;
                 }
             }
             else if (!useLongImage)
             {
-                InstanceHolder136.c20a4ea397dbca3700b6aaa0e46d7d341
-                    (enterBase,
-                     InputEnabled ?
-                     ImageSheets.ImageE1 : ImageSheets.ImageE2);
+                enterBase.BackgroundImage = InputEnabled ?
+                     ImageSheets.ImageE1 : ImageSheets.ImageE2;
             }
             else
             {
-                InstanceHolder136.c20a4ea397dbca3700b6aaa0e46d7d341
-                    (enterBase,
-                     InputEnabled ?
-                     ImageSheets.ImageF1 : ImageSheets.ImageF2);
+                enterBase.BackgroundImage = InputEnabled ?
+                     ImageSheets.ImageF1 : ImageSheets.ImageF2;
             }
 
             // The as-cast yields null when the background is not a Bitmap, and then the text box
             // colour is left as it was.
-            Bitmap background = InstanceHolder129.c20a4ea397dbca3700b6aaa0e46d7d341
-                (enterBase) as Bitmap;
+            Bitmap background = enterBase.BackgroundImage as Bitmap;
             if (null != background)
             {
                 // Location is read twice because Point is a struct passed by ref; one copy
                 // supplies X and the other supplies Y for the pixel lookup.
-                Point location = Beacon.c20a4ea397dbca3700b6aaa0e46d7d341(textBox);
-                int x = InstanceHolder030.cc597f04714932fd2a1eaca27aad7fc0f(ref location);
-                Point secondLocation = Beacon.c20a4ea397dbca3700b6aaa0e46d7d341(textBox);
-                SingletonHolder088.c20a4ea397dbca3700b6aaa0e46d7d341
-                    (textBox, Hinge.c20a4ea397dbca3700b6aaa0e46d7d341
-                    (background, x, Holder128.cc597f04714932fd2a1eaca27aad7fc0f(ref secondLocation)));
+                Point location = textBox.Location;
+                int x = location.X;
+                Point secondLocation = textBox.Location;
+                textBox.BackColor = background.GetPixel(x, secondLocation.Y);
             }
         }
 
@@ -463,8 +429,7 @@ namespace App.Controls
             // owned and disposed by the base class.
             if (disposing && null != components)
             {
-                InstanceHolder114.
-                    c20a4ea397dbca3700b6aaa0e46d7d341(components);
+                components.Dispose();
             }
             base.Dispose
                 (disposing);
@@ -472,93 +437,59 @@ namespace App.Controls
 
         private void InitializeComponent()
         {
-            enterBase = StateHolder13.cc597f04714932fd2a1eaca27aad7fc0f();
-            textBox = SingletonHolder079.cc597f04714932fd2a1eaca27aad7fc0f();
-            SingletonHolder032.c20a4ea397dbca3700b6aaa0e46d7d341
-                (enterBase);
-            SingletonHolder032.cc597f04714932fd2a1eaca27aad7fc0f(this);
-            Holder1222.c20a4ea397dbca3700b6aaa0e46d7d341
-                (enterBase, (AnchorStyles)BlobReader.ReadInt32(14432));
-            Holder0572.c20a4ea397dbca3700b6aaa0e46d7d341
-                (enterBase, BlobReader.ReadInt32(14436) != 0);
-            InstanceHolder136.c20a4ea397dbca3700b6aaa0e46d7d341
-                (enterBase, StateHolder03.cc597f04714932fd2a1eaca27aad7fc0f());
-            SharedInstanceHolder139.c20a4ea397dbca3700b6aaa0e46d7d341
-                (enterBase, (ImageLayout)BlobReader.ReadInt32(14440));
-            SingletonHolder080.c20a4ea397dbca3700b6aaa0e46d7d341(enterBase,
-                BlobReader.ReadInt32(14444));
-            SingletonHolder107.c20a4ea397dbca3700b6aaa0e46d7d341(InstanceHolder132.c20a4ea397dbca3700b6aaa0e46d7d341(enterBase), Jetty.cc597f04714932fd2a1eaca27aad7fc0f((SizeType)BlobReader.ReadInt32(14448), BlobReader.ReadSingle(14452)));
-            SingletonHolder107.c20a4ea397dbca3700b6aaa0e46d7d341(InstanceHolder132.c20a4ea397dbca3700b6aaa0e46d7d341(enterBase), Jetty.cc597f04714932fd2a1eaca27aad7fc0f((SizeType)BlobReader.ReadInt32(14456), BlobReader.ReadSingle(14460)));
-            SingletonHolder107.c20a4ea397dbca3700b6aaa0e46d7d341(InstanceHolder132.c20a4ea397dbca3700b6aaa0e46d7d341(enterBase), Jetty.cc597f04714932fd2a1eaca27aad7fc0f((SizeType)BlobReader.ReadInt32(14464), BlobReader.ReadSingle(14468)));
-            StateHolder119.c20a4ea397dbca3700b6aaa0e46d7d341(Holder0132.c20a4ea397dbca3700b6aaa0e46d7d341(enterBase), textBox,
-                BlobReader.ReadInt32(14472), BlobReader.ReadInt32(14476));
-            InstanceHolder042.c20a4ea397dbca3700b6aaa0e46d7d341(enterBase,
-                new Point(BlobReader.ReadInt32(14480), BlobReader.ReadInt32(14484)));
-            Holder0612.c20a4ea397dbca3700b6aaa0e46d7d341(enterBase,
-                new Padding(BlobReader.ReadInt32(14488)));
-            Harbor.c20a4ea397dbca3700b6aaa0e46d7d341
-                (enterBase, StringResources.ReadString(459));
-            SharedInstanceHolder063.c20a4ea397dbca3700b6aaa0e46d7d341(enterBase,
-                BlobReader.ReadInt32(14492));
-            SharedInstanceHolder052.c20a4ea397dbca3700b6aaa0e46d7d341(Holder1422.c20a4ea397dbca3700b6aaa0e46d7d341(enterBase), InstanceHolder0502.cc597f04714932fd2a1eaca27aad7fc0f((SizeType)BlobReader.ReadInt32(14496), BlobReader.ReadSingle(14500)));
-            SharedInstanceHolder052.c20a4ea397dbca3700b6aaa0e46d7d341(Holder1422.c20a4ea397dbca3700b6aaa0e46d7d341(enterBase), InstanceHolder0502.cc597f04714932fd2a1eaca27aad7fc0f((SizeType)BlobReader.ReadInt32(14504), BlobReader.ReadSingle(14508)));
-            SharedInstanceHolder052.c20a4ea397dbca3700b6aaa0e46d7d341(Holder1422.c20a4ea397dbca3700b6aaa0e46d7d341(enterBase), InstanceHolder0502.cc597f04714932fd2a1eaca27aad7fc0f((SizeType)BlobReader.ReadInt32(14512), BlobReader.ReadSingle(14516)));
-            SharedInstanceHolder053.c20a4ea397dbca3700b6aaa0e46d7d341(enterBase,
-                new Size(BlobReader.ReadInt32(14520), BlobReader.ReadInt32(14524)));
-            Holder064.c20a4ea397dbca3700b6aaa0e46d7d341(enterBase,
-                BlobReader.ReadInt32(14528));
+            enterBase = new TableLayoutPanel();
+            textBox = new TextBox();
+            enterBase.SuspendLayout();
+            this.SuspendLayout();
+            enterBase.Anchor = (AnchorStyles)BlobReader.ReadInt32(14432);
+            enterBase.AutoSize = BlobReader.ReadInt32(14436) != 0;
+            enterBase.BackgroundImage = Properties.Resources.Placeholder;
+            enterBase.BackgroundImageLayout = (ImageLayout)BlobReader.ReadInt32(14440);
+            enterBase.ColumnCount = BlobReader.ReadInt32(14444);
+            enterBase.ColumnStyles.Add(new ColumnStyle((SizeType)BlobReader.ReadInt32(14448), BlobReader.ReadSingle(14452)));
+            enterBase.ColumnStyles.Add(new ColumnStyle((SizeType)BlobReader.ReadInt32(14456), BlobReader.ReadSingle(14460)));
+            enterBase.ColumnStyles.Add(new ColumnStyle((SizeType)BlobReader.ReadInt32(14464), BlobReader.ReadSingle(14468)));
+            enterBase.Controls.Add(textBox, BlobReader.ReadInt32(14472), BlobReader.ReadInt32(14476));
+            enterBase.Location = new Point(BlobReader.ReadInt32(14480), BlobReader.ReadInt32(14484));
+            enterBase.Margin = new Padding(BlobReader.ReadInt32(14488));
+            enterBase.Name = StringResources.ReadString(459);
+            enterBase.RowCount = BlobReader.ReadInt32(14492);
+            enterBase.RowStyles.Add(new RowStyle((SizeType)BlobReader.ReadInt32(14496), BlobReader.ReadSingle(14500)));
+            enterBase.RowStyles.Add(new RowStyle((SizeType)BlobReader.ReadInt32(14504), BlobReader.ReadSingle(14508)));
+            enterBase.RowStyles.Add(new RowStyle((SizeType)BlobReader.ReadInt32(14512), BlobReader.ReadSingle(14516)));
+            enterBase.Size = new Size(BlobReader.ReadInt32(14520), BlobReader.ReadInt32(14524));
+            enterBase.TabIndex = BlobReader.ReadInt32(14528);
 
             // --- テキストボックスの初期化 ---
-            Holder1222.c20a4ea397dbca3700b6aaa0e46d7d341(textBox,
-                (AnchorStyles)BlobReader.ReadInt32(14532));
-            SingletonHolder088.c20a4ea397dbca3700b6aaa0e46d7d341(textBox,
-                StateHolder41.cc597f04714932fd2a1eaca27aad7fc0f());
-            Holder0562.c20a4ea397dbca3700b6aaa0e46d7d341(textBox,
-                (BorderStyle)BlobReader.ReadInt32(14536));
-            StateHolder105.c20a4ea397dbca3700b6aaa0e46d7d341(textBox,
-                StateHolder65.cc597f04714932fd2a1eaca27aad7fc0f
-                (StringResources.ReadString(3288),
-                 BlobReader.ReadSingle(14540),
-                 (FontStyle)BlobReader.ReadInt32(14544),
-                 (GraphicsUnit)BlobReader.ReadInt32(14548),
-                 (byte)BlobReader.ReadInt32(14552)));
-            InstanceHolder042.c20a4ea397dbca3700b6aaa0e46d7d341(textBox,
-                new Point(BlobReader.ReadInt32(14556),
-                          BlobReader.ReadInt32(14560)));
-            Holder0612.c20a4ea397dbca3700b6aaa0e46d7d341(textBox,
-                new Padding(BlobReader.ReadInt32(14564)));
-            Harbor.c20a4ea397dbca3700b6aaa0e46d7d341(textBox,
-                StringResources.ReadString(4734));
-            SharedInstanceHolder053.c20a4ea397dbca3700b6aaa0e46d7d341(textBox,
-                new Size(BlobReader.ReadInt32(14568),
-                         BlobReader.ReadInt32(14572)));
-            Holder064.c20a4ea397dbca3700b6aaa0e46d7d341(textBox,
-                BlobReader.ReadInt32(14576)); // テキストボックスのタブ番号
-            InstanceHolder102.c20a4ea397dbca3700b6aaa0e46d7d341(textBox,
-                new EventHandler(TextBox_TextChanged)); // テキストボックスの値が変更された時 に動作するイベント
-            Hollow.c20a4ea397dbca3700b6aaa0e46d7d341(textBox,
-                new KeyEventHandler(TextBox_KeyDown));
-            Holder031.c20a4ea397dbca3700b6aaa0e46d7d341(textBox,
-                new KeyPressEventHandler(TextBox_KeyPress)); // キーが押された時に動作する処理
-            InstanceHolder053.cc597f04714932fd2a1eaca27aad7fc0f(this, (AutoScaleMode)BlobReader.ReadInt32(14580));
-            SharedInstanceHolder139.c20a4ea397dbca3700b6aaa0e46d7d341(this, (ImageLayout)BlobReader.ReadInt32(14584));
-            Cactus.c20a4ea397dbca3700b6aaa0e46d7d341(SharedInstanceHolder054.cc597f04714932fd2a1eaca27aad7fc0f(this), enterBase);
+            textBox.Anchor = (AnchorStyles)BlobReader.ReadInt32(14532);
+            textBox.BackColor = SystemColors.Window;
+            textBox.BorderStyle = (BorderStyle)BlobReader.ReadInt32(14536);
+            textBox.Font = new Font(StringResources.ReadString(3288), BlobReader.ReadSingle(14540), (FontStyle)BlobReader.ReadInt32(14544), (GraphicsUnit)BlobReader.ReadInt32(14548), (byte)BlobReader.ReadInt32(14552));
+            textBox.Location = new Point(BlobReader.ReadInt32(14556),
+                          BlobReader.ReadInt32(14560));
+            textBox.Margin = new Padding(BlobReader.ReadInt32(14564));
+            textBox.Name = StringResources.ReadString(4734);
+            textBox.Size = new Size(BlobReader.ReadInt32(14568),
+                         BlobReader.ReadInt32(14572));
+            textBox.TabIndex = BlobReader.ReadInt32(14576); // テキストボックスのタブ番号
+            textBox.TextChanged += new EventHandler(TextBox_TextChanged); // テキストボックスの値が変更された時 に動作するイベント
+            textBox.KeyDown += new KeyEventHandler(TextBox_KeyDown);
+            textBox.KeyPress += new KeyPressEventHandler(TextBox_KeyPress); // キーが押された時に動作する処理
+            this.AutoScaleMode = (AutoScaleMode)BlobReader.ReadInt32(14580);
+            this.BackgroundImageLayout = (ImageLayout)BlobReader.ReadInt32(14584);
+            this.Controls.Add(enterBase);
             DoubleBuffered = BlobReader.ReadInt32(14588) != 0;
-            Harbor.cc597f04714932fd2a1eaca27aad7fc0f(this, StringResources.ReadString(4759));
-            InstanceHolder040.cc597f04714932fd2a1eaca27aad7fc0f
-                (this, new Padding(BlobReader.ReadInt32(14592),
+            this.Name = StringResources.ReadString(4759);
+            this.Padding = new Padding(BlobReader.ReadInt32(14592),
                                    BlobReader.ReadInt32(14596),
                                    BlobReader.ReadInt32(14600),
-                                   BlobReader.ReadInt32(14604)));
-            SharedInstanceHolder053.cc597f04714932fd2a1eaca27aad7fc0f
-                (this, new Size(BlobReader.ReadInt32(14608),
-                                BlobReader.ReadInt32(14612)));
-            SharedInstanceHolder040.c20a4ea397dbca3700b6aaa0e46d7d341
-                (enterBase, BlobReader.ReadInt32(14616) != 0);
-            Holder0232.c20a4ea397dbca3700b6aaa0e46d7d341
-                (enterBase);
-            SharedInstanceHolder040.cc597f04714932fd2a1eaca27aad7fc0f(this, BlobReader.ReadInt32(14620) != 0);
-            Holder0232.cc597f04714932fd2a1eaca27aad7fc0f(this);
+                                   BlobReader.ReadInt32(14604));
+            this.Size = new Size(BlobReader.ReadInt32(14608),
+                                BlobReader.ReadInt32(14612));
+            enterBase.ResumeLayout(BlobReader.ReadInt32(14616) != 0);
+            enterBase.PerformLayout();
+            this.ResumeLayout(BlobReader.ReadInt32(14620) != 0);
+            this.PerformLayout();
         }
 
         /// <summary>

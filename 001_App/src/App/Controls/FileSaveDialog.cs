@@ -13,10 +13,10 @@ namespace App.Controls {
             // Sized by the highest FileStatus value, so each status indexes its own image. A
             // status added after Empty needs this bound changed.
             statusImages = new System.Drawing.Image[(int) FileStatus.Empty + 1];
-            statusImages[(int) FileStatus.Valid] = SingletonHolder086.Invoke();
-            statusImages[ (int) FileStatus.Overwrite ] = StateHolder80.Invoke();
-            statusImages[ (int) FileStatus.Invalid ] = Rampart.Invoke();
-            statusImages[ (int) FileStatus.Empty ] = SingletonHolder066.Invoke();
+            statusImages[(int) FileStatus.Valid] = Properties.Resources.Placeholder;
+            statusImages[ (int) FileStatus.Overwrite ] = Properties.Resources.Placeholder;
+            statusImages[ (int) FileStatus.Invalid ] = Properties.Resources.Placeholder;
+            statusImages[ (int) FileStatus.Empty ] = Properties.Resources.Placeholder;
             // Only the settings below are reset here. excludeDot and excludedCharacters are set by
             // the constructor and keep their values.
             directory = string.Empty;
@@ -153,7 +153,7 @@ namespace App.Controls {
             DialogResult result = DialogResult.Cancel;
             // Setting DialogResult on a modal form closes it with this result.
             this.DialogResult = result;
-            Holder019.Invoke(this);
+            this.Hide();
         }// End function CancelButtonClick()
 
         private void OkButtonClick(Object e, EventArgs m) {
@@ -203,7 +203,7 @@ namespace App.Controls {
                 if (!string.IsNullOrEmpty(overwriteMessage)) {
                     instructionLabel.Text = overwriteMessage;
                 }// end if_
-                okButton.BackgroundImage = okButton.Enabled ? SharedHolder072.Invoke() : SharedHolder055.Invoke();
+                okButton.BackgroundImage = okButton.Enabled ? Properties.Resources.Placeholder : Properties.Resources.Placeholder;
                 return;
             }// end if_
 
@@ -211,12 +211,12 @@ namespace App.Controls {
             // overwrite message.
             instructionLabel.Text = instruction;
             
-            okButton.BackgroundImage = okButton.Enabled ? Holder0282.Invoke() : SharedInstanceHolder012.Invoke();
+            okButton.BackgroundImage = okButton.Enabled ? Properties.Resources.Placeholder : Properties.Resources.Placeholder;
         }// end function UpdateDisplay()
 
         private string BuildFullPath() {
             // The name is joined to the directory first, and then the extension is added.
-            return SharedInstanceHolder005.Invoke( Holder1212.Invoke( directory,  fileName ), fileExtension);
+            return System.IO.Path.ChangeExtension(System.IO.Path.Combine(directory, fileName), fileExtension);
         }
 
         #region Cleanup
@@ -324,7 +324,7 @@ namespace App.Controls {
             // entryPictureBox
             // 
             entryPictureBox.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right)));
-            entryPictureBox.Image = Holder0682.Invoke();
+            entryPictureBox.Image = Properties.Resources.Placeholder;
             entryPictureBox.Location = new System.Drawing.Point(13, 63);
             entryPictureBox.Margin = new Padding(BlobReader.ReadInt32(11748));
             entryPictureBox.Name = StringResources.ReadString(4042);
@@ -336,12 +336,12 @@ namespace App.Controls {
             // cancelButton
             // 
             cancelButton.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Right)));
-            cancelButton.BackgroundImage = SharedHolder031.Invoke();
+            cancelButton.BackgroundImage = Properties.Resources.Placeholder;
             cancelButton.BackgroundImageLayout = (ImageLayout)BlobReader.ReadInt32(11776);
             cancelButton.DialogResult = (DialogResult)BlobReader.ReadInt32(11780);
             cancelButton.FlatStyle = (FlatStyle)BlobReader.ReadInt32(11784);
             cancelButton.Font = new System.Drawing.Font(StringResources.ReadString(1482), BlobReader.ReadSingle(11788), (System.Drawing.FontStyle)BlobReader.ReadInt32(11792), (System.Drawing.GraphicsUnit)BlobReader.ReadInt32(11796), (byte)BlobReader.ReadInt32(11800));
-            cancelButton.ForeColor = InstanceHolder131.Invoke();
+            cancelButton.ForeColor = Color.White;
             cancelButton.Location = new System.Drawing.Point(182, 156);
             cancelButton.Name = StringResources.ReadString(2007);
             cancelButton.Size = new System.Drawing.Size(87, 39);
@@ -352,11 +352,11 @@ namespace App.Controls {
             // okButton
             // 
             okButton.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Right)));
-            okButton.BackgroundImage = SharedHolder072.Invoke();
+            okButton.BackgroundImage = Properties.Resources.Placeholder;
             okButton.BackgroundImageLayout = (ImageLayout)BlobReader.ReadInt32(11832);
             okButton.FlatStyle = (FlatStyle)BlobReader.ReadInt32(11836);
             okButton.Font = new System.Drawing.Font(StringResources.ReadString(1482), BlobReader.ReadSingle(11840), (System.Drawing.FontStyle)BlobReader.ReadInt32(11844), (System.Drawing.GraphicsUnit)BlobReader.ReadInt32(11848), (byte)BlobReader.ReadInt32(11852));
-            okButton.ForeColor = InstanceHolder131.Invoke();
+            okButton.ForeColor = Color.White;
             okButton.Location = new System.Drawing.Point(75, 156);
             okButton.Name = StringResources.ReadString(4061);
             okButton.Size = new System.Drawing.Size(88, 39);
@@ -367,7 +367,7 @@ namespace App.Controls {
             // iconPictureBox
             // 
             iconPictureBox.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Left)));
-            iconPictureBox.Image = StateHolder86.Invoke();
+            iconPictureBox.Image = Properties.Resources.Placeholder;
             iconPictureBox.Location = new System.Drawing.Point(13, 12);
             iconPictureBox.Margin = new Padding(BlobReader.ReadInt32(11712));
             iconPictureBox.Name = StringResources.ReadString(4023);
@@ -389,7 +389,7 @@ namespace App.Controls {
             // 
             // borderPictureBox
             // 
-            borderPictureBox.BackgroundImage = Holder0282.Invoke();
+            borderPictureBox.BackgroundImage = Properties.Resources.Placeholder;
             borderPictureBox.BackgroundImageLayout = (ImageLayout)BlobReader.ReadInt32(11952);
             borderPictureBox.Location = new System.Drawing.Point(12, 7);
             borderPictureBox.Name = StringResources.ReadString(2160);
@@ -420,7 +420,7 @@ namespace App.Controls {
             // 
             AcceptButton = okButton;
             AutoScaleMode = AutoScaleMode.Font;
-            BackColor = InstanceHolder131.Invoke();
+            BackColor = Color.White;
             BackgroundImageLayout = ImageLayout.Stretch;
             CancelButton = cancelButton;
             ClientSize = new System.Drawing.Size(291, 199);
@@ -433,7 +433,7 @@ namespace App.Controls {
             Controls.Add(entryPictureBox);
             Controls.Add(cancelButton);
             Controls.Add(okButton);
-            ForeColor = SharedInstanceHolder066.Invoke();
+            ForeColor = SystemColors.ControlText;
             FormBorderStyle = FormBorderStyle.FixedSingle;
             Name = StringResources.ReadString(4235);
             Load += new System.EventHandler(FormLoad);

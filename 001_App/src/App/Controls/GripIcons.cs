@@ -37,10 +37,10 @@ public sealed class GripIcons
 	static GripIcons()
 	{
 		Image[] obj = new Image[BlobReader.ReadInt32(24420)];
-		obj[BlobReader.ReadInt32(24424)] = Wharf.Call();
-		obj[BlobReader.ReadInt32(24428)] = InstanceHolder092.Call();
-		obj[BlobReader.ReadInt32(24432)] = Emblem.Call();
-		obj[BlobReader.ReadInt32(24436)] = Holder112.Call();
+		obj[BlobReader.ReadInt32(24424)] = Properties.Resources.Placeholder;
+		obj[BlobReader.ReadInt32(24428)] = Properties.Resources.Placeholder;
+		obj[BlobReader.ReadInt32(24432)] = Properties.Resources.Placeholder;
+		obj[BlobReader.ReadInt32(24436)] = Properties.Resources.Placeholder;
 		images = obj;
 	}
 }

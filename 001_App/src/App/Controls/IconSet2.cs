@@ -17,10 +17,10 @@ namespace App.Controls
 			// Slot count and each slot index are read at type initialization, so every array entry
 			// is filled before GetImages or GetDefaultImage can run.
 			Image[] images = new Image[BlobReader.ReadInt32(11368)];
-images[BlobReader.ReadInt32(11372)] = Wharf.Invoke();
-images[BlobReader.ReadInt32(11376)] = SharedHolder009.Invoke();
-images[BlobReader.ReadInt32(11380)] = SharedHolder051.Invoke();
-images[BlobReader.ReadInt32(11384)] = SharedInstanceHolder032.Invoke();
+images[BlobReader.ReadInt32(11372)] = Properties.Resources.Placeholder;
+images[BlobReader.ReadInt32(11376)] = Properties.Resources.Placeholder;
+images[BlobReader.ReadInt32(11380)] = Properties.Resources.Placeholder;
+images[BlobReader.ReadInt32(11384)] = Properties.Resources.Placeholder;
 			 
 			allImages = images;
         }

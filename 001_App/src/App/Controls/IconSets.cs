@@ -31,31 +31,31 @@ namespace App.Controls
             Image[] first = new Image[BlobReader.ReadInt32(24496)];
             // Every group, here and in the other icon classes, fills one slot from Wharf, so all
             // groups share that kind of entry.
-            first[BlobReader.ReadInt32(24500)] = Wharf.cc597f04714932fd2a1eaca27aad7fc0f();
-            first[BlobReader.ReadInt32(24504)] = SingletonHolder087.cc597f04714932fd2a1eaca27aad7fc0f();
-            first[BlobReader.ReadInt32(24508)] = SingletonHolder132.cc597f04714932fd2a1eaca27aad7fc0f();
-            first[BlobReader.ReadInt32(24512)] = Holder1122.cc597f04714932fd2a1eaca27aad7fc0f();
+            first[BlobReader.ReadInt32(24500)] = Properties.Resources.Placeholder;
+            first[BlobReader.ReadInt32(24504)] = Properties.Resources.Placeholder;
+            first[BlobReader.ReadInt32(24508)] = Properties.Resources.Placeholder;
+            first[BlobReader.ReadInt32(24512)] = Properties.Resources.Placeholder;
             firstSet = first;
 
             Image[] second = new Image[BlobReader.ReadInt32(24516)];
-            second[BlobReader.ReadInt32(24520)] = Wharf.cc597f04714932fd2a1eaca27aad7fc0f();
-            second[BlobReader.ReadInt32(24524)] = StateHolder37.cc597f04714932fd2a1eaca27aad7fc0f();
-            second[BlobReader.ReadInt32(24528)] = Holder0882.cc597f04714932fd2a1eaca27aad7fc0f();
-            second[BlobReader.ReadInt32(24532)] = StateHolder114.cc597f04714932fd2a1eaca27aad7fc0f();
+            second[BlobReader.ReadInt32(24520)] = Properties.Resources.Placeholder;
+            second[BlobReader.ReadInt32(24524)] = Properties.Resources.Placeholder;
+            second[BlobReader.ReadInt32(24528)] = Properties.Resources.Placeholder;
+            second[BlobReader.ReadInt32(24532)] = Properties.Resources.Placeholder;
             secondSet = second;
 
             Image[] third = new Image[BlobReader.ReadInt32(24536)];
-            third[BlobReader.ReadInt32(24540)] = Wharf.cc597f04714932fd2a1eaca27aad7fc0f();
-            third[BlobReader.ReadInt32(24544)] = Holder086.cc597f04714932fd2a1eaca27aad7fc0f();
-            third[BlobReader.ReadInt32(24548)] = Holder127.cc597f04714932fd2a1eaca27aad7fc0f();
-            third[BlobReader.ReadInt32(24552)] = StateHolder29.cc597f04714932fd2a1eaca27aad7fc0f();
+            third[BlobReader.ReadInt32(24540)] = Properties.Resources.Placeholder;
+            third[BlobReader.ReadInt32(24544)] = Properties.Resources.Placeholder;
+            third[BlobReader.ReadInt32(24548)] = Properties.Resources.Placeholder;
+            third[BlobReader.ReadInt32(24552)] = Properties.Resources.Placeholder;
             thirdSet = third;
 
             Image[] fourth = new Image[BlobReader.ReadInt32(24556)];
-            fourth[BlobReader.ReadInt32(24560)] = Wharf.cc597f04714932fd2a1eaca27aad7fc0f();
-            fourth[BlobReader.ReadInt32(24564)] = InstanceHolder0142.cc597f04714932fd2a1eaca27aad7fc0f();
-            fourth[BlobReader.ReadInt32(24568)] = StateHolder49.cc597f04714932fd2a1eaca27aad7fc0f();
-            fourth[BlobReader.ReadInt32(24572)] = SingletonHolder054.cc597f04714932fd2a1eaca27aad7fc0f();
+            fourth[BlobReader.ReadInt32(24560)] = Properties.Resources.Placeholder;
+            fourth[BlobReader.ReadInt32(24564)] = Properties.Resources.Placeholder;
+            fourth[BlobReader.ReadInt32(24568)] = Properties.Resources.Placeholder;
+            fourth[BlobReader.ReadInt32(24572)] = Properties.Resources.Placeholder;
             fourthSet = fourth;
 
             // Lookups index this array directly, so a code that maps to an empty slot returns null
@@ -118,32 +118,32 @@ namespace App.Controls
         /// </summary>
         public static Image InstanceHolder085Image
         {
-            get { return InstanceHolder085.cc597f04714932fd2a1eaca27aad7fc0f(); }
+            get { return Properties.Resources.Placeholder; }
         }
 
         public static Image SingletonHolder019Image
         {
-            get { return SingletonHolder019.cc597f04714932fd2a1eaca27aad7fc0f(); }
+            get { return Properties.Resources.Placeholder; }
         }
 
         public static Image SharedInstanceHolder018Image
         {
-            get { return SharedInstanceHolder018.cc597f04714932fd2a1eaca27aad7fc0f(); }
+            get { return Properties.Resources.Placeholder; }
         }
 
         public static Image StateHolder66Image
         {
-            get { return StateHolder66.cc597f04714932fd2a1eaca27aad7fc0f(); }
+            get { return Properties.Resources.Placeholder; }
         }
 
         public static Image Holder132Image
         {
-            get { return Holder132.cc597f04714932fd2a1eaca27aad7fc0f(); }
+            get { return Properties.Resources.Placeholder; }
         }
 
         public static Image SingletonHolder137Image
         {
-            get { return SingletonHolder137.cc597f04714932fd2a1eaca27aad7fc0f(); }
+            get { return Properties.Resources.Placeholder; }
         }
     }
 }

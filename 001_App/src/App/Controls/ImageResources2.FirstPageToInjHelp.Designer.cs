@@ -14,399 +14,399 @@ namespace App.Controls {
         
         public static global::System.Drawing.Bitmap FirstPageCmd_Selected {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(13815), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(13815), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap FlowIndication_HighRange {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(13858), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(13858), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap FlowIndication_LowRange {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(13907), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(13907), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap FluidLevelCmd_Active {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(13954), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(13954), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap FluidLevelCmd_Disabled {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(13995), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(13995), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap FluidLevelCmd_Selected {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(14040), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(14040), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap Flushing_active {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(14085), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(14085), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap Flushing_disabled {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(14116), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(14116), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap Flushing_selected {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(14151), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(14151), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap Footer_Bar_Blank {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(14186), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(14186), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap FullUnLocked_Test_Active {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(14219), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(14219), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap FullUnLocked_Test_Disabled {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(14268), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(14268), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap FullUnLocked_Test_Selected {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(14321), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(14321), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap Green_3d_tick {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(14374), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(14374), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap Green_3d_tick_Disabled {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(14401), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(14401), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap Green_3d_tick_Locked {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(14446), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(14446), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap GuardDoor {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(14487), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(14487), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap Torvomex_Logo {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(14506), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(14506), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap TorvomexHeaderLogo {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(14535), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(14535), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap TorvomexLogo_64x64 {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(14574), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(14574), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Icon TorvomexWheel16x16 {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(14613), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(14613), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Icon)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap Header_Bar_Blank {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(14652), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(14652), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap Header_Bar_Logo {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(14685), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(14685), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap HoldCurrentCmd_Active {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(14716), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(14716), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap HoldCurrentCmd_Disabled {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(14759), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(14759), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap HoldCurrentCmd_Selected {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(14806), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(14806), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap HomeCmd_Active {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(14853), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(14853), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap HomeCmd_Disabled {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(14882), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(14882), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap HomeCmd_Selected {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(14915), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(14915), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap iARTPressureCmd_Active {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(14948), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(14948), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap iARTPressureCmd_Disabled {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(14993), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(14993), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap iARTPressureCmd_Selected {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(15042), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(15042), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap Inductance_Active {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(15091), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(15091), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap Inductance_Disabled {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(15126), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(15126), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap Inductance_Selected {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(15165), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(15165), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap InfoCmd_Active {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(15204), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(15204), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap InfoCmd_Disabled {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(15233), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(15233), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap InfoCmd_Selected {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(15266), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(15266), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap InfoCmdNew_Active {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(15299), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(15299), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap InfoCmdNew_Disabled {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(15334), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(15334), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap InfoCmdNew_Selected {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(15373), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(15373), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap Information {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(15412), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(15412), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap InjDetails {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(15435), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(15435), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap InjectionRateCmd_Active {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(15456), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(15456), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap InjectionRateCmd_Disabled {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(15503), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(15503), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap InjectionRateCmd_Selected {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(15554), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(15554), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap InjectorClamp {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(15605), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(15605), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap InjectorDeliveryCmd_Active {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(15632), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(15632), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap InjectorDeliveryCmd_Disabled {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(15685), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(15685), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap InjectorDeliveryCmd_Selected {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(15742), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(15742), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap InjFittingCmd_Active {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(15799), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(15799), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap InjFittingCmd_Disabled {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(15840), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(15840), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap InjFittingCmd_Selected {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(15885), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(15885), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap InjGrading {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(15930), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(15930), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap InjHelpCmd_Active {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(15951), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(15951), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap InjHelpCmd_Disabled {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(15986), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(15986), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
         
         public static global::System.Drawing.Bitmap InjHelpCmd_Selected {
             get {
-                object obj = global::App.Controls.InstanceHolder039.GetObject(SharedInstanceHolder134.GetResourceManager(), StringResources.ReadString(16025), global::App.Controls.ImageResources2.resourceCulture);
+                object obj = ImageResources2.ResourceManager.GetObject(StringResources.ReadString(16025), global::App.Controls.ImageResources2.resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }

@@ -24,11 +24,11 @@ namespace App.Controls
 
         private PrintController printController = new PrintController();
 
-        private Color backgroundColor = SharedInstanceHolder066.Invoke();
+        private Color backgroundColor = SystemColors.ControlText;
 
-        private Color activeColor = InstanceHolder126.Invoke();
+        private Color activeColor = Color.WhiteSmoke;
 
-        private Color inactiveColor = SharedInstanceHolder066.Invoke();
+        private Color inactiveColor = SystemColors.ControlText;
 
         private PrintController.ReportKind state = ((PrintController.ReportKind)(BlobReader.ReadInt32(14280)));
 
@@ -73,8 +73,8 @@ namespace App.Controls
             // 
             // framePanel
             // 
-            this.framePanel.BackColor = InstanceHolder131.Invoke();
-            this.framePanel.BackgroundImage = StateHolder27.Invoke();
+            this.framePanel.BackColor = Color.White;
+            this.framePanel.BackgroundImage = Properties.Resources.Placeholder;
             this.framePanel.BackgroundImageLayout = ((System.Windows.Forms.ImageLayout)(BlobReader.ReadInt32(13896)));
             this.framePanel.Controls.Add(this.layoutTable);
             this.framePanel.Dock = ((System.Windows.Forms.DockStyle)(BlobReader.ReadInt32(13900)));
@@ -82,12 +82,12 @@ namespace App.Controls
             this.framePanel.Name = StringResources.ReadString(440);
             this.framePanel.Size = new System.Drawing.Size(BlobReader.ReadInt32(13912), BlobReader.ReadInt32(13916));
             this.framePanel.TabIndex = BlobReader.ReadInt32(13920);
-            Holder1092.InvokeOn(this.framePanel, new System.Windows.Forms.MouseEventHandler(this.OnSurfaceMouse));
+            this.framePanel.MouseClick += new System.Windows.Forms.MouseEventHandler(this.OnSurfaceMouse);
             // 
             // layoutTable
             // 
             this.layoutTable.AutoSizeMode = ((System.Windows.Forms.AutoSizeMode)(BlobReader.ReadInt32(13924)));
-            this.layoutTable.BackColor = SingletonHolder081.Invoke();
+            this.layoutTable.BackColor = Color.Gainsboro;
             this.layoutTable.BackgroundImageLayout = ((System.Windows.Forms.ImageLayout)(BlobReader.ReadInt32(13928)));
             this.layoutTable.ColumnCount = BlobReader.ReadInt32(13932);
             this.layoutTable.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(((System.Windows.Forms.SizeType)(BlobReader.ReadInt32(13936))), BlobReader.ReadSingle(13940)));
@@ -112,17 +112,17 @@ namespace App.Controls
             this.layoutTable.RowStyles.Add(new System.Windows.Forms.RowStyle(((System.Windows.Forms.SizeType)(BlobReader.ReadInt32(14064))), BlobReader.ReadSingle(14068)));
             this.layoutTable.Size = new System.Drawing.Size(BlobReader.ReadInt32(14072), BlobReader.ReadInt32(14076));
             this.layoutTable.TabIndex = BlobReader.ReadInt32(14080);
-            Holder1092.InvokeOn(this.layoutTable, new System.Windows.Forms.MouseEventHandler(this.OnSurfaceMouse));
+            this.layoutTable.MouseClick += new System.Windows.Forms.MouseEventHandler(this.OnSurfaceMouse);
             // 
             // captionLabel
             // 
             this.captionLabel.Anchor = ((System.Windows.Forms.AnchorStyles)(BlobReader.ReadInt32(14084)));
             this.captionLabel.Font = new System.Drawing.Font(StringResources.ReadString(78), BlobReader.ReadSingle(14088), ((System.Drawing.FontStyle)(BlobReader.ReadInt32(14092))), ((System.Drawing.GraphicsUnit)(BlobReader.ReadInt32(14096))), ((byte)(BlobReader.ReadInt32(14100))));
-            this.captionLabel.ForeColor = SharedInstanceHolder066.Invoke();
+            this.captionLabel.ForeColor = SystemColors.ControlText;
             this.captionLabel.Location = new System.Drawing.Point(BlobReader.ReadInt32(14104), BlobReader.ReadInt32(14108));
             this.captionLabel.Margin = new System.Windows.Forms.Padding(BlobReader.ReadInt32(14112));
             this.captionLabel.Name = StringResources.ReadString(3343);
-            SharedInstanceHolder103.InvokeOn(this.layoutTable, this.captionLabel, BlobReader.ReadInt32(14116));
+            this.layoutTable.SetRowSpan(this.captionLabel, BlobReader.ReadInt32(14116));
             this.captionLabel.Size = new System.Drawing.Size(BlobReader.ReadInt32(14120), BlobReader.ReadInt32(14124));
             this.captionLabel.TabIndex = BlobReader.ReadInt32(14128);
             this.captionLabel.Text = StringResources.ReadString(3372);
@@ -133,11 +133,11 @@ namespace App.Controls
             this.valueTextBox.BorderStyle = ((System.Windows.Forms.BorderStyle)(BlobReader.ReadInt32(14136)));
             this.valueTextBox.Dock = ((System.Windows.Forms.DockStyle)(BlobReader.ReadInt32(14140)));
             this.valueTextBox.Font = new System.Drawing.Font(StringResources.ReadString(78), BlobReader.ReadSingle(14144), ((System.Drawing.FontStyle)(BlobReader.ReadInt32(14148))), ((System.Drawing.GraphicsUnit)(BlobReader.ReadInt32(14152))), ((byte)(BlobReader.ReadInt32(14156))));
-            this.valueTextBox.ForeColor = SharedInstanceHolder066.Invoke();
+            this.valueTextBox.ForeColor = SystemColors.ControlText;
             this.valueTextBox.Location = new System.Drawing.Point(BlobReader.ReadInt32(14160), BlobReader.ReadInt32(14164));
             this.valueTextBox.Margin = new System.Windows.Forms.Padding(BlobReader.ReadInt32(14168), BlobReader.ReadInt32(14172), BlobReader.ReadInt32(14176), BlobReader.ReadInt32(14180));
             this.valueTextBox.Name = StringResources.ReadString(4633);
-            SharedInstanceHolder103.InvokeOn(this.layoutTable, this.valueTextBox, BlobReader.ReadInt32(14184));
+            this.layoutTable.SetRowSpan(this.valueTextBox, BlobReader.ReadInt32(14184));
             this.valueTextBox.Size = new System.Drawing.Size(BlobReader.ReadInt32(14188), BlobReader.ReadInt32(14192));
             this.valueTextBox.TabIndex = BlobReader.ReadInt32(14196);
             this.valueTextBox.Text = StringResources.ReadString(4648);
@@ -147,7 +147,7 @@ namespace App.Controls
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(BlobReader.ReadSingle(14204), BlobReader.ReadSingle(14208));
             this.AutoScaleMode = ((System.Windows.Forms.AutoScaleMode)(BlobReader.ReadInt32(14212)));
-            this.BackColor = SharedHolder091.Invoke();
+            this.BackColor = SystemColors.Control;
             this.BackgroundImageLayout = ((System.Windows.Forms.ImageLayout)(BlobReader.ReadInt32(14216)));
             this.Controls.Add(this.framePanel);
             this.Name = StringResources.ReadString(4689);
@@ -268,7 +268,7 @@ namespace App.Controls
             {
                 // The state switches only when StateHolder81 returns false for the value box, so a
                 // click leaves the state as it is in the other case.
-                if ((StateHolder81.InvokeOn(this.valueTextBox) == false))
+                if ((this.valueTextBox.ReadOnly == false))
                 {
                     this.state = ((PrintController.ReportKind)(BlobReader.ReadInt32(14252)));
                     this.RefreshAppearance();
@@ -280,11 +280,11 @@ namespace App.Controls
         
         private void OnCaptionEvent(object e, System.EventArgs m)
         {
-            SingletonHolder116.InvokeOn(this.captionLabel);
+            this.captionLabel.Focus();
             this.RefreshAppearance();
             // The notification is raised after the caption and appearance are updated, so handlers
             // see the refreshed control.
-            this.stateChanged(SingletonHolder108.Invoke(), SharedHolder033.Invoke());
+            this.stateChanged(new EventArgs(), EventArgs.Empty);
         }
         
         private void OnStateChangedNoOp(object e, System.EventArgs m)

@@ -27,10 +27,10 @@ namespace App.Controls
 		static KeyImages()
 		{
 			Image[] image = new Image[BlobReader.ReadInt32(16692)];
-			image[BlobReader.ReadInt32(16696)] = Wharf.cc597f04714932fd2a1eaca27aad7fc0f();
-			image[BlobReader.ReadInt32(16700)] = SharedInstanceHolder125.cc597f04714932fd2a1eaca27aad7fc0f();
-			image[BlobReader.ReadInt32(16704)] = SingletonHolder043.cc597f04714932fd2a1eaca27aad7fc0f();
-			image[BlobReader.ReadInt32(16708)] = Holder023.cc597f04714932fd2a1eaca27aad7fc0f();
+			image[BlobReader.ReadInt32(16696)] = Properties.Resources.Placeholder;
+			image[BlobReader.ReadInt32(16700)] = Properties.Resources.Placeholder;
+			image[BlobReader.ReadInt32(16704)] = Properties.Resources.Placeholder;
+			image[BlobReader.ReadInt32(16708)] = Properties.Resources.Placeholder;
 			KeyImages.images = image;
 		}
 	}

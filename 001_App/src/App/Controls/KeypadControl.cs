@@ -57,7 +57,7 @@ public KeypadControl() {
 
     displayBox.Text = string.Empty;
     // The display colour is captured after InitializeComponent has styled displayBox.
-    initialDisplayColor = InstanceHolder095.c20a4ea397dbca3700b6aaa0e46d7d341(displayBox);
+    initialDisplayColor = displayBox.BackColor;
 }
 
 protected override void Dispose(bool disposing) {
@@ -135,7 +135,7 @@ void InitializeComponent() {
     {
         var control = keyButton1;
         control.Anchor = (AnchorStyles)BlobReader.ReadInt32(7000);
-        control.BackColor = InstanceHolder131.cc597f04714932fd2a1eaca27aad7fc0f();
+        control.BackColor = Color.White;
         control.Font = new Font(StringResources.ReadString(2318), BlobReader.ReadSingle(7004), (FontStyle)BlobReader.ReadInt32(7008), (GraphicsUnit)BlobReader.ReadInt32(7012), (byte)BlobReader.ReadInt32(7016));
         control.Location = new Point(BlobReader.ReadInt32(7020), BlobReader.ReadInt32(7024));
         control.Name = StringResources.ReadString(2343);
@@ -153,7 +153,7 @@ void InitializeComponent() {
     {
         var control = keyButton2;
         control.Anchor = (AnchorStyles)BlobReader.ReadInt32(7048);
-        control.BackColor = InstanceHolder131.cc597f04714932fd2a1eaca27aad7fc0f();
+        control.BackColor = Color.White;
         control.Font = new Font(StringResources.ReadString(2318), BlobReader.ReadSingle(7052), (FontStyle)BlobReader.ReadInt32(7056), (GraphicsUnit)BlobReader.ReadInt32(7060), (byte)BlobReader.ReadInt32(7064));
         control.Location = new Point(BlobReader.ReadInt32(7068), BlobReader.ReadInt32(7072));
         control.Name = StringResources.ReadString(2355);
@@ -171,7 +171,7 @@ void InitializeComponent() {
     {
         var control = keyButton3;
         control.Anchor = (AnchorStyles)BlobReader.ReadInt32(7096);
-        control.BackColor = InstanceHolder131.cc597f04714932fd2a1eaca27aad7fc0f();
+        control.BackColor = Color.White;
         control.Font = new Font(StringResources.ReadString(2318), BlobReader.ReadSingle(7100), (FontStyle)BlobReader.ReadInt32(7104), (GraphicsUnit)BlobReader.ReadInt32(7108), (byte)BlobReader.ReadInt32(7112));
         control.Location = new Point(BlobReader.ReadInt32(7116), BlobReader.ReadInt32(7120));
         control.Name = StringResources.ReadString(2367);
@@ -189,7 +189,7 @@ void InitializeComponent() {
     {
         var control = keyButton4;
         control.Anchor = (AnchorStyles)BlobReader.ReadInt32(7144);
-        control.BackColor = InstanceHolder131.cc597f04714932fd2a1eaca27aad7fc0f();
+        control.BackColor = Color.White;
         control.Font = new Font(StringResources.ReadString(2318), BlobReader.ReadSingle(7148), (FontStyle)BlobReader.ReadInt32(7152), (GraphicsUnit)BlobReader.ReadInt32(7156), (byte)BlobReader.ReadInt32(7160));
         control.Location = new Point(BlobReader.ReadInt32(7164), BlobReader.ReadInt32(7168));
         control.Name = StringResources.ReadString(2379);
@@ -207,7 +207,7 @@ void InitializeComponent() {
     {
         var control = keyButton5;
         control.Anchor = (AnchorStyles)BlobReader.ReadInt32(7192);
-        control.BackColor = InstanceHolder131.cc597f04714932fd2a1eaca27aad7fc0f();
+        control.BackColor = Color.White;
         control.Font = new Font(StringResources.ReadString(2318), BlobReader.ReadSingle(7196), (FontStyle)BlobReader.ReadInt32(7200), (GraphicsUnit)BlobReader.ReadInt32(7204), (byte)BlobReader.ReadInt32(7208));
         control.Location = new Point(BlobReader.ReadInt32(7212), BlobReader.ReadInt32(7216));
         control.Name = StringResources.ReadString(2391);
@@ -225,7 +225,7 @@ void InitializeComponent() {
     {
         var control = keyButton6;
         control.Anchor = (AnchorStyles)BlobReader.ReadInt32(7240);
-        control.BackColor = InstanceHolder131.cc597f04714932fd2a1eaca27aad7fc0f();
+        control.BackColor = Color.White;
         control.Font = new Font(StringResources.ReadString(2318), BlobReader.ReadSingle(7244), (FontStyle)BlobReader.ReadInt32(7248), (GraphicsUnit)BlobReader.ReadInt32(7252), (byte)BlobReader.ReadInt32(7256));
         control.Location = new Point(BlobReader.ReadInt32(7260), BlobReader.ReadInt32(7264));
         control.Name = StringResources.ReadString(2403);
@@ -243,7 +243,7 @@ void InitializeComponent() {
     {
         var control = keyButton7;
         control.Anchor = (AnchorStyles)BlobReader.ReadInt32(7288);
-        control.BackColor = InstanceHolder131.cc597f04714932fd2a1eaca27aad7fc0f();
+        control.BackColor = Color.White;
         control.Font = new Font(StringResources.ReadString(2318), BlobReader.ReadSingle(7292), (FontStyle)BlobReader.ReadInt32(7296), (GraphicsUnit)BlobReader.ReadInt32(7300), (byte)BlobReader.ReadInt32(7304));
         control.Location = new Point(BlobReader.ReadInt32(7308), BlobReader.ReadInt32(7312));
         control.Name = StringResources.ReadString(2415);
@@ -261,7 +261,7 @@ void InitializeComponent() {
     {
         var control = keyButton8;
         control.Anchor = (AnchorStyles)BlobReader.ReadInt32(7336);
-        control.BackColor = InstanceHolder131.cc597f04714932fd2a1eaca27aad7fc0f();
+        control.BackColor = Color.White;
         control.Font = new Font(StringResources.ReadString(2318), BlobReader.ReadSingle(7340), (FontStyle)BlobReader.ReadInt32(7344), (GraphicsUnit)BlobReader.ReadInt32(7348), (byte)BlobReader.ReadInt32(7352));
         control.Location = new Point(BlobReader.ReadInt32(7356), BlobReader.ReadInt32(7360));
         control.Name = StringResources.ReadString(2427);
@@ -279,7 +279,7 @@ void InitializeComponent() {
     {
         var control = keyButton9;
         control.Anchor = (AnchorStyles)BlobReader.ReadInt32(7384);
-        control.BackColor = InstanceHolder131.cc597f04714932fd2a1eaca27aad7fc0f();
+        control.BackColor = Color.White;
         control.Font = new Font(StringResources.ReadString(2318), BlobReader.ReadSingle(7388), (FontStyle)BlobReader.ReadInt32(7392), (GraphicsUnit)BlobReader.ReadInt32(7396), (byte)BlobReader.ReadInt32(7400));
         control.Location = new Point(BlobReader.ReadInt32(7404), BlobReader.ReadInt32(7408));
         control.Name = StringResources.ReadString(2439);
@@ -297,7 +297,7 @@ void InitializeComponent() {
     {
         var control = keyButton10;
         control.Anchor = (AnchorStyles)BlobReader.ReadInt32(7432);
-        control.BackColor = InstanceHolder131.cc597f04714932fd2a1eaca27aad7fc0f();
+        control.BackColor = Color.White;
         control.Font = new Font(StringResources.ReadString(2318), BlobReader.ReadSingle(7436), (FontStyle)BlobReader.ReadInt32(7440), (GraphicsUnit)BlobReader.ReadInt32(7444), (byte)BlobReader.ReadInt32(7448));
         control.Location = new Point(BlobReader.ReadInt32(7452), BlobReader.ReadInt32(7456));
         control.Name = StringResources.ReadString(2451);
@@ -315,8 +315,8 @@ void InitializeComponent() {
     {
         var control = actionButton1;
         control.Anchor = (AnchorStyles)BlobReader.ReadInt32(7480);
-        control.BackColor = InstanceHolder131.cc597f04714932fd2a1eaca27aad7fc0f();
-        control.BackgroundImage = Holder063.cc597f04714932fd2a1eaca27aad7fc0f();
+        control.BackColor = Color.White;
+        control.BackgroundImage = Properties.Resources.Placeholder;
         control.BackgroundImageLayout = (ImageLayout)BlobReader.ReadInt32(7484);
         control.Font = new Font(StringResources.ReadString(1482), BlobReader.ReadSingle(7488), (FontStyle)BlobReader.ReadInt32(7492), (GraphicsUnit)BlobReader.ReadInt32(7496), (byte)BlobReader.ReadInt32(7500));
         control.Location = new Point(BlobReader.ReadInt32(7504), BlobReader.ReadInt32(7508));
@@ -334,8 +334,8 @@ void InitializeComponent() {
     {
         var control = actionButton2;
         control.Anchor = (AnchorStyles)BlobReader.ReadInt32(7532);
-        control.BackColor = InstanceHolder131.cc597f04714932fd2a1eaca27aad7fc0f();
-        control.BackgroundImage = StateHolder62.cc597f04714932fd2a1eaca27aad7fc0f();
+        control.BackColor = Color.White;
+        control.BackgroundImage = Properties.Resources.Placeholder;
         control.BackgroundImageLayout = (ImageLayout)BlobReader.ReadInt32(7536);
         control.Font = new Font(StringResources.ReadString(1482), BlobReader.ReadSingle(7540), (FontStyle)BlobReader.ReadInt32(7544), (GraphicsUnit)BlobReader.ReadInt32(7548), (byte)BlobReader.ReadInt32(7552));
         control.Location = new Point(BlobReader.ReadInt32(7556), BlobReader.ReadInt32(7560));
@@ -353,8 +353,8 @@ void InitializeComponent() {
     {
         var control = okButton;
         control.Anchor = (AnchorStyles)BlobReader.ReadInt32(7584);
-        control.BackColor = InstanceHolder131.cc597f04714932fd2a1eaca27aad7fc0f();
-        control.BackgroundImage = Holder093.cc597f04714932fd2a1eaca27aad7fc0f();
+        control.BackColor = Color.White;
+        control.BackgroundImage = Properties.Resources.Placeholder;
         control.BackgroundImageLayout = (ImageLayout)BlobReader.ReadInt32(7588);
         control.Font = new Font(StringResources.ReadString(1482), BlobReader.ReadSingle(7592), (FontStyle)BlobReader.ReadInt32(7596), (GraphicsUnit)BlobReader.ReadInt32(7600), (byte)BlobReader.ReadInt32(7604));
         control.Location = new Point(BlobReader.ReadInt32(7608), BlobReader.ReadInt32(7612));
@@ -373,14 +373,14 @@ void InitializeComponent() {
         var control = displayBox;
         control.Anchor = (AnchorStyles)BlobReader.ReadInt32(7636);
         tableLayoutPanel.SetColumnSpan(control, BlobReader.ReadInt32(7640));
-        control.c3897cb8ebf2ee32f5243d284f82581ba = InstanceHolder131.cc597f04714932fd2a1eaca27aad7fc0f();
+        control.c3897cb8ebf2ee32f5243d284f82581ba = Color.White;
         control.c6d5b7819a7bbda7b8748f104472eb35e = StringResources.ReadString(607);
         control.Font = new Font(StringResources.ReadString(2318), BlobReader.ReadSingle(7644), (FontStyle)BlobReader.ReadInt32(7648), (GraphicsUnit)BlobReader.ReadInt32(7652), (byte)BlobReader.ReadInt32(7656));
         control.ca71f35502a2aaf9e95ee89987568148d = BlobReader.ReadInt32(7660);
         control.Location = new Point(BlobReader.ReadInt32(7664), BlobReader.ReadInt32(7668));
         control.Name = StringResources.ReadString(150);
         control.c94bd95505bd216af87ab1e229c8505cb = BlobReader.ReadInt32(7672) != 0;
-        control.cdd7da59aeb8333b8bb1ae9c4e4d18dae = Opal.cc597f04714932fd2a1eaca27aad7fc0f();
+        control.cdd7da59aeb8333b8bb1ae9c4e4d18dae = SystemColors.Window;
         control.Size = new Size(BlobReader.ReadInt32(7676), BlobReader.ReadInt32(7680));
         control.TabIndex = BlobReader.ReadInt32(7684);
     }
@@ -400,8 +400,8 @@ void InitializeComponent() {
     //
     AutoScaleDimensions = new SizeF(BlobReader.ReadSingle(7712), BlobReader.ReadSingle(7716));
     AutoScaleMode = (AutoScaleMode)BlobReader.ReadInt32(7720);
-    BackColor = SingletonHolder081.cc597f04714932fd2a1eaca27aad7fc0f();
-    BackgroundImage = Holder0082.cc597f04714932fd2a1eaca27aad7fc0f();
+    BackColor = Color.Gainsboro;
+    BackgroundImage = Properties.Resources.Placeholder;
     BackgroundImageLayout = (ImageLayout)BlobReader.ReadInt32(7724);
     Controls.Add(tableLayoutPanel);
     DoubleBuffered = BlobReader.ReadInt32(7728) != 0;
@@ -653,7 +653,7 @@ void RefreshDisplay() {
     // The enabled state needs both the acceptance from the last keystroke and a length check
     // against maxLength.
     var z = (!isAccepted ? BlobReader.ReadInt32(7952) : (inputText.Length < maxLength ? 1 : 0) == BlobReader.ReadInt32(7948) ? 1 : 0) != 0;
-    Holder013.c20a4ea397dbca3700b6aaa0e46d7d341(okButton, z);
+    okButton.Enabled = z;
 
     int state;
     if (!z) {
@@ -663,12 +663,12 @@ void RefreshDisplay() {
     } else {
         state = BlobReader.ReadInt32(7956);
     }
-    InstanceHolder048.c20a4ea397dbca3700b6aaa0e46d7d341(okButton, state != 0);
+    okButton.Visible = state != 0;
 
     // The display colours follow the same flag as OK, so a complete value is also signalled
     // visually.
-    displayBox.BackColor = z ? Opal.cc597f04714932fd2a1eaca27aad7fc0f() : SingletonHolder090.cc597f04714932fd2a1eaca27aad7fc0f();
-    displayBox.ForeColor = z ? SharedHolder059.cc597f04714932fd2a1eaca27aad7fc0f() : InstanceHolder131.cc597f04714932fd2a1eaca27aad7fc0f();
+    displayBox.BackColor = z ? SystemColors.Window : Color.DimGray;
+    displayBox.ForeColor = z ? Color.Black : Color.White;
 }
 }
 }

@@ -17,10 +17,10 @@ namespace App.Controls
 			// The static constructor runs once, on first access to Images or Primary, and all
 			// later callers share this one array.
 			Image[] array = new Image[BlobReader.ReadInt32(14336)];
-			array[BlobReader.ReadInt32(14340)] = Wharf.Invoke();
-			array[BlobReader.ReadInt32(14344)] = Yodel.Invoke();
-			array[BlobReader.ReadInt32(14348)] = InstanceHolder112.Invoke();
-			array[BlobReader.ReadInt32(14352)] = SharedHolder062.Invoke();
+			array[BlobReader.ReadInt32(14340)] = Properties.Resources.Placeholder;
+			array[BlobReader.ReadInt32(14344)] = Properties.Resources.Placeholder;
+			array[BlobReader.ReadInt32(14348)] = Properties.Resources.Placeholder;
+			array[BlobReader.ReadInt32(14352)] = Properties.Resources.Placeholder;
 			MenuIcons4.images = array;
 		}
 

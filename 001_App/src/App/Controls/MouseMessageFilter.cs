@@ -18,7 +18,7 @@ namespace App.Controls
 		public bool PreFilterMessage(ref Message m)
 		{
 			bool result = BlobReader.ReadInt32(14360) != 0;
-			object sender = Holder004.Invoke(Eclipse.Invoke(ref m));
+			object sender = Control.FromHandle(m.HWnd);
 			// Each event is invoked without a further null check below, so the filter exits early
 			// unless all three have handlers.
 			if (this.Released == null)

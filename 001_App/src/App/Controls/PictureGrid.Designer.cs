@@ -71,7 +71,7 @@ namespace App.Controls
             // 
             // outerPanel
             // 
-            this.outerPanel.BackColor = InstanceHolder131.cc597f04714932fd2a1eaca27aad7fc0f();
+            this.outerPanel.BackColor = System.Drawing.Color.White;
             this.outerPanel.BackgroundImageLayout = (System.Windows.Forms.ImageLayout)BlobReader.ReadInt32(27072);
             this.outerPanel.Controls.Add(this.layoutTable);
             this.outerPanel.Dock = (System.Windows.Forms.DockStyle)BlobReader.ReadInt32(27076);
@@ -84,7 +84,7 @@ namespace App.Controls
             // layoutTable
             // 
             this.layoutTable.AutoSizeMode = (System.Windows.Forms.AutoSizeMode)BlobReader.ReadInt32(27100);
-            this.layoutTable.BackColor = SingletonHolder081.cc597f04714932fd2a1eaca27aad7fc0f();
+            this.layoutTable.BackColor = System.Drawing.Color.Gainsboro;
             this.layoutTable.BackgroundImageLayout = (System.Windows.Forms.ImageLayout)BlobReader.ReadInt32(27104);
             this.layoutTable.ColumnCount = BlobReader.ReadInt32(27108);
             this.layoutTable.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle((System.Windows.Forms.SizeType)BlobReader.ReadInt32(27112), BlobReader.ReadSingle(27116)));
@@ -147,7 +147,7 @@ namespace App.Controls
             // 
             // hoverIcon4
             // 
-            this.hoverIcon4.Image = Rampart.cc597f04714932fd2a1eaca27aad7fc0f();
+            this.hoverIcon4.Image = Properties.Resources.Placeholder;
             this.hoverIcon4.BackgroundImageLayout = (System.Windows.Forms.ImageLayout)BlobReader.ReadInt32(27532);
             this.hoverIcon4.Dock = (System.Windows.Forms.DockStyle)BlobReader.ReadInt32(27536);
             this.hoverIcon4.Location = new System.Drawing.Point(BlobReader.ReadInt32(27540), BlobReader.ReadInt32(27544));
@@ -161,7 +161,7 @@ namespace App.Controls
             // 
             // hoverIcon3
             // 
-            this.hoverIcon3.Image = Rampart.cc597f04714932fd2a1eaca27aad7fc0f();
+            this.hoverIcon3.Image = Properties.Resources.Placeholder;
             this.hoverIcon3.BackgroundImageLayout = (System.Windows.Forms.ImageLayout)BlobReader.ReadInt32(27584);
             this.hoverIcon3.Dock = (System.Windows.Forms.DockStyle)BlobReader.ReadInt32(27588);
             this.hoverIcon3.Location = new System.Drawing.Point(BlobReader.ReadInt32(27592), BlobReader.ReadInt32(27596));
@@ -175,7 +175,7 @@ namespace App.Controls
             // 
             // hoverIcon2
             // 
-            this.hoverIcon2.Image = StateHolder80.cc597f04714932fd2a1eaca27aad7fc0f();
+            this.hoverIcon2.Image = Properties.Resources.Placeholder;
             this.hoverIcon2.BackgroundImageLayout = (System.Windows.Forms.ImageLayout)BlobReader.ReadInt32(27636);
             this.hoverIcon2.Dock = (System.Windows.Forms.DockStyle)BlobReader.ReadInt32(27640);
             this.hoverIcon2.Location = new System.Drawing.Point(BlobReader.ReadInt32(27644), BlobReader.ReadInt32(27648));
@@ -189,7 +189,7 @@ namespace App.Controls
             // 
             // hoverIcon1
             // 
-            this.hoverIcon1.Image = StateHolder80.cc597f04714932fd2a1eaca27aad7fc0f();
+            this.hoverIcon1.Image = Properties.Resources.Placeholder;
             this.hoverIcon1.BackgroundImageLayout = (System.Windows.Forms.ImageLayout)BlobReader.ReadInt32(27688);
             this.hoverIcon1.Dock = (System.Windows.Forms.DockStyle)BlobReader.ReadInt32(27692);
             this.hoverIcon1.Location = new System.Drawing.Point(BlobReader.ReadInt32(27696), BlobReader.ReadInt32(27700));
@@ -203,7 +203,7 @@ namespace App.Controls
             // 
             // messageIcon
             // 
-            this.messageIcon.Image = Rampart.cc597f04714932fd2a1eaca27aad7fc0f();
+            this.messageIcon.Image = Properties.Resources.Placeholder;
             this.messageIcon.BackgroundImageLayout = (System.Windows.Forms.ImageLayout)BlobReader.ReadInt32(27740);
             this.messageIcon.Dock = (System.Windows.Forms.DockStyle)BlobReader.ReadInt32(27744);
             this.messageIcon.Location = new System.Drawing.Point(BlobReader.ReadInt32(27748), BlobReader.ReadInt32(27752));
@@ -216,7 +216,7 @@ namespace App.Controls
             // 
             // cornerIcon
             // 
-            this.cornerIcon.Image = Rampart.cc597f04714932fd2a1eaca27aad7fc0f();
+            this.cornerIcon.Image = Properties.Resources.Placeholder;
             this.cornerIcon.BackgroundImageLayout = (System.Windows.Forms.ImageLayout)BlobReader.ReadInt32(27780);
             this.cornerIcon.Dock = (System.Windows.Forms.DockStyle)BlobReader.ReadInt32(27784);
             this.cornerIcon.Location = new System.Drawing.Point(BlobReader.ReadInt32(27788), BlobReader.ReadInt32(27792));
@@ -231,7 +231,7 @@ namespace App.Controls
             this.layoutTable.SetColumnSpan(this.messageLabel, BlobReader.ReadInt32(27816));
             this.messageLabel.Dock = (System.Windows.Forms.DockStyle)BlobReader.ReadInt32(27820);
             this.messageLabel.Font = new System.Drawing.Font(StringResources.ReadString(1482), BlobReader.ReadSingle(27824), (System.Drawing.FontStyle)BlobReader.ReadInt32(27828), (System.Drawing.GraphicsUnit)BlobReader.ReadInt32(27832), (byte)BlobReader.ReadInt32(27836));
-            this.messageLabel.ForeColor = SharedInstanceHolder066.cc597f04714932fd2a1eaca27aad7fc0f();
+            this.messageLabel.ForeColor = System.Drawing.SystemColors.ControlText;
             this.messageLabel.Location = new System.Drawing.Point(BlobReader.ReadInt32(27840), BlobReader.ReadInt32(27844));
             this.messageLabel.Margin = new System.Windows.Forms.Padding(BlobReader.ReadInt32(27848));
             this.messageLabel.Name = StringResources.ReadString(4833);
@@ -243,7 +243,7 @@ namespace App.Controls
             // valueBox4
             // 
             this.valueBox4.Anchor = (System.Windows.Forms.AnchorStyles)BlobReader.ReadInt32(27868);
-            this.valueBox4.BackColor = SingletonHolder090.cc597f04714932fd2a1eaca27aad7fc0f();
+            this.valueBox4.BackColor = System.Drawing.Color.DimGray;
             this.valueBox4.BorderStyle = (System.Windows.Forms.BorderStyle)BlobReader.ReadInt32(27872);
             this.valueBox4.Font = new System.Drawing.Font(StringResources.ReadString(78), BlobReader.ReadSingle(27876), (System.Drawing.FontStyle)BlobReader.ReadInt32(27880), (System.Drawing.GraphicsUnit)BlobReader.ReadInt32(27884), (byte)BlobReader.ReadInt32(27888));
             this.valueBox4.Location = new System.Drawing.Point(BlobReader.ReadInt32(27892), BlobReader.ReadInt32(27896));
@@ -256,7 +256,7 @@ namespace App.Controls
             // valueBox3
             // 
             this.valueBox3.Anchor = (System.Windows.Forms.AnchorStyles)BlobReader.ReadInt32(27916);
-            this.valueBox3.BackColor = SharedInstanceHolder096.cc597f04714932fd2a1eaca27aad7fc0f();
+            this.valueBox3.BackColor = System.Drawing.Color.LightCyan;
             this.valueBox3.BorderStyle = (System.Windows.Forms.BorderStyle)BlobReader.ReadInt32(27920);
             this.valueBox3.Font = new System.Drawing.Font(StringResources.ReadString(78), BlobReader.ReadSingle(27924), (System.Drawing.FontStyle)BlobReader.ReadInt32(27928), (System.Drawing.GraphicsUnit)BlobReader.ReadInt32(27932), (byte)BlobReader.ReadInt32(27936));
             this.valueBox3.Location = new System.Drawing.Point(BlobReader.ReadInt32(27940), BlobReader.ReadInt32(27944));
@@ -268,7 +268,7 @@ namespace App.Controls
             // valueBox2
             // 
             this.valueBox2.Anchor = (System.Windows.Forms.AnchorStyles)BlobReader.ReadInt32(27964);
-            this.valueBox2.BackColor = SharedHolder047.cc597f04714932fd2a1eaca27aad7fc0f();
+            this.valueBox2.BackColor = System.Drawing.Color.Honeydew;
             this.valueBox2.BorderStyle = (System.Windows.Forms.BorderStyle)BlobReader.ReadInt32(27968);
             this.valueBox2.Font = new System.Drawing.Font(StringResources.ReadString(78), BlobReader.ReadSingle(27972), (System.Drawing.FontStyle)BlobReader.ReadInt32(27976), (System.Drawing.GraphicsUnit)BlobReader.ReadInt32(27980), (byte)BlobReader.ReadInt32(27984));
             this.valueBox2.Location = new System.Drawing.Point(BlobReader.ReadInt32(27988), BlobReader.ReadInt32(27992));
@@ -283,7 +283,7 @@ namespace App.Controls
             this.valueBox1.BackColor = System.Drawing.Color.FromArgb(BlobReader.ReadInt32(28016), BlobReader.ReadInt32(28020), BlobReader.ReadInt32(28024));
             this.valueBox1.BorderStyle = (System.Windows.Forms.BorderStyle)BlobReader.ReadInt32(28028);
             this.valueBox1.Font = new System.Drawing.Font(StringResources.ReadString(78), BlobReader.ReadSingle(28032), (System.Drawing.FontStyle)BlobReader.ReadInt32(28036), (System.Drawing.GraphicsUnit)BlobReader.ReadInt32(28040), (byte)BlobReader.ReadInt32(28044));
-            this.valueBox1.ForeColor = InstanceHolder131.cc597f04714932fd2a1eaca27aad7fc0f();
+            this.valueBox1.ForeColor = System.Drawing.Color.White;
             this.valueBox1.Location = new System.Drawing.Point(BlobReader.ReadInt32(28048), BlobReader.ReadInt32(28052));
             this.valueBox1.Name = StringResources.ReadString(6628);
             this.valueBox1.ReadOnly = BlobReader.ReadInt32(28056) != 0;
@@ -292,7 +292,7 @@ namespace App.Controls
             // 
             // stateIcon4
             // 
-            this.stateIcon4.Image = StateHolder49.cc597f04714932fd2a1eaca27aad7fc0f();
+            this.stateIcon4.Image = Properties.Resources.Placeholder;
             this.stateIcon4.BackgroundImageLayout = (System.Windows.Forms.ImageLayout)BlobReader.ReadInt32(28072);
             this.stateIcon4.Dock = (System.Windows.Forms.DockStyle)BlobReader.ReadInt32(28076);
             this.stateIcon4.Location = new System.Drawing.Point(BlobReader.ReadInt32(28080), BlobReader.ReadInt32(28084));
@@ -317,7 +317,7 @@ namespace App.Controls
             // 
             // actionIcon3
             // 
-            this.actionIcon3.Image = Rampart.cc597f04714932fd2a1eaca27aad7fc0f();
+            this.actionIcon3.Image = Properties.Resources.Placeholder;
             this.actionIcon3.BackgroundImageLayout = (System.Windows.Forms.ImageLayout)BlobReader.ReadInt32(28144);
             this.actionIcon3.Dock = (System.Windows.Forms.DockStyle)BlobReader.ReadInt32(28148);
             this.actionIcon3.Location = new System.Drawing.Point(BlobReader.ReadInt32(28152), BlobReader.ReadInt32(28156));
@@ -330,7 +330,7 @@ namespace App.Controls
             // 
             // stateIcon3
             // 
-            this.stateIcon3.Image = Holder127.cc597f04714932fd2a1eaca27aad7fc0f();
+            this.stateIcon3.Image = Properties.Resources.Placeholder;
             this.stateIcon3.BackgroundImageLayout = (System.Windows.Forms.ImageLayout)BlobReader.ReadInt32(28180);
             this.stateIcon3.Dock = (System.Windows.Forms.DockStyle)BlobReader.ReadInt32(28184);
             this.stateIcon3.Location = new System.Drawing.Point(BlobReader.ReadInt32(28188), BlobReader.ReadInt32(28192));
@@ -343,7 +343,7 @@ namespace App.Controls
             // 
             // stateIcon2
             // 
-            this.stateIcon2.Image = Holder0882.cc597f04714932fd2a1eaca27aad7fc0f();
+            this.stateIcon2.Image = Properties.Resources.Placeholder;
             this.stateIcon2.BackgroundImageLayout = (System.Windows.Forms.ImageLayout)BlobReader.ReadInt32(28216);
             this.stateIcon2.Dock = (System.Windows.Forms.DockStyle)BlobReader.ReadInt32(28220);
             this.stateIcon2.Location = new System.Drawing.Point(BlobReader.ReadInt32(28224), BlobReader.ReadInt32(28228));
@@ -356,7 +356,7 @@ namespace App.Controls
             // 
             // actionIcon2
             // 
-            this.actionIcon2.Image = StateHolder80.cc597f04714932fd2a1eaca27aad7fc0f();
+            this.actionIcon2.Image = Properties.Resources.Placeholder;
             this.actionIcon2.BackgroundImageLayout = (System.Windows.Forms.ImageLayout)BlobReader.ReadInt32(28252);
             this.actionIcon2.Dock = (System.Windows.Forms.DockStyle)BlobReader.ReadInt32(28256);
             this.actionIcon2.Location = new System.Drawing.Point(BlobReader.ReadInt32(28260), BlobReader.ReadInt32(28264));
@@ -369,7 +369,7 @@ namespace App.Controls
             // 
             // actionIcon1
             // 
-            this.actionIcon1.Image = InstanceHolder098.cc597f04714932fd2a1eaca27aad7fc0f();
+            this.actionIcon1.Image = Properties.Resources.Placeholder;
             this.actionIcon1.BackgroundImageLayout = (System.Windows.Forms.ImageLayout)BlobReader.ReadInt32(28288);
             this.actionIcon1.Dock = (System.Windows.Forms.DockStyle)BlobReader.ReadInt32(28292);
             this.actionIcon1.Location = new System.Drawing.Point(BlobReader.ReadInt32(28296), BlobReader.ReadInt32(28300));
@@ -382,7 +382,7 @@ namespace App.Controls
             // 
             // stateIcon1
             // 
-            this.stateIcon1.Image = SingletonHolder132.cc597f04714932fd2a1eaca27aad7fc0f();
+            this.stateIcon1.Image = Properties.Resources.Placeholder;
             this.stateIcon1.BackgroundImageLayout = (System.Windows.Forms.ImageLayout)BlobReader.ReadInt32(28324);
             this.stateIcon1.Dock = (System.Windows.Forms.DockStyle)BlobReader.ReadInt32(28328);
             this.stateIcon1.Font = null;
@@ -399,7 +399,7 @@ namespace App.Controls
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(BlobReader.ReadSingle(28360), BlobReader.ReadSingle(28364));
             this.AutoScaleMode = (System.Windows.Forms.AutoScaleMode)BlobReader.ReadInt32(28368);
-            this.BackColor = SharedHolder091.cc597f04714932fd2a1eaca27aad7fc0f();
+            this.BackColor = System.Drawing.SystemColors.Control;
             this.BackgroundImageLayout = (System.Windows.Forms.ImageLayout)BlobReader.ReadInt32(28372);
             this.Controls.Add(this.outerPanel);
             this.Name = StringResources.ReadString(6795);

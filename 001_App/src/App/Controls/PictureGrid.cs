@@ -11,10 +11,10 @@ namespace App.Controls
         private bool readOnly;
         private PrintController.ReportKind initialState = (PrintController.ReportKind)BlobReader.ReadInt32(28400);
         [Category("Appearance")]
-        private Color mandatoryColor = InstanceHolder126.cc597f04714932fd2a1eaca27aad7fc0f();
+        private Color mandatoryColor = Color.WhiteSmoke;
         private int maxSelected = BlobReader.ReadInt32(28404);
         [Category("Appearance")]
-        private Color captionColor = SharedInstanceHolder066.cc597f04714932fd2a1eaca27aad7fc0f();
+        private Color captionColor = SystemColors.ControlText;
 
         public PictureGrid()
         {
@@ -203,7 +203,7 @@ namespace App.Controls
         public bool IsItemEnabled(int index) { if (index > BlobReader.ReadInt32(26992)) { if (index <= slots.Length) { return slots[index = index - BlobReader.ReadInt32(26996)].Enabled; } } return BlobReader.ReadInt32(27000) != 0; }
 
         public void SetItemColor(int index, Color value) { if (index > BlobReader.ReadInt32(27004)) { if (index <= slots.Length) { slots[index = index - BlobReader.ReadInt32(27008)].BoxColor = value; } } }
-        public Color GetItemColor(int index) { if (index > BlobReader.ReadInt32(27012)) { if (index <= slots.Length) { return slots[index = index - BlobReader.ReadInt32(27016)].BoxColor; } } return InstanceHolder126.cc597f04714932fd2a1eaca27aad7fc0f(); }
+        public Color GetItemColor(int index) { if (index > BlobReader.ReadInt32(27012)) { if (index <= slots.Length) { return slots[index = index - BlobReader.ReadInt32(27016)].BoxColor; } } return Color.WhiteSmoke; }
 
         /// <summary>
         /// Only the exact empty string clears the icon. Any other value, including null, is written

@@ -23,9 +23,9 @@ namespace App.Controls
         {
             _location = e;
             Thread m = new Thread(new ThreadStart(ShowForm));
-            InstanceHolder080.c20a4ea397dbca3700b6aaa0e46d7d341(m, BlobReader.ReadInt32(8564) != 0);
-            StateHolder33.c20a4ea397dbca3700b6aaa0e46d7d341(m, (System.Threading.ApartmentState)BlobReader.ReadInt32(8568));
-            Jubilee.c20a4ea397dbca3700b6aaa0e46d7d341(m);
+            m.IsBackground = BlobReader.ReadInt32(8564) != 0;
+            m.SetApartmentState((System.Threading.ApartmentState)BlobReader.ReadInt32(8568));
+            m.Start();
         }
         public PopupHost(System.Drawing.Point e, Image m)
         {
@@ -33,14 +33,14 @@ namespace App.Controls
             _image = m;
             // The image is assigned before this thread starts, so ShowForm sees it.
             Thread z = new Thread(new ThreadStart(ShowForm));
-            InstanceHolder080.c20a4ea397dbca3700b6aaa0e46d7d341(z, BlobReader.ReadInt32(8572) != 0);
-            StateHolder33.c20a4ea397dbca3700b6aaa0e46d7d341(z, (System.Threading.ApartmentState)BlobReader.ReadInt32(8576));
-            Jubilee.c20a4ea397dbca3700b6aaa0e46d7d341(z);
+            z.IsBackground = BlobReader.ReadInt32(8572) != 0;
+            z.SetApartmentState((System.Threading.ApartmentState)BlobReader.ReadInt32(8576));
+            z.Start();
         }
         /// <summary>
         /// Static, so an image passed to one instance is also used by every later instance.
         /// </summary>
-        private static System.Drawing.Image _image = Holder029.cc597f04714932fd2a1eaca27aad7fc0f();
+        private static System.Drawing.Image _image = Properties.Resources.Placeholder;
         public void Dispose()
         {
             // Errors during closing are swallowed, so Dispose never throws.
@@ -53,8 +53,8 @@ namespace App.Controls
                 // _form stays null until ShowForm has run on the worker thread.
                 if (_form != null)
                 {
-                    object e = Vellum.c20a4ea397dbca3700b6aaa0e46d7d341(_form, new MethodInvoker(CloseForm));
-                    Quartz.c20a4ea397dbca3700b6aaa0e46d7d341(_form);
+                    object e = _form.Invoke(new MethodInvoker(CloseForm));
+                    _form.Dispose();
                 }
             }
             catch (System.Exception)
@@ -63,7 +63,7 @@ namespace App.Controls
         }
         private void CloseForm()
         {
-            Quartz.c20a4ea397dbca3700b6aaa0e46d7d341(_form);
+            _form.Dispose();
         }
         private void ShowForm()
         {
@@ -84,10 +84,10 @@ namespace App.Controls
                     return;
                 }
             }
-            StateHolder69.c20a4ea397dbca3700b6aaa0e46d7d341(_form, (System.Windows.Forms.FormStartPosition)BlobReader.ReadInt32(8556));
-            Holder0192.c20a4ea397dbca3700b6aaa0e46d7d341(_form, _location);
-            Holder126.c20a4ea397dbca3700b6aaa0e46d7d341(_form, BlobReader.ReadInt32(8560) != 0);
-            Holder0752.cc597f04714932fd2a1eaca27aad7fc0f(_form);
+            _form.StartPosition = (System.Windows.Forms.FormStartPosition)BlobReader.ReadInt32(8556);
+            _form.Location = _location;
+            _form.TopMost = BlobReader.ReadInt32(8560) != 0;
+            Application.Run(_form);
         }
     }
 }

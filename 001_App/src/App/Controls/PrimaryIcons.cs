@@ -17,10 +17,10 @@ namespace App.Controls
         static PrimaryIcons()
         {
             Image[] list = new Image[BlobReader.ReadInt32(8100)];
-            list[BlobReader.ReadInt32(8104)] = Wharf.cc597f04714932fd2a1eaca27aad7fc0f();
-            list[BlobReader.ReadInt32(8108)] = Holder070.cc597f04714932fd2a1eaca27aad7fc0f();
-            list[BlobReader.ReadInt32(8112)] = InstanceHolder091.cc597f04714932fd2a1eaca27aad7fc0f();
-            list[BlobReader.ReadInt32(8116)] = Quill.cc597f04714932fd2a1eaca27aad7fc0f();
+            list[BlobReader.ReadInt32(8104)] = Properties.Resources.Placeholder;
+            list[BlobReader.ReadInt32(8108)] = Properties.Resources.Placeholder;
+            list[BlobReader.ReadInt32(8112)] = Properties.Resources.Placeholder;
+            list[BlobReader.ReadInt32(8116)] = Properties.Resources.Placeholder;
             images = list;
         }
 

@@ -15,7 +15,7 @@ namespace App.Controls
         private bool promptForSettings;
         private CompletedHandler completed;
         private double factor = BlobReader.ReadDouble(8176);
-        private Color highlightColor = SharedInstanceHolder066.cc597f04714932fd2a1eaca27aad7fc0f();
+        private Color highlightColor = SystemColors.ControlText;
 
         /// <summary>
         /// Subscribes the empty OnCompleted first so the completed delegate is never null when
@@ -23,8 +23,7 @@ namespace App.Controls
         /// </summary>
         public PrintController()
         {
-            this.completed = (CompletedHandler)Holder114.cc597f04714932fd2a1eaca27aad7fc0f(this.completed,
-                new CompletedHandler(this.OnCompleted));
+            this.completed = (CompletedHandler)System.Delegate.Combine(this.completed, new CompletedHandler(this.OnCompleted));
         }
 
         public event CompletedHandler Completed
@@ -34,12 +33,12 @@ namespace App.Controls
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.completed = (CompletedHandler)Holder114.cc597f04714932fd2a1eaca27aad7fc0f(this.completed, value);
+                this.completed = (CompletedHandler)System.Delegate.Combine(this.completed, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.completed = (CompletedHandler)Holder020.cc597f04714932fd2a1eaca27aad7fc0f(this.completed, value);
+                this.completed = (CompletedHandler)System.Delegate.Remove(this.completed, value);
             }
         }
 
@@ -71,11 +70,10 @@ namespace App.Controls
                 try
                 {
                     dialog.Number =
-                        Sprocket.cc597f04714932fd2a1eaca27aad7fc0f(Cascade.c20a4ea397dbca3700b6aaa0e46d7d341(options));
+                        double.Parse(options.Text);
                     dialog.KeypadLayout =
                         (CalculatorControl.KeypadLayout)BlobReader.ReadInt32(8144);
-                    InstanceHolder009.c20a4ea397dbca3700b6aaa0e46d7d341(dialog,
-                        TextResources.cec7ddfbda7183b9d7e3ee5627d09b2bf(title));
+                    dialog.Text = TextResources.cec7ddfbda7183b9d7e3ee5627d09b2bf(title);
                     dialog.ScaleSizeBy = (float) this.factor;
                     dialog.AllowZero = options.Settings.AllowZero;
                     dialog.DecimalPlaces = options.Settings.BorderWidth;
@@ -90,14 +88,13 @@ namespace App.Controls
                             BlobReader.ReadDouble(8148);
                     }
 
-                    SingletonHolder049.c20a4ea397dbca3700b6aaa0e46d7d341(dialog, owner);
+                    dialog.ShowDialog(owner);
 
                     // Any other dialog result leaves the options unchanged.
-                    if ((int) Yonder.c20a4ea397dbca3700b6aaa0e46d7d341(dialog) == BlobReader.ReadInt32(8156))
+                    if ((int) dialog.DialogResult == BlobReader.ReadInt32(8156))
                     {
                         double value = dialog.Number;
-                        InstanceHolder009.c20a4ea397dbca3700b6aaa0e46d7d341(options,
-                            Hammock.cc597f04714932fd2a1eaca27aad7fc0f(ref value));
+                        options.Text = value.ToString();
                     }
                 }
                 catch
@@ -110,8 +107,8 @@ namespace App.Controls
                 // because they sit in finally.
                 if (dialog != null)
                 {
-                    Quartz.c20a4ea397dbca3700b6aaa0e46d7d341(dialog);
-                    InstanceHolder108.c20a4ea397dbca3700b6aaa0e46d7d341(this.completed);
+                    dialog.Dispose();
+                    this.completed();
                 }
             }
         }
@@ -130,10 +127,7 @@ namespace App.Controls
                     {
                         // An entry that is not a Bitmap becomes null here before being passed on.
                         Bitmap bitmap = images[i] as Bitmap;
-                        Holder0322.c20a4ea397dbca3700b6aaa0e46d7d341(bitmap,
-                            Hinge.c20a4ea397dbca3700b6aaa0e46d7d341(bitmap,
-                                BlobReader.ReadInt32(8164),
-                                BlobReader.ReadInt32(8168)));
+                        bitmap.MakeTransparent(bitmap.GetPixel(BlobReader.ReadInt32(8164), BlobReader.ReadInt32(8168)));
                     }
                 }
             }
@@ -153,8 +147,8 @@ namespace App.Controls
                 }
                 else
                 {
-                    SingletonHolder116.c20a4ea397dbca3700b6aaa0e46d7d341(options);
-                    Holder134.c20a4ea397dbca3700b6aaa0e46d7d341(options);
+                    options.Focus();
+                    options.SelectAll();
                 }
             }
         }

@@ -17,10 +17,10 @@ namespace App.Controls
         static SecondaryIcons()
         {
             Image[] list = new Image[BlobReader.ReadInt32(8124)];
-            list[BlobReader.ReadInt32(8128)] = Wharf.cc597f04714932fd2a1eaca27aad7fc0f();
-            list[BlobReader.ReadInt32(8132)] = SingletonHolder091.cc597f04714932fd2a1eaca27aad7fc0f();
-            list[BlobReader.ReadInt32(8136)] = InstanceHolder145.cc597f04714932fd2a1eaca27aad7fc0f();
-            list[BlobReader.ReadInt32(8140)] = Holder1322.cc597f04714932fd2a1eaca27aad7fc0f();
+            list[BlobReader.ReadInt32(8128)] = Properties.Resources.Placeholder;
+            list[BlobReader.ReadInt32(8132)] = Properties.Resources.Placeholder;
+            list[BlobReader.ReadInt32(8136)] = Properties.Resources.Placeholder;
+            list[BlobReader.ReadInt32(8140)] = Properties.Resources.Placeholder;
             images = list;
         }
 

@@ -74,8 +74,8 @@ namespace App.Controls
       //
       //basePanel
       //
-      basePanel.BackColor = InstanceHolder131.Get();
-      basePanel.BackgroundImage = Holder129.Get();
+      basePanel.BackColor = Color.White;
+      basePanel.BackgroundImage = Properties.Resources.Placeholder;
       basePanel.BackgroundImageLayout = (ImageLayout)BlobReader.ReadInt32(18820);
       basePanel.Controls.Add(basePanelLayout);
       basePanel.Dock = (DockStyle)BlobReader.ReadInt32(18824);
@@ -88,7 +88,7 @@ namespace App.Controls
       //basePanelLayout
       //
       basePanelLayout.AutoSizeMode = (AutoSizeMode)BlobReader.ReadInt32(18848);
-      basePanelLayout.BackColor = SingletonHolder081.Get();
+      basePanelLayout.BackColor = Color.Gainsboro;
       basePanelLayout.BackgroundImageLayout = (ImageLayout)BlobReader.ReadInt32(18852);
       basePanelLayout.ColumnCount = BlobReader.ReadInt32(18856);
       basePanelLayout.ColumnStyles.Add(new ColumnStyle((SizeType)BlobReader.ReadInt32(18860), BlobReader.ReadSingle(18864)));
@@ -118,12 +118,12 @@ namespace App.Controls
       //
       //valueBox
       //
-      valueBox.BackColor = InstanceHolder131.Get();
+      valueBox.BackColor = Color.White;
       valueBox.BorderStyle = (BorderStyle)BlobReader.ReadInt32(19016);
       basePanelLayout.SetColumnSpan(valueBox, BlobReader.ReadInt32(19020));
       valueBox.Dock = (DockStyle)BlobReader.ReadInt32(19024);
       valueBox.Font = new Font(StringResources.ReadString(78), BlobReader.ReadSingle(19028), (FontStyle)BlobReader.ReadInt32(19032), (GraphicsUnit)BlobReader.ReadInt32(19036), (byte)BlobReader.ReadInt32(19040));
-      valueBox.ForeColor = SharedHolder059.Get();
+      valueBox.ForeColor = Color.Black;
       valueBox.Location = new Point(BlobReader.ReadInt32(19044), BlobReader.ReadInt32(19048));
       valueBox.Margin = new Padding(BlobReader.ReadInt32(19052));
       valueBox.Multiline = BlobReader.ReadInt32(19056) != 0;
@@ -177,7 +177,7 @@ namespace App.Controls
       //
       this.AutoScaleDimensions = new SizeF(BlobReader.ReadSingle(19180), BlobReader.ReadSingle(19184));
       this.AutoScaleMode = (AutoScaleMode)BlobReader.ReadInt32(19188);
-      this.BackColor = SharedHolder091.Get();
+      this.BackColor = SystemColors.Control;
       this.BackgroundImageLayout = (ImageLayout)BlobReader.ReadInt32(19192);
       this.Controls.Add(basePanel);
       this.Name = StringResources.ReadString(5444);

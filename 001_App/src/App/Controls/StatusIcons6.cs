@@ -17,10 +17,10 @@ namespace App.Controls
         static StatusIcons6()
         {
             Image[] set = new Image[BlobReader.ReadInt32(24624)];
-            set[BlobReader.ReadInt32(24628)] = Wharf.cc597f04714932fd2a1eaca27aad7fc0f();
-            set[BlobReader.ReadInt32(24632)] = Holder082.cc597f04714932fd2a1eaca27aad7fc0f();
-            set[BlobReader.ReadInt32(24636)] = SingletonHolder089.cc597f04714932fd2a1eaca27aad7fc0f();
-            set[BlobReader.ReadInt32(24640)] = SharedInstanceHolder092.cc597f04714932fd2a1eaca27aad7fc0f();
+            set[BlobReader.ReadInt32(24628)] = Properties.Resources.Placeholder;
+            set[BlobReader.ReadInt32(24632)] = Properties.Resources.Placeholder;
+            set[BlobReader.ReadInt32(24636)] = Properties.Resources.Placeholder;
+            set[BlobReader.ReadInt32(24640)] = Properties.Resources.Placeholder;
             images = set;
         }
 
@@ -47,12 +47,12 @@ namespace App.Controls
         /// </summary>
         public static Image InstanceHolder104Image
         {
-            get { return InstanceHolder104.cc597f04714932fd2a1eaca27aad7fc0f(); }
+            get { return Properties.Resources.Placeholder; }
         }
 
         public static Image InstanceHolder022Image
         {
-            get { return InstanceHolder022.cc597f04714932fd2a1eaca27aad7fc0f(); }
+            get { return Properties.Resources.Placeholder; }
         }
     }
 }

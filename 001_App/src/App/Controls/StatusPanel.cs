@@ -57,8 +57,8 @@ namespace App.Controls
             // 
             // pPanel
             // 
-            this.pPanel.BackColor = InstanceHolder131.Invoke();
-            this.pPanel.BackgroundImage = Holder129.Invoke();
+            this.pPanel.BackColor = Color.White;
+            this.pPanel.BackgroundImage = Properties.Resources.Placeholder;
             this.pPanel.BackgroundImageLayout = (System.Windows.Forms.ImageLayout)BlobReader.ReadInt32(20280);
             this.pPanel.Controls.Add(this.tlpTable);
             this.pPanel.Dock = (System.Windows.Forms.DockStyle)BlobReader.ReadInt32(20284);
@@ -71,7 +71,7 @@ namespace App.Controls
             // tlpTable
             // 
             this.tlpTable.AutoSizeMode = (System.Windows.Forms.AutoSizeMode)BlobReader.ReadInt32(20308);
-            this.tlpTable.BackColor = SingletonHolder081.Invoke();
+            this.tlpTable.BackColor = Color.Gainsboro;
             this.tlpTable.BackgroundImageLayout = (System.Windows.Forms.ImageLayout)BlobReader.ReadInt32(20312);
             this.tlpTable.ColumnCount = BlobReader.ReadInt32(20316);
             this.tlpTable.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle((System.Windows.Forms.SizeType)BlobReader.ReadInt32(20320), BlobReader.ReadSingle(20324)));
@@ -104,12 +104,12 @@ namespace App.Controls
             // 
             // bButton
             // 
-            this.bButton.BackColor = InstanceHolder131.Invoke();
+            this.bButton.BackColor = Color.White;
             this.bButton.BorderStyle = (System.Windows.Forms.BorderStyle)BlobReader.ReadInt32(20492);
             this.tlpTable.SetColumnSpan(this.bButton, BlobReader.ReadInt32(20496));
             this.bButton.Dock = (System.Windows.Forms.DockStyle)BlobReader.ReadInt32(20500);
             this.bButton.Font = new System.Drawing.Font(StringResources.ReadString(78), BlobReader.ReadSingle(20504), (System.Drawing.FontStyle)BlobReader.ReadInt32(20508), (System.Drawing.GraphicsUnit)BlobReader.ReadInt32(20512), (byte)BlobReader.ReadInt32(20516));
-            this.bButton.ForeColor = SharedHolder059.Invoke();
+            this.bButton.ForeColor = Color.Black;
             this.bButton.Location = new System.Drawing.Point(BlobReader.ReadInt32(20520), BlobReader.ReadInt32(20524));
             this.bButton.Margin = new System.Windows.Forms.Padding(BlobReader.ReadInt32(20528));
             this.bButton.Multiline = BlobReader.ReadInt32(20532) != 0;
@@ -162,7 +162,7 @@ namespace App.Controls
             // pSquare
             // 
             this.pSquare.AutoSizeMode = (System.Windows.Forms.AutoSizeMode)BlobReader.ReadInt32(20656);
-            this.pSquare.BackgroundImage = StateHolder80.Invoke();
+            this.pSquare.BackgroundImage = Properties.Resources.Placeholder;
             this.pSquare.BackgroundImageLayout = (System.Windows.Forms.ImageLayout)BlobReader.ReadInt32(20660);
             this.pSquare.Dock = (System.Windows.Forms.DockStyle)BlobReader.ReadInt32(20664);
             this.pSquare.Location = new System.Drawing.Point(BlobReader.ReadInt32(20668), BlobReader.ReadInt32(20672));
@@ -176,7 +176,7 @@ namespace App.Controls
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(BlobReader.ReadSingle(20696), BlobReader.ReadSingle(20700));
             this.AutoScaleMode = (System.Windows.Forms.AutoScaleMode)BlobReader.ReadInt32(20704);
-            this.BackColor = SharedHolder091.Invoke();
+            this.BackColor = SystemColors.Control;
             this.BackgroundImageLayout = (System.Windows.Forms.ImageLayout)BlobReader.ReadInt32(20708);
             this.Controls.Add(this.pPanel);
             this.Name = StringResources.ReadString(5554);
@@ -227,10 +227,10 @@ namespace App.Controls
         private string _editMessage;
         private double _scale = BlobReader.ReadDouble(20940);
         private Range<double> _valueRange = new Range<double>(BlobReader.ReadDouble(20948), BlobReader.ReadDouble(20956));
-        private System.Drawing.Color _highlightColor = InstanceHolder126.Invoke();
-        private System.Drawing.Color _inRangeColor = SharedHolder020.Invoke();
-        private System.Drawing.Color _outOfRangeColor = SingletonHolder090.Invoke();
-        private System.Drawing.Color _borderColor = SharedInstanceHolder066.Invoke();
+        private System.Drawing.Color _highlightColor = Color.WhiteSmoke;
+        private System.Drawing.Color _inRangeColor = Color.SteelBlue;
+        private System.Drawing.Color _outOfRangeColor = Color.DimGray;
+        private System.Drawing.Color _borderColor = SystemColors.ControlText;
         private ImageState _currentState = (ImageState)BlobReader.ReadInt32(20964);
         private IconType _icon = (IconType)BlobReader.ReadInt32(20968);
         private System.EventHandler _activated;
@@ -337,7 +337,7 @@ namespace App.Controls
             {
                 dialog.Dispose();
                 CurrentState = (ImageState)BlobReader.ReadInt32(20816);
-                SharedInstanceHolder091.Invoke(this).Focus();
+                this.Parent.Focus();
             }
         }
 
@@ -463,10 +463,10 @@ namespace App.Controls
             Color backColor = (_isInRange ? _inRangeColor : _outOfRangeColor);
             Color foreColor = _borderColor;
             if (CurrentState == ImageState.Normal)
-            { InstanceHolder048.Invoke(this, BlobReader.ReadInt32(20904) != 0); }
+            { this.Visible = BlobReader.ReadInt32(20904) != 0; }
             else
             {
-                InstanceHolder048.Invoke(this, BlobReader.ReadInt32(20908) != 0);
+                this.Visible = BlobReader.ReadInt32(20908) != 0;
                 if ((int)CurrentState == BlobReader.ReadInt32(20912))
                 { backColor = foreColor = _highlightColor; }
             }

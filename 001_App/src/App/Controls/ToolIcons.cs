@@ -17,10 +17,10 @@ namespace App.Controls
 			// Length and slot indexes all come from BlobReader; a slot left unassigned stays null
 			// in Images.
 			Image[] array = new Image[BlobReader.ReadInt32(14312)];
-			array[BlobReader.ReadInt32(14316)] = Wharf.Invoke();
-			array[BlobReader.ReadInt32(14320)] = SharedInstanceHolder044.Invoke();
-			array[BlobReader.ReadInt32(14324)] = SingletonHolder120.Invoke();
-			array[BlobReader.ReadInt32(14328)] = SharedHolder082.Invoke();
+			array[BlobReader.ReadInt32(14316)] = Properties.Resources.Placeholder;
+			array[BlobReader.ReadInt32(14320)] = Properties.Resources.Placeholder;
+			array[BlobReader.ReadInt32(14324)] = Properties.Resources.Placeholder;
+			array[BlobReader.ReadInt32(14328)] = Properties.Resources.Placeholder;
 			ToolIcons.images = array;
 		}
 

@@ -17,10 +17,10 @@ namespace App.Controls
         static ToolbarIcons7()
         {
             Image[] set = new Image[BlobReader.ReadInt32(24600)];
-            set[BlobReader.ReadInt32(24604)] = Wharf.cc597f04714932fd2a1eaca27aad7fc0f();
-            set[BlobReader.ReadInt32(24608)] = InstanceHolder016.cc597f04714932fd2a1eaca27aad7fc0f();
-            set[BlobReader.ReadInt32(24612)] = InstanceHolder101.cc597f04714932fd2a1eaca27aad7fc0f();
-            set[BlobReader.ReadInt32(24616)] = StateHolder90.cc597f04714932fd2a1eaca27aad7fc0f();
+            set[BlobReader.ReadInt32(24604)] = Properties.Resources.Placeholder;
+            set[BlobReader.ReadInt32(24608)] = Properties.Resources.Placeholder;
+            set[BlobReader.ReadInt32(24612)] = Properties.Resources.Placeholder;
+            set[BlobReader.ReadInt32(24616)] = Properties.Resources.Placeholder;
             images = set;
         }
 
