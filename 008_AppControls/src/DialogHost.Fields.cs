@@ -25,12 +25,12 @@ namespace App.Controls
         /// Each instance fetches these texts from the table by a fixed index when it is
         /// constructed. The instance starts with the hint text.
         /// </summary>
-        string hintText = KeyCodeTable.c5d1b4dfd5b1953582dbf2eaf401ac535(1318);
-        string errorText = KeyCodeTable.c5d1b4dfd5b1953582dbf2eaf401ac535(1400);
-        string titleText = KeyCodeTable.c5d1b4dfd5b1953582dbf2eaf401ac535(1490);
-        string buttonText = KeyCodeTable.c5d1b4dfd5b1953582dbf2eaf401ac535(1534);
-        string lockedText = KeyCodeTable.c5d1b4dfd5b1953582dbf2eaf401ac535(1574);
-        string footerText = KeyCodeTable.c5d1b4dfd5b1953582dbf2eaf401ac535(1666);
+        string hintText = KeyCodeTable.Text(1318);
+        string errorText = KeyCodeTable.Text(1400);
+        string titleText = KeyCodeTable.Text(1490);
+        string buttonText = KeyCodeTable.Text(1534);
+        string lockedText = KeyCodeTable.Text(1574);
+        string footerText = KeyCodeTable.Text(1666);
         #endregion
 
         private TableLayoutPanel buttonGrid;

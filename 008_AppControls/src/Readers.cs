@@ -15,6 +15,5 @@ namespace App.Controls
     {
         public static string GetString(int offset) => string.Empty;
         public static string Text(int offset) => string.Empty;
-        public static string c5d1b4dfd5b1953582dbf2eaf401ac535(int offset) => string.Empty;
     }
 }

@@ -826,7 +826,7 @@ namespace App.Controls
         // taken from the places count. Otherwise it uses the unrestricted format.
         if (decimalPlaces >= BlobReader.ReadInt32(18408))
         {
-          entryText = doubleValue.ToString(ScaleFactorTable.cb54bb9ccba6a5016dc8f26fe16c39d13(decimalPlaces));
+          entryText = doubleValue.ToString(ScaleFactorTable.GetFormat(decimalPlaces));
         }
         else
         {
@@ -844,7 +844,7 @@ namespace App.Controls
       displayTextBox.Text = entryText;
       // Validity comes only from the parsed number, and it drives three things at once: the enter
       // button and both display colours.
-      isValueValid = c718bd22c4e118244f4ef56e10cd49684(ParseDouble(entryText));
+      isValueValid = IsAcceptable(ParseDouble(entryText));
       enterButton.Enabled = isValueValid;
       displayTextBox.BackColor = isValueValid ? SystemColors.Window : Color.DimGray;
       displayTextBox.ForeColor = isValueValid ? Color.Black : Color.White;
@@ -861,8 +861,8 @@ namespace App.Controls
       {
         if (decimalPlaces >= BlobReader.ReadInt32(18412))
         {
-          leftValueLabel.Text = leftValue.ToString(ScaleFactorTable.cb54bb9ccba6a5016dc8f26fe16c39d13(decimalPlaces));
-          rightValueLabel.Text = rightValue.ToString(ScaleFactorTable.cb54bb9ccba6a5016dc8f26fe16c39d13(decimalPlaces));
+          leftValueLabel.Text = leftValue.ToString(ScaleFactorTable.GetFormat(decimalPlaces));
+          rightValueLabel.Text = rightValue.ToString(ScaleFactorTable.GetFormat(decimalPlaces));
         }
         else
         {
@@ -885,7 +885,7 @@ namespace App.Controls
     /// The parsed entry is acceptable when the two reference values are equal (no limits) or when
     /// it lies between them.
     /// </summary>
-    private bool c718bd22c4e118244f4ef56e10cd49684(double value)
+    private bool IsAcceptable(double value)
     {
       return !ValuesDiffer() || (value >= Math.Min(leftValue, rightValue) && value <= Math.Max(leftValue, rightValue));
     }

@@ -11,10 +11,10 @@ namespace App.Controls
     public class DisplayBox : Label
     {
         // The delimiter between digit groups.
-        public string c6d5b7819a7bbda7b8748f104472eb35e { get; set; } = string.Empty;
+        public string Delimiter { get; set; } = string.Empty;
 
         // How many digits make a group.
-        public int ca71f35502a2aaf9e95ee89987568148d { get; set; }
+        public int GroupSize { get; set; }
 
         // Flag and colours the keypad's designer sets; the display keeps them.
         public bool c94bd95505bd216af87ab1e229c8505cb { get; set; }
@@ -29,10 +29,10 @@ namespace App.Controls
             set
             {
                 string shown = value ?? string.Empty;
-                int group = ca71f35502a2aaf9e95ee89987568148d;
+                int group = GroupSize;
                 for (int i = shown.Length - group; group > 0 && i > 0; i -= group)
                 {
-                    shown = shown.Insert(i, c6d5b7819a7bbda7b8748f104472eb35e ?? string.Empty);
+                    shown = shown.Insert(i, Delimiter ?? string.Empty);
                 }
                 base.Text = shown;
             }

@@ -319,8 +319,6 @@ namespace App.Controls
 		// The names the controls ask for.
 		public static System.Drawing.Image Background => DefaultFrame;
 		public static System.Drawing.Image Frame => DefaultFrame;
-		public static System.Drawing.Image c504c070e7bc31e3cf07e386e730be75d => DefaultFrame;
-		public static System.Drawing.Image[] c52d91e1f5d9eda092a6583ac99a7d116 => frames;
 	}
 	
 	public sealed class FrameSetNine3

@@ -177,8 +177,6 @@ namespace App.Controls
         public static Image[] Images => realTimeWaitingImages;
         public static Image[] Frames => realTimeWaitingImages;
         public static Image[] GetImages() => realTimeWaitingImages;
-        public static Image[] c5db02c4dd5a3e10daf90e225803af9e3 => realTimeWaitingImages;
-        public static Image c3bb90fff693bd1796f4f0422e9647bf3 => SmallInfoImage;
 
         #endregion
     }

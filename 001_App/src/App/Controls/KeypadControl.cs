@@ -374,9 +374,9 @@ void InitializeComponent() {
         control.Anchor = (AnchorStyles)BlobReader.ReadInt32(7636);
         tableLayoutPanel.SetColumnSpan(control, BlobReader.ReadInt32(7640));
         control.c3897cb8ebf2ee32f5243d284f82581ba = Color.White;
-        control.c6d5b7819a7bbda7b8748f104472eb35e = StringResources.ReadString(607);
+        control.Delimiter = StringResources.ReadString(607);
         control.Font = new Font(StringResources.ReadString(2318), BlobReader.ReadSingle(7644), (FontStyle)BlobReader.ReadInt32(7648), (GraphicsUnit)BlobReader.ReadInt32(7652), (byte)BlobReader.ReadInt32(7656));
-        control.ca71f35502a2aaf9e95ee89987568148d = BlobReader.ReadInt32(7660);
+        control.GroupSize = BlobReader.ReadInt32(7660);
         control.Location = new Point(BlobReader.ReadInt32(7664), BlobReader.ReadInt32(7668));
         control.Name = StringResources.ReadString(150);
         control.c94bd95505bd216af87ab1e229c8505cb = BlobReader.ReadInt32(7672) != 0;
@@ -449,13 +449,13 @@ public InputMode Mode {
 }
 
 public string DisplayFormat {
-    get { return displayBox.c6d5b7819a7bbda7b8748f104472eb35e; }
-    set { displayBox.c6d5b7819a7bbda7b8748f104472eb35e = value; }
+    get { return displayBox.Delimiter; }
+    set { displayBox.Delimiter = value; }
 }
 
 public int DisplayDigits {
-    get { return displayBox.ca71f35502a2aaf9e95ee89987568148d; }
-    set { displayBox.ca71f35502a2aaf9e95ee89987568148d = value; }
+    get { return displayBox.GroupSize; }
+    set { displayBox.GroupSize = value; }
 }
 
 public int MaxLength {

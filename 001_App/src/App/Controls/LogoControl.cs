@@ -14,7 +14,7 @@ namespace App.Controls
     {
       InitializeComponent();
       // The shown image is drawn over the resource background image.
-      pictureBox.Image = StatusIcons6.cab823c004f541fe954e6b12a4f534cb9;
+      pictureBox.Image = StatusIcons6.PrimaryImage;
       pictureBox.Cursor = Cursors.Hand;
     }
 

@@ -286,7 +286,7 @@ namespace App.Controls
 
         private void InitializeLockedLabel()
         {
-            this.framePanel.BackgroundImage = FrameSetEight3.c504c070e7bc31e3cf07e386e730be75d;
+            this.framePanel.BackgroundImage = FrameSetEight3.DefaultFrame;
             this.lockedLabel = new Label();
             this.lockedLabel.BackColor = Color.White;
             this.lockedLabel.FlatStyle = (FlatStyle)BlobReader.ReadInt32(9600);
@@ -347,7 +347,7 @@ namespace App.Controls
                         this.itemTexts[i] = parts[BlobReader.ReadInt32(9688)];
                         if (parts.Length > BlobReader.ReadInt32(9692))
                         {
-                            this.titleTexts[i] = TextResources.cec7ddfbda7183b9d7e3ee5627d09b2bf(parts[BlobReader.ReadInt32(9696)]);
+                            this.titleTexts[i] = TextResources.GetText(parts[BlobReader.ReadInt32(9696)]);
                         }
                     }
                 }
@@ -460,7 +460,7 @@ namespace App.Controls
             }
             // The frame image is chosen by the mode's integer value, so the image table needs an
             // entry for every SelectionMode value, 0 to 3.
-            this.framePanel.BackgroundImage = FrameSetEight3.c52d91e1f5d9eda092a6583ac99a7d116[(int)this.Mode];
+            this.framePanel.BackgroundImage = FrameSetEight3.Frames[(int)this.Mode];
             this.pageCombo.ForeColor = comboColor;
             this.titleLabel.ForeColor = titleColor;
             this.captionLabel.ForeColor = captionColor;

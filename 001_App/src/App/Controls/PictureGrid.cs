@@ -126,9 +126,9 @@ namespace App.Controls
             /// icon level is zero or one reserved level. Otherwise the level indexes the shared
             /// icon table.
             /// </summary>
-            private void UpdateActionBox() { if (state == 0 || (int)state == BlobReader.ReadInt32(28548) || (int)actionIcon == BlobReader.ReadInt32(28552) || actionIcon == 0) { ActionBox.Hide(); return; } ActionBox.Show(); ActionBox.Image = WaitingIconImages.c5db02c4dd5a3e10daf90e225803af9e3[(int)actionIcon]; }
+            private void UpdateActionBox() { if (state == 0 || (int)state == BlobReader.ReadInt32(28548) || (int)actionIcon == BlobReader.ReadInt32(28552) || actionIcon == 0) { ActionBox.Hide(); return; } ActionBox.Show(); ActionBox.Image = WaitingIconImages.RealTimeWaitingImages[(int)actionIcon]; }
 
-            private void UpdateHoverBox() { if (state == 0 || (int)state == BlobReader.ReadInt32(28556) || (int)hoverIcon == BlobReader.ReadInt32(28560) || hoverIcon == 0) { HoverBox.Hide(); return; } HoverBox.Show(); HoverBox.Image = WaitingIconImages.c5db02c4dd5a3e10daf90e225803af9e3[(int)hoverIcon]; }
+            private void UpdateHoverBox() { if (state == 0 || (int)state == BlobReader.ReadInt32(28556) || (int)hoverIcon == BlobReader.ReadInt32(28560) || hoverIcon == 0) { HoverBox.Hide(); return; } HoverBox.Show(); HoverBox.Image = WaitingIconImages.RealTimeWaitingImages[(int)hoverIcon]; }
 
             /// <summary>
             /// The state is used directly as an index into this slot's icon set, so every state
@@ -209,7 +209,7 @@ namespace App.Controls
         /// Only the exact empty string clears the icon. Any other value, including null, is written
         /// to the label and shows the message icon.
         /// </summary>
-        public string Message { set { if (value != string.Empty) { messageLabel.Text = value; messageIcon.Image = WaitingIconImages.c3bb90fff693bd1796f4f0422e9647bf3; } else { messageLabel.Text = string.Empty; messageIcon.Image = null; } } }
+        public string Message { set { if (value != string.Empty) { messageLabel.Text = value; messageIcon.Image = WaitingIconImages.SmallInfoImage; } else { messageLabel.Text = string.Empty; messageIcon.Image = null; } } }
 
         /// <summary>
         /// Setting Font also sets the caption label's font, so the caption follows this control's

@@ -73,7 +73,7 @@ namespace App.Controls
                         double.Parse(options.Text);
                     dialog.KeypadLayout =
                         (CalculatorControl.KeypadLayout)BlobReader.ReadInt32(8144);
-                    dialog.Text = TextResources.cec7ddfbda7183b9d7e3ee5627d09b2bf(title);
+                    dialog.Text = TextResources.GetText(title);
                     dialog.ScaleSizeBy = (float) this.factor;
                     dialog.AllowZero = options.Settings.AllowZero;
                     dialog.DecimalPlaces = options.Settings.BorderWidth;

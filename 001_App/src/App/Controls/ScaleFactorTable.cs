@@ -12,6 +12,5 @@ namespace App.Controls
 
         public static string Get(int decimalPlaces) => GetFormat(decimalPlaces);
 
-        public static string cb54bb9ccba6a5016dc8f26fe16c39d13(int decimalPlaces) => GetFormat(decimalPlaces);
     }
 }

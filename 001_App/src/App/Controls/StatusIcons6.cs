@@ -40,7 +40,6 @@ namespace App.Controls
             get { return images[BlobReader.ReadInt32(24620)]; }
         }
 
-        public static Image cab823c004f541fe954e6b12a4f534cb9 => PrimaryImage;
 
         /// <summary>
         /// These properties call their holders directly and are not part of the images array.

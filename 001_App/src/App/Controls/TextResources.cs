@@ -12,6 +12,5 @@ namespace App.Controls
         public static string Translate(string text) => GetText(text);
         public static string Format(string text) => GetText(text);
         public static string FormatValue(string text) => GetText(text);
-        public static string cec7ddfbda7183b9d7e3ee5627d09b2bf(string text) => GetText(text);
     }
 }
