@@ -454,108 +454,108 @@ namespace App.Controls
             return true;
         }
 
-        private void parameterTextBox_TextChanged(object c, System.EventArgs d)
+        private void parameterTextBox_TextChanged(object sender, System.EventArgs e)
         {
             details.Parameter = parameterTextBox.Text;
         }
 
-        private void inputCheckTextBox_TextChanged(object c, System.EventArgs d)
+        private void inputCheckTextBox_TextChanged(object sender, System.EventArgs e)
         {
             details.InputCheck = inputCheckTextBox.Text;
         }
 
-        private void dataNameTextBox_TextChanged(object c, System.EventArgs d)
+        private void dataNameTextBox_TextChanged(object sender, System.EventArgs e)
         {
             details.DataName = dataNameTextBox.Text;
         }
 
-        private void databaseTextBox_TextChanged(object c, System.EventArgs d)
+        private void databaseTextBox_TextChanged(object sender, System.EventArgs e)
         {
             details.Database = databaseTextBox.Text;
         }
 
-        private void rightTextBox_TextChanged(object c, System.EventArgs d)
+        private void rightTextBox_TextChanged(object sender, System.EventArgs e)
         {
             details.RightNeighbor = rightTextBox.Text;
         }
 
-        private void bottomTextBox_TextChanged(object c, System.EventArgs d)
+        private void bottomTextBox_TextChanged(object sender, System.EventArgs e)
         {
             details.BottomNeighbor = bottomTextBox.Text;
         }
 
-        private void topTextBox_TextChanged(object c, System.EventArgs d)
+        private void topTextBox_TextChanged(object sender, System.EventArgs e)
         {
             details.TopNeighbor = topTextBox.Text;
         }
 
-        private void leftTextBox_TextChanged(object c, System.EventArgs d)
+        private void leftTextBox_TextChanged(object sender, System.EventArgs e)
         {
             details.LeftNeighbor = leftTextBox.Text;
         }
 
-        private void yTextBox_TextChanged(object c, System.EventArgs d)
+        private void yTextBox_TextChanged(object sender, System.EventArgs e)
         {
             details.Y = yTextBox.Text;
         }
 
-        private void xTextBox_TextChanged(object c, System.EventArgs d)
+        private void xTextBox_TextChanged(object sender, System.EventArgs e)
         {
             details.X = xTextBox.Text;
         }
 
-        private void sourceTextBox_TextChanged(object c, System.EventArgs d)
+        private void sourceTextBox_TextChanged(object sender, System.EventArgs e)
         {
             details.Source = sourceTextBox.Text;
         }
 
-        private void nameTextBox_TextChanged(object c, System.EventArgs d)
+        private void nameTextBox_TextChanged(object sender, System.EventArgs e)
         {
             details.RecordName = nameTextBox.Text;
         }
 
-        private void extraTextBox_TextChanged(object c, System.EventArgs d)
+        private void extraTextBox_TextChanged(object sender, System.EventArgs e)
         {
             details.Extra = extraTextBox.Text;
         }
 
         private void filteredTextBox_KeyPress(
-                object c, System.Windows.Forms.KeyPressEventArgs d)
+                object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            var tx = (System.Windows.Forms.TextBox)c;
-            char k = d.KeyChar;
+            var tx = (System.Windows.Forms.TextBox)sender;
+            char k = e.KeyChar;
 
-            d.Handled = ! InputValidator.
+            e.Handled = ! InputValidator.
                     IsKeyAllowed(
                             tx.Text, k);
         }
 
         private void filteredTextBox_Validating(
-                object c, System.ComponentModel.CancelEventArgs d)
+                object sender, System.ComponentModel.CancelEventArgs e)
         {
-            var tx = c as System.Windows.Forms.TextBox;
+            var tx = sender as System.Windows.Forms.TextBox;
 
-            d.Cancel = ! InputValidator.
+            e.Cancel = ! InputValidator.
                 IsValidNumber(
                         tx.Text);
         }
 
         private void nameTextBox_Validating(
-                object c, System.ComponentModel.CancelEventArgs d)
+                object sender, System.ComponentModel.CancelEventArgs e)
         {
-            var tx = c as System.Windows.Forms.TextBox;
+            var tx = sender as System.Windows.Forms.TextBox;
 
-            d.Cancel = ! InputValidator.
+            e.Cancel = ! InputValidator.
                 IsValidName(
                         tx.Text);
         }
 
         private void extraTextBox_Validating(
-                object c, System.ComponentModel.CancelEventArgs d)
+                object sender, System.ComponentModel.CancelEventArgs e)
         {
-            var tx = c as System.Windows.Forms.TextBox;
+            var tx = sender as System.Windows.Forms.TextBox;
 
-            d.Cancel = ! InputValidator.
+            e.Cancel = ! InputValidator.
                 IsValidEntry(
                         tx.Text);
         }

@@ -377,16 +377,16 @@ namespace App.Controls
         /// Checks whether the value lies within the axis limits.
         /// </summary>
         /// <param name="e">The value.</param>
-        private bool IsWithinLimit(double e)
+        private bool IsWithinLimit(double value)
         {
             // The value and both axis limits are rounded to DecimalPlaces before comparing, so a
             // value that differs from a limit only beyond the shown precision counts as on that
             // limit.
-            if (e >= BlobReader.ReadDouble(23780))
+            if (value >= BlobReader.ReadDouble(23780))
             {
-                if (Math.Round(e, decimalPlaces) >= Math.Round(chartArea.AxisY.Minimum, decimalPlaces))
+                if (Math.Round(value, decimalPlaces) >= Math.Round(chartArea.AxisY.Minimum, decimalPlaces))
                 {
-                    return (Math.Round(e, decimalPlaces) <= Math.Round(chartArea.AxisY.Maximum, decimalPlaces) ? 0 : 1) == BlobReader.ReadInt32(23788);
+                    return (Math.Round(value, decimalPlaces) <= Math.Round(chartArea.AxisY.Maximum, decimalPlaces) ? 0 : 1) == BlobReader.ReadInt32(23788);
                 }
             }
             return BlobReader.ReadInt32(23792) != 0;

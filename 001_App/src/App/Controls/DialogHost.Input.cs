@@ -55,7 +55,7 @@ namespace App.Controls
         }
 
         //Key Response Related
-        private void ProcessInput(string e)
+        private void ProcessInput(string input)
         {
             int               iRetKeyResponseIndex = 0;
             string            strKeyValue;
@@ -64,7 +64,7 @@ namespace App.Controls
             // adding a key.
             Dictionary<string, int> cmpstrPopupTextBox_dictKeyResponseSeq = null;
 
-            if ((strKeyValue = e) != null)
+            if ((strKeyValue = input) != null)
             {
                 if (cmpstrPopupTextBox_dictKeyResponseSeq == null)
                 {
@@ -151,26 +151,26 @@ namespace App.Controls
                     // An unmapped string is appended whole. The limit checks only the length
                     // before appending, so with a limit of 5 and 4 characters present, appending
                     // "ab" gives 6.
-                    AppendWithinLimit(e);
+                    AppendWithinLimit(input);
                 }
             }
             else
             {
                 // A null input appends nothing, because concatenating null leaves the string
                 // unchanged.
-                AppendWithinLimit(e);
+                AppendWithinLimit(input);
             }
 
             displayBox.Text = currentText;
         }
 
-        private void AppendWithinLimit(string e)
+        private void AppendWithinLimit(string text)
         {
             // A limit of 0 means unlimited, and a negative limit blocks every append; && binds
             // tighter than ||.
             if (maxCharacters == 0 || currentText.Length < maxCharacters && maxCharacters > 0)
             {
-                currentText = currentText + e;
+                currentText = currentText + text;
             }
         }
 

@@ -29,7 +29,7 @@ namespace App.Controls {
             instructionLabel.Text = instruction;
         }// end function InitializeState()
 
-        private void FormLoad(Object e, EventArgs m) {
+        private void FormLoad(Object sender, EventArgs e) {
             //========================================================
             UpdateDisplay();
 
@@ -147,7 +147,7 @@ namespace App.Controls {
 
         #region Event handler routines
 
-        private void CancelButtonClick(Object e, EventArgs m) {
+        private void CancelButtonClick(Object sender, EventArgs e) {
             //========================================================           
             fullPath = string.Empty;
             DialogResult result = DialogResult.Cancel;
@@ -156,7 +156,7 @@ namespace App.Controls {
             this.Hide();
         }// End function CancelButtonClick()
 
-        private void OkButtonClick(Object e, EventArgs m) {
+        private void OkButtonClick(Object sender, EventArgs e) {
             //========================================================
             string fullPathValue = string.Empty;
             fullPathValue = BuildFullPath();
@@ -171,19 +171,19 @@ namespace App.Controls {
             this.DialogResult = result;
         }// end function OkButtonClick()
 
-        private void EntryBoxEntryCompleted(Object e, EventArgs m) {
+        private void EntryBoxEntryCompleted(Object sender, EventArgs e) {
             //========================================================
-            TextBox z = (TextBox)e;
+            TextBox z = (TextBox)sender;
             // fileName follows the box only when entry completes, not on each keystroke.
             fileName = z.Text;
             UpdateDisplay();
         }// end function EntryBoxEntryCompleted()
 
-        private void EntryBoxKeyPress(Object e, KeyPressEventArgs m) {
+        private void EntryBoxKeyPress(Object sender, KeyPressEventArgs e) {
             // A null or empty list disables filtering.
             if (string.IsNullOrEmpty(excludedCharacters)) { return; }
             // Marking the key handled keeps a listed character out of the box.
-            m.Handled = excludedCharacters.Contains(m.KeyChar);
+            e.Handled = excludedCharacters.Contains(e.KeyChar);
         }
         #endregion
 

@@ -262,7 +262,7 @@ namespace App.Controls
             }
         }
         
-        private void OnSurfaceMouse(object e, System.Windows.Forms.MouseEventArgs m)
+        private void OnSurfaceMouse(object sender, System.Windows.Forms.MouseEventArgs e)
         {
             if (((int)(this.state) == BlobReader.ReadInt32(14248)))
             {
@@ -278,7 +278,7 @@ namespace App.Controls
             this.RefreshAppearance();
         }
         
-        private void OnCaptionEvent(object e, System.EventArgs m)
+        private void OnCaptionEvent(object sender, System.EventArgs e)
         {
             this.captionLabel.Focus();
             this.RefreshAppearance();
@@ -287,7 +287,7 @@ namespace App.Controls
             this.stateChanged(new EventArgs(), EventArgs.Empty);
         }
         
-        private void OnStateChangedNoOp(object e, System.EventArgs m)
+        private void OnStateChangedNoOp(object sender, System.EventArgs e)
         {
         }
         

@@ -505,8 +505,8 @@ public void HandleKeyPress(KeyPressEventArgs e) {
     e.Handled = BlobReader.ReadInt32(7820) != 0;
 }
 
-void OnKeyButtonClick(object e, EventArgs m) {
-    var z = (Button)e;
+void OnKeyButtonClick(object sender, EventArgs e) {
+    var z = (Button)sender;
     int c = BlobReader.ReadInt32(7824);
 
     // Tags that do not parse as integers are ignored. This makes the layout tables the only source
@@ -517,8 +517,8 @@ void OnKeyButtonClick(object e, EventArgs m) {
     }
 }
 
-void ProcessKey(int e) {
-    switch (e) {
+void ProcessKey(int key) {
+    switch (key) {
     case 0:
     case 1:
     case 2:
@@ -531,7 +531,7 @@ void ProcessKey(int e) {
     case 9:
 
         if (CanAppend()) {
-            inputText += e.ToString();
+            inputText += key.ToString();
         }
 
         // Acceptance is reset on every digit, even when the length limit stops the digit being

@@ -19,23 +19,23 @@ namespace App.Controls
         /// Stores the position before the thread starts, because ShowForm reads _location on the
         /// new thread.
         /// </summary>
-        public PopupHost(System.Drawing.Point e)
+        public PopupHost(System.Drawing.Point location)
         {
-            _location = e;
-            Thread m = new Thread(new ThreadStart(ShowForm));
-            m.IsBackground = BlobReader.ReadInt32(8564) != 0;
-            m.SetApartmentState((System.Threading.ApartmentState)BlobReader.ReadInt32(8568));
-            m.Start();
+            _location = location;
+            Thread thread = new Thread(new ThreadStart(ShowForm));
+            thread.IsBackground = BlobReader.ReadInt32(8564) != 0;
+            thread.SetApartmentState((System.Threading.ApartmentState)BlobReader.ReadInt32(8568));
+            thread.Start();
         }
-        public PopupHost(System.Drawing.Point e, Image m)
+        public PopupHost(System.Drawing.Point location, Image image)
         {
-            _location = e;
-            _image = m;
+            _location = location;
+            _image = image;
             // The image is assigned before this thread starts, so ShowForm sees it.
-            Thread z = new Thread(new ThreadStart(ShowForm));
-            z.IsBackground = BlobReader.ReadInt32(8572) != 0;
-            z.SetApartmentState((System.Threading.ApartmentState)BlobReader.ReadInt32(8576));
-            z.Start();
+            Thread thread = new Thread(new ThreadStart(ShowForm));
+            thread.IsBackground = BlobReader.ReadInt32(8572) != 0;
+            thread.SetApartmentState((System.Threading.ApartmentState)BlobReader.ReadInt32(8576));
+            thread.Start();
         }
         /// <summary>
         /// Static, so an image passed to one instance is also used by every later instance.

@@ -168,7 +168,7 @@
 		}
 		
 		
-		private void SetupPage_Load(object m, System.EventArgs e)
+		private void SetupPage_Load(object sender, System.EventArgs e)
 		{
 			lblState.BackColor = System.Drawing.Color.Transparent;
 			lblDetail.BackColor = System.Drawing.Color.Transparent;

@@ -327,7 +327,7 @@ namespace App.Controls
         /// </summary>
         /// <param name="e">sender object</param>
         /// <param name="m">event args</param>
-        private void myButton_Click(object e, EventArgs m)
+        private void myButton_Click(object sender, EventArgs e)
         {
             // Clicks are dropped while the button is disabled or IgnoreClicks is set.
             if (_enabled && !_doNotRespondToSelectionEvent)
@@ -337,7 +337,7 @@ namespace App.Controls
                 // but never MyButtonSelected.
                 _selected = _mouseover ? true : false;
                 colorButton();
-                OnClick(m);
+                OnClick(e);
             }
         }
 
