@@ -805,12 +805,11 @@ namespace App.Controls
         }
       }
 
-      bool retVal = (entryText.Length >= allowedNoOfChars
+      return (entryText.Length >= allowedNoOfChars
         ? BlobReader.ReadInt32(18404)
         : decimalPlaces >= BlobReader.ReadInt32(18396)
           ? (decimalCharAt < decimalPlaces ? 1 : 0)
           : BlobReader.ReadInt32(18400)) != 0;
-      return retVal;
     }
     private void FormatValue()
     {

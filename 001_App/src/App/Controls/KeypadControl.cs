@@ -568,8 +568,7 @@ void ProcessKey(int key) {
 }
 
 bool CanAppend() {
-    var z = inputText.Length < BlobReader.ReadInt32(7844);
-    return z;
+    return inputText.Length < BlobReader.ReadInt32(7844);
 }
 
 void InitializeKeyButtons() {

@@ -768,7 +768,7 @@ namespace Torvomex.Library.ThunderUI
         [Category("Appearance")]
         public double Value
         {
-            get { double temp = System.Convert.ToDouble(dspValue.Text); return temp; }
+            get { return System.Convert.ToDouble(dspValue.Text); }
             set
             {
                 dspValue.Text = value.ToString();
@@ -814,8 +814,7 @@ namespace Torvomex.Library.ThunderUI
         {
             get
             {
-                double temp = System.Convert.ToDouble(TolField.ToleranceValue.Text);
-                return temp;
+                return System.Convert.ToDouble(TolField.ToleranceValue.Text);
             }
             set
             {
