@@ -169,6 +169,7 @@ public class TileTests
             status.Status = state;
             Assert.Same(StatusImages.Images[(int)state], status.Picture);
         }
+        Assert.True(((Control)typeof(ItemCard).GetField("pictureBox", Any).GetValue(status)).Visible);
         status.Status = (ActiveState)99;
         Assert.Same(StatusImages.Images[(int)ActiveState.Blank], status.Picture);
     }

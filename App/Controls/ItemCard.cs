@@ -94,13 +94,11 @@ namespace App.Controls
     /// </summary>
     private void UpdateVisibility()
     {
-      // Despite its name, this is true only when no picture is set, so the empty picture box stays
-      // shown as a placeholder.
-      bool pictureVisible = (pictureBox.Image == null);
+      bool pictureVisible = (pictureBox.Image != null);
       bool hasText = !string.IsNullOrEmpty(textLabel.Text.Trim());
 
       pictureBox.Visible = pictureVisible;
-      // With no picture the label always shows; with a picture it shows only if the text has
+      // With a picture the label always shows; with no picture it shows only if the text has
       // non-whitespace content. Text is assumed non-null here, since Trim would throw.
       textLabel.Visible = (pictureVisible ? true : hasText);
     }
