@@ -98,6 +98,19 @@ public class ThunderUIControlTests
         mode.Enabled = false;
         Raise(Part<Control>(mode, "dspManualIcon"), "OnClick", EventArgs.Empty);
         Assert.Equal(1, changed);
+
+        // Manual was stored while disabled; choosing Auto again raises nothing but is redrawn.
+        mode.Enabled = true;
+        var autoIcon = Part<Control>(mode, "dspAutoIcon");
+        var drawn = autoIcon.BackgroundImage;
+        Raise(autoIcon, "OnClick", EventArgs.Empty);
+        Assert.Equal(1, changed);
+        Assert.NotSame(drawn, autoIcon.BackgroundImage);
+
+        // A handler that sets the new mode again is not called back.
+        mode.SelectionChanged += (s, e) => { if (changed < 4) mode.IsManual = true; };
+        mode.IsManual = true;
+        Assert.Equal(2, changed);
     }
 
     [Fact]

@@ -148,12 +148,12 @@ namespace App.Controls {
         // Both fields start false, so setting false before any change raises nothing; only a real
         // change from the last reported mode is announced.
         if(multiLine!=lastMultiLine) {
-          // Handlers run before lastMultiLine and the images are updated, so during a handler
-          // MultiLinePaste already holds the new mode while the old images are still shown.
-          if(stateChanged!=null) stateChanged(this,System.EventArgs.Empty);
+          // Handlers run after lastMultiLine is updated and before the images are, so during a
+          // handler MultiLinePaste already holds the new mode while the old images are still shown.
           lastMultiLine=multiLine;
-          UpdateImages();
+          if(stateChanged!=null) stateChanged(this,System.EventArgs.Empty);
         }
+        UpdateImages();
       }
     } //NotifyStateChanged
 

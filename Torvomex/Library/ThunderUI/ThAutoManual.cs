@@ -50,17 +50,17 @@ namespace Torvomex.Library.ThunderUI
         bool m_wasAuto;
         /// <summary>
         /// Fires only when the mode differs from the last one announced. A change made while
-        /// disabled is stored but neither announced nor redrawn until a later change while enabled.
-        /// The handler already sees the new IsAuto.
+        /// disabled is stored but not announced; enabling redraws it. The handler already sees the
+        /// new IsAuto, and it is already the last one announced.
         /// </summary>
         void RaiseSelectChangedEvent()
         {
             if (Enabled && (m_IsAuto != m_wasAuto))
             {
-                if (SelectionChanged != null) SelectionChanged(this, new EventArgs());
                 m_wasAuto = m_IsAuto;
-                DrawUIcontext();
+                if (SelectionChanged != null) SelectionChanged(this, new EventArgs());
             }
+            if (Enabled) DrawUIcontext();
         }
 
 
