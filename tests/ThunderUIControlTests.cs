@@ -134,7 +134,25 @@ public class ThunderUIControlTests
         Raise(list.Controls[2], "OnClick", EventArgs.Empty);
         Assert.True(ticked.ItemSelector);
         Assert.Equal(2, ticked.ItemIndex);
+
+        // The selection follows its button when buttons are inserted or removed before it.
+        list.Add("Step 0", 0);
+        Assert.Equal(3, list.SelectedIndex);
+        var removed = list.Controls[0];
+        list.Remove(0);
+        Assert.True(removed.IsDisposed);
+        Assert.Equal(2, list.SelectedIndex);
+        list.Add("Step 2", 1);
+        list.Remove("Step 2");
+        Assert.Equal(new[] { "Step 1", "Step 3" }, list.Controls.Cast<Control>().Select(c => c.Text));
+        Assert.Equal(1, list.SelectedIndex);
+        list.Remove(0);
+        list.Remove(0);
+        Assert.Equal(-1, list.SelectedIndex);
+        list.Add("Step 1");
+        removed = list.Controls[0];
         list.Clear();
+        Assert.True(removed.IsDisposed);
         Assert.Equal(-1, list.SelectedIndex);
         list.Dispose();
     }

@@ -278,7 +278,8 @@ namespace Torvomex.Library.ThunderUI
 
 		public void Clear()
 		{
-			Controls.Clear();
+			// Disposing a button also takes it out of Controls.
+			while (Controls.Count > 0) Controls[0].Dispose();
 			_selectedIndex = -1;
 			SelectedText = "";
 		}
@@ -287,24 +288,26 @@ namespace Torvomex.Library.ThunderUI
 		{
 			if (Controls.Count > 0 && index < Controls.Count && index >= 0)
 			{
-				SuspendLayout();
-				Controls.RemoveAt(index);
-				ResumeLayout();
-
+				// Deselected while the button is still in the list, so the setter un-marks it and
+				// does not skip the emptied list; a selection after it moves up with it.
 				if (SelectedIndex == index) SelectedIndex = -1;
+				else if (index < _selectedIndex) _selectedIndex--;
+
+				SuspendLayout();
+				Controls[index].Dispose();
+				ResumeLayout();
 			}
 		}
 
 		public void Remove(string name)
 		{
-			foreach (object obj in Controls)
+			// A copy of the list, so a removal does not skip the button after it.
+			foreach (object obj in new System.Collections.ArrayList(Controls))
 			{
 				ThActionButton btn = (obj as ThActionButton);
 				if (btn.Text == name)
 				{
-					SuspendLayout();
-					Controls.Remove(btn);
-					ResumeLayout();
+					Remove(Controls.IndexOf(btn));
 				}
 			}
 
@@ -570,6 +573,7 @@ namespace Torvomex.Library.ThunderUI
 
 			Controls.Add(btn);
 			Controls.SetChildIndex(btn, index);
+			if (index <= _selectedIndex) _selectedIndex++;
 		}
 
 
