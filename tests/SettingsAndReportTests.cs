@@ -105,7 +105,9 @@ public class SettingsAndReportTests
 
         viewer.XsltFileName = xslt;
         viewer.RenderReport(false);
-        Assert.True(viewer.IsRendered);
+        // Not shown, so the browser does not hold the new report and there is nothing to print.
+        Assert.False(viewer.IsRendered);
+        Assert.Throws<InvalidOperationException>(() => viewer.PrintReport());
         Assert.Contains("<p>leak: yes</p>", File.ReadAllText(html));
         Directory.Delete(dir, true);
     }

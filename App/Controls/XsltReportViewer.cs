@@ -60,10 +60,10 @@ namespace App.Controls
                         transform.Load(xsltFileName);
                         transform.Transform(resultsFileName, outputFileName);
                         // Passing false still writes the output file but leaves the browser
-                        // unchanged, so PrintReport may print whatever it showed before.
+                        // unchanged, so IsRendered stays unset and PrintReport refuses.
                         if (showInBrowser)
                             webBrowser.Navigate(outputFileName);
-                        isRendered = Constants.GetInt32(3860) != 0;
+                        isRendered = showInBrowser && Constants.GetInt32(3860) != 0;
                     }
                     else
                         throw new System.ArgumentException(KeyCodeTable.GetString(1939));
