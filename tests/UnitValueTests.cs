@@ -1,4 +1,5 @@
 using System;
+using System.Threading.Tasks;
 using App.Pairs;
 using Xunit;
 
@@ -25,12 +26,16 @@ public class UnitValueTests
     }
 
     [Fact]
-    public void AngleWrapsAroundAFullTurn()
+    public async Task AngleWrapsAroundAFullTurn()
     {
         var degrees = Angle.AngleUnit.degrees;
         Assert.Equal(10, Angle.Add(new Angle(350, degrees), new Angle(20, "Degrees")).ValueIn(degrees), 9);
         Assert.Equal(350, Angle.Subtract(new Angle(10, degrees), new Angle(20, "degrees")).ValueIn(degrees), 9);
         Assert.True(Angle.GreaterThanOrEqual(new Angle(20, degrees), new Angle(20, degrees)));
+        // An angle divided by zero is infinite: the wrap gives it back rather than hanging.
+        var infinite = Angle.Divide(new Angle(10, degrees), 0);
+        var wrapped = Task.Run(() => Angle.Subtract(new Angle(20, degrees), Angle.Add(infinite, new Angle(20, degrees))));
+        Assert.Same(wrapped, await Task.WhenAny(wrapped, Task.Delay(5000)));
     }
 
     [Fact]

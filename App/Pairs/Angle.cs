@@ -181,9 +181,9 @@ namespace App.Pairs
             // is in that unit, whatever units the inputs had.
             double sum = left.ValueIn((Angle.AngleUnit)StringLookup.GetInt(360));
             sum += right.ValueIn((Angle.AngleUnit)StringLookup.GetInt(364));
-            // Takes away one step at a time until the sum is at or below the bound. A NaN sum
-            // fails the test and passes through unchanged.
-            while (sum > StringLookup.GetDouble(376))
+            // Takes away one step at a time until the sum is at or below the bound. A NaN or
+            // infinite sum passes through unchanged.
+            while (sum > StringLookup.GetDouble(376) && !double.IsInfinity(sum))
             {
                 sum -= StringLookup.GetDouble(368);
             }
@@ -196,7 +196,7 @@ namespace App.Pairs
             difference -= right.ValueIn((Angle.AngleUnit)StringLookup.GetInt(392));
             // Mirror of Add: adds one step at a time until the difference is no longer below the
             // bound.
-            while (difference < StringLookup.GetDouble(404))
+            while (difference < StringLookup.GetDouble(404) && !double.IsInfinity(difference))
             {
                 difference += StringLookup.GetDouble(396);
             }
